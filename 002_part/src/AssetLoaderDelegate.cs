@@ -1,0 +1,7 @@
+using UnityEngine;
+using System;
+
+/// <summary>
+/// Delegate definition for loading assets.
+/// </summary>
+public delegate UnityEngine.Object AssetLoaderDelegate( string path, Type type );

@@ -1,0 +1,13 @@
+/// <summary>
+/// Enum describing direction/destination in changing the scene.
+/// </summary>
+public enum ChangeSceneMode
+{
+	Menu,
+	AdventureScene,
+	Cutscene,
+	Minigame,
+	Dress,
+	Lessons,
+	Loading,
+}

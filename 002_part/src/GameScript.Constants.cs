@@ -1,0 +1,252 @@
+public enum ATTRIBUTE_ASSIGN {
+    EXPRESSION = 84,
+    FLAG = 85,
+}
+
+public enum ATTRIBUTE_ATTACHWALKAREA {
+    AREANAME = 95,
+    ATTACH = 96,
+}
+
+public enum ATTRIBUTE_BLOCKER {
+    EVENTS = 110,
+}
+
+public enum ATTRIBUTE_ENTERSCENE {
+    ACTOR = 102,
+    WALKPOINTS = 103,
+}
+
+public enum ATTRIBUTE_EVENT_ACTIVE {
+    ACTIVE = 18,
+    ACTOR = 17,
+}
+
+public enum ATTRIBUTE_EVENT_ACTORLOOKAT {
+    ACTOR = 73,
+    TARGET = 74,
+}
+
+public enum ATTRIBUTE_EVENT_ANIMATE {
+    ANIMATION = 9,
+    SYNC = 33,
+    TIME = 34,
+    WAIT = 10,
+}
+
+public enum ATTRIBUTE_EVENT_CHANGEACTORSTATE {
+    ACTOR = 30,
+    ENABLED = 31,
+}
+
+public enum ATTRIBUTE_EVENT_CHANGEIDLE {
+    IDLE = 36,
+}
+
+public enum ATTRIBUTE_EVENT_CHANGESCENE {
+    SCENE = 14,
+    X = 15,
+    Y = 16,
+}
+
+public enum ATTRIBUTE_EVENT_CHANGESKIN {
+    SKIN = 24,
+}
+
+public enum ATTRIBUTE_EVENT_CHECKFLAG {
+    TYPE = 5,
+    VALUE = 6,
+}
+
+public enum ATTRIBUTE_EVENT_DEFAULTIDLE {
+    IDLE = 39,
+}
+
+public enum ATTRIBUTE_EVENT_DROP {
+    ITEM = 22,
+}
+
+public enum ATTRIBUTE_EVENT_FADE {
+    COLOR = 55,
+    TIME = 56,
+}
+
+public enum ATTRIBUTE_EVENT_INVOKECOROUTINE {
+    ACTOR = 69,
+    METHOD = 67,
+    PARAM = 68,
+}
+
+public enum ATTRIBUTE_EVENT_INVOKEMETHOD {
+    ACTOR = 65,
+    METHOD = 66,
+    PARAM = 64,
+}
+
+public enum ATTRIBUTE_EVENT_LOOKAT {
+    ACTOR = 61,
+    TARGET = 63,
+    WAIT = 62,
+}
+
+public enum ATTRIBUTE_EVENT_MOUSEBLOCK {
+    BLOCK = 50,
+}
+
+public enum ATTRIBUTE_EVENT_MUSICVOLUME {
+    RESTORE = 29,
+    VOLUME = 30,
+}
+
+public enum ATTRIBUTE_EVENT_PICKUP {
+    ANIMATION = 37,
+    ITEM = 21,
+    RELEASETIME = 36,
+}
+
+public enum ATTRIBUTE_EVENT_PLAYSOUND {
+    SOUND = 27,
+    WAIT = 41,
+}
+
+public enum ATTRIBUTE_EVENT_PRELOADACTOR {
+    ACTOR = 28,
+}
+
+public enum ATTRIBUTE_EVENT_QUERY {
+    DIALOG = 32,
+    TEXT = 4,
+    WAIT = 3,
+}
+
+public enum ATTRIBUTE_EVENT_RANDOM {
+    FLAG = 23,
+}
+
+public enum ATTRIBUTE_EVENT_ROTATETO {
+    ACTOR = 51,
+    TARGET = 52,
+    WAIT = 53,
+}
+
+public enum ATTRIBUTE_EVENT_RUNCUTSCENE {
+    BACKSCENEID = 40,
+    CUTSCENE = 25,
+    DIALOG = 26,
+}
+
+public enum ATTRIBUTE_EVENT_RUNLESSON {
+    BACKSCENEID = 71,
+    DIALOG = 34,
+}
+
+public enum ATTRIBUTE_EVENT_RUNMINIGAME {
+    BACKSCENEID = 35,
+    FAIL = 11,
+    MINIGAME = 12,
+    SUCCESS = 13,
+}
+
+public enum ATTRIBUTE_EVENT_SAVEGAME {
+    SAVE = 39,
+}
+
+public enum ATTRIBUTE_EVENT_SELECTMOVEAREA {
+    AREA = 44,
+}
+
+public enum ATTRIBUTE_EVENT_SETFLAG {
+    TYPE = 7,
+    VALUE = 8,
+}
+
+public enum ATTRIBUTE_EVENT_SPEAK {
+    ANIM = 2,
+    TEXT = 1,
+}
+
+public enum ATTRIBUTE_EVENT_SPEAK2NPC {
+    ACTOR = 75,
+    ACTORANIMS = 78,
+    ACTORLOOKAT = 76,
+    SPEAKID = 77,
+    TARGETACTOR = 79,
+    TARGETACTORANIMS = 80,
+    TARTGETACTORLOOKAT = 81,
+}
+
+public enum ATTRIBUTE_EVENT_TELEPORT {
+    ACTOR = 50,
+    POINT = 49,
+    POSITION = 47,
+    ROTATION = 46,
+    SCALE = 48,
+}
+
+public enum ATTRIBUTE_EVENT_VISIBLE {
+    ACTOR = 19,
+    VISIBLE = 20,
+}
+
+public enum ATTRIBUTE_EVENT_WAITFORNODE {
+    MOVEEVENT = 83,
+    NODE = 82,
+}
+
+public enum ATTRIBUTE_EVENT_WAITFORSECONDS {
+    DURATION = 54,
+}
+
+public enum ATTRIBUTE_EVENT_WALKTO {
+    ACTOR = 44,
+    ROTATETO = 45,
+    TARGET = 42,
+    WAIT = 43,
+}
+
+public enum ATTRIBUTE_EVENT_ZOOM_KAMERA {
+    VALUE = 67,
+}
+
+public enum ATTRIBUTE_EXITSCENE {
+    DIALOG = 70,
+    WALKMESH = 69,
+    WALKPOINT = 68,
+}
+
+public enum ATTRIBUTE_FASTFORWARD {
+    ENABLE = 111,
+}
+
+public enum ATTRIBUTE_PERMUTATEFLAGS {
+    FLAGS = 112,
+}
+
+public enum ATTRIBUTE_PLAYANIMATION {
+    ACTOR = 109,
+    ANIMATIONS = 107,
+}
+
+public enum ATTRIBUTE_SETFRAME {
+    ACTOR = 92,
+    ANIMATION = 94,
+    MORMALIZED = 91,
+    TIME = 93,
+}
+
+public enum ATTRIBUTE_SETOBJECTLAYER {
+    ACTOR = 100,
+    LAYER = 101,
+    MASK = 101,
+}
+
+public enum ATTRIBUTE_SETWALKLAYER {
+    ACTOR = 57,
+    LAYER = 58,
+    MASK = 59,
+}
+
+public enum ATTRIBUTE_STOPANIMATION {
+    ACTOR = 89,
+    ANIMATION = 90,
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+/// <summary>
+/// Datastructure that may be used for any debugging commands.
+/// </summary>
+public interface IDebuggerCommand 
+{
+	void Execute();
+}

@@ -1,0 +1,6 @@
+public enum MovementSurfaceType
+{
+	Ground		= 0,
+	Stairs		= 1,
+	Ladder		= 2
+}

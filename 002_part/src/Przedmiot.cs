@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class Przedmiot : MonoBehaviour
+{  	
+
+	void Update () 
+	{
+	
+	}
+
+	public void Zabij()
+	{
+		Destroy (gameObject);
+	}
+
+}

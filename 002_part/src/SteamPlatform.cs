@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class SteamPlatform : MonoBehaviour
+{
+	public SteamPlatform()
+	{
+	}
+}
