@@ -98,7 +98,7 @@ public class AdventureManager : MonoBehaviour
     public bool alwaysRun = false;
     public bool throwErrors = false;
 
-    public AdventureManagerState State = AdventureManagerState.NotReady;
+    public AdventureManagerState State = AdventureManagerState.Spawned;
     protected BaseAdventureScene currentScene;
     protected CutsceneManager cutsceneManager;
     public AdventureAsset mainAsset;
@@ -530,7 +530,7 @@ public class AdventureManager : MonoBehaviour
 
     void OnPathInput(InputPhase inputPhase, BrodcastCollider brodcastCollider)
     {
-        if (inputPhase == InputPhase.End)
+        if (inputPhase == InputPhase.InputEnded)
         {
             if (ApplyMouseClick(null, brodcastCollider))
                 if(Hero != null)
@@ -540,7 +540,7 @@ public class AdventureManager : MonoBehaviour
 
     void OnUnderPathInput(InputPhase inputPhase, BrodcastCollider brodcastCollider)
     {
-        if (inputPhase == InputPhase.End)
+        if (inputPhase == InputPhase.InputEnded)
         {
             if (ApplyMouseClick(null, brodcastCollider))
                 if (Hero != null)
@@ -965,7 +965,7 @@ public class AdventureManager : MonoBehaviour
         saveSlot = PlayerPrefs.GetInt("CurrentSlot");
         Screen.sleepTimeout = -1;
 
-        if (State == AdventureManagerState.NotReady)
+        if (State == AdventureManagerState.Spawned)
             Initialize();
 
         if (State == AdventureManagerState.Initialized)

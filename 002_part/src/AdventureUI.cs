@@ -683,7 +683,7 @@ public class AdventureUI : MonoBehaviour
     /// </summary>
     void HandleUIButtons(InputPhase input, BrodcastCollider b)
     {
-        if ((input == InputPhase.BUTTONUP)
+        if ((input == InputPhase.InputEnded)
             && (currentUIState != AdventureUIState.hiding) 
             && (currentUIState != AdventureUIState.showing)
             && (currentXState != AdventureXState.showing)

@@ -121,7 +121,7 @@ public class AdventureUIPopup : MonoBehaviour
             return;
         }
 
-        if (input == InputPhase.BUTTONUP)
+        if (input == InputPhase.InputEnded)
         {
             if (playButton.Equals(b))
             {

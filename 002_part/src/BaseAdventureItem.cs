@@ -136,7 +136,7 @@ public class BaseAdventureItem : MonoBehaviour
 	
 	public virtual void OnPlayLoadStageDialogs()
 	{
-		int[] ids = item.dialogs[(int)DialogType.LoadStage].ids;
+		int[] ids = item.dialogs[(int)AdventureGame.DialogEvent.onLoadStage].ids;
 		for(int i = 0; i<ids.Length; i++)
 		{
             CutsceneManager.Instance.PlayCutsceneCheck(ids[i]);
@@ -145,7 +145,7 @@ public class BaseAdventureItem : MonoBehaviour
 	
 	public virtual void OnPlayEnterStageDialogs()
 	{
-		int[] ids = item.dialogs[(int)DialogType.EnterStage].ids;
+		int[] ids = item.dialogs[(int)AdventureGame.DialogEvent.onEnterStage].ids;
 		for(int i = 0; i<ids.Length; i++)
 		{
             CutsceneManager.Instance.PlayCutsceneCheck(ids[i]);

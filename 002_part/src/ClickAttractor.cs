@@ -62,7 +62,7 @@ public class ClickAttractor : MonoBehaviour
 
     void OnPathInput(InputPhase inputPhase, BrodcastCollider brodcastCollider)
     {
-        if (inputPhase == InputPhase.End)
+        if (inputPhase == InputPhase.InputEnded)
         {
             agent.destination = TraceCollider.Instance.Hit.point;
         }
@@ -71,7 +71,7 @@ public class ClickAttractor : MonoBehaviour
 
     void OnOutPathInput(InputPhase inputPhase, BrodcastCollider brodcastCollider)
     {
-        if (inputPhase == InputPhase.End)
+        if (inputPhase == InputPhase.InputEnded)
         {
             NavMeshHit hit = new NavMeshHit();
             bool theone = NavMesh.FindClosestEdge(TraceCollider.Instance.Hit.point, out hit, NavMesh.AllAreas);

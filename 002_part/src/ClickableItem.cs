@@ -112,7 +112,7 @@ public class ClickableItem : MonoBehaviour
   {
     switch (input)
     {
-      case InputPhase.ACTIVATE:
+      case InputPhase.InputEnded:
         if (useTwoAnimation)
         {
           if (flagState == 0 && animForward != null)

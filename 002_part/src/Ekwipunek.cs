@@ -58,7 +58,7 @@ public class Ekwipunek : MonoBehaviour
 	
 	void SetZaznaczenie(InputPhase input, BrodcastCollider b)
 	{
-		if(input == InputPhase.Ended && !pauza)
+		if(input == InputPhase.InputEnded && !pauza)
 		{
 			// Tags start at 1, so tag 3 gives index 2 (a right item) and tag 9 gives index 8 (a
 			// wrong one).

@@ -67,7 +67,7 @@ public class ExitPopup : MonoBehaviour
 	
 	private void HandleButtonInput(InputPhase input, BrodcastCollider b)
 	{
-		if (input == InputPhase.BUTTONUP)
+		if (input == InputPhase.InputEnded)
 		{
 			for (int i = 0; i < dialogBtn.Length; i++)
 			{

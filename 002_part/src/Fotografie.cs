@@ -43,7 +43,7 @@ public class Fotografie : MonoBehaviour
 	
 	void Zaznacz(InputPhase input, BrodcastCollider b)
 	{
-		if(input == InputPhase.Ended)
+		if(input == InputPhase.InputEnded)
 		{	
 			if(iloscRoznic > 0) Pomniejsz();
 			if(!wygrana && iloscRoznic >= 0)

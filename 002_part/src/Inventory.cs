@@ -384,7 +384,7 @@ public class Inventory : MonoBehaviour {
     private void HandleSlotButtons(InputPhase input, BrodcastCollider b)
     {
         // Clicks are ignored while a drop is running.
-        if (input == InputPhase.Clicked && currState == State.none)
+        if (input == InputPhase.InputEnded && currState == State.none)
         {
             if (b.tag == "podklad")
             {

@@ -351,7 +351,7 @@ public class InventoryMap : MonoBehaviour
 	
 	void BCInput(InputPhase inputPhase, BrodcastCollider bCollider)
 	{
-		if(inputPhase == InputPhase.Press)
+		if(inputPhase == InputPhase.InputBegan)
 		{
 			if(bCollider.tag == "mapa")
 			{

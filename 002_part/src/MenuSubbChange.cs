@@ -38,7 +38,7 @@ public class MenuSubbChange : MonoBehaviour {
 	#region InputHandling
 	void HandleButtonInput ( InputPhase input, BrodcastCollider b )
 	{
-		if(input == InputPhase.Began)
+		if(input == InputPhase.InputBegan)
 		{
 			for(int i=0;i<subButton.Length;i++)
 			{

@@ -117,14 +117,14 @@ public class MinigameUI : MonoBehaviour {
 		
 		Vector3 bounds;
 		
-		bounds = Buttons[(int)MinigameButtons.Menu].GetComponent<Renderer>().bounds.extents;
+		bounds = Buttons[(int)MinigameButtons.Exit].GetComponent<Renderer>().bounds.extents;
 		
 		right_top.y -= bounds.y;
 		right_top.x -= bounds.x;
 		
-		right_top.z = Buttons[(int)MinigameButtons.Menu].transform.localPosition.z;
+		right_top.z = Buttons[(int)MinigameButtons.Exit].transform.localPosition.z;
 		
-		Buttons[(int)MinigameButtons.Menu].transform.localPosition = right_top;
+		Buttons[(int)MinigameButtons.Exit].transform.localPosition = right_top;
 		
 		right_top.x -= bounds.x + space.x;
 		
@@ -137,12 +137,12 @@ public class MinigameUI : MonoBehaviour {
 		
 		right_top.x -= bounds.x + space.x;
 		
-		bounds = Buttons[(int)MinigameButtons.Help].GetComponent<Renderer>().bounds.extents;
+		bounds = Buttons[(int)MinigameButtons.Replay].GetComponent<Renderer>().bounds.extents;
 		
 		right_top.x = bounds.x + left_bottom.x;
 		
-		right_top.z = Buttons[(int)MinigameButtons.Help].transform.localPosition.z;
-		Buttons[(int)MinigameButtons.Help].transform.localPosition = right_top;
+		right_top.z = Buttons[(int)MinigameButtons.Replay].transform.localPosition.z;
+		Buttons[(int)MinigameButtons.Replay].transform.localPosition = right_top;
 		
 		float hidden_Y = bounds.y * 2.5f + transform.localPosition.y;
 		localGUIZPosition = visiblePos.z;
@@ -235,17 +235,17 @@ public class MinigameUI : MonoBehaviour {
 	
 	private void MinigameUI_Input (InputPhase inputPhase, BrodcastCollider brodcastCollider)
 	{
-		if (inputPhase != InputPhase.Began) {
+		if (inputPhase != InputPhase.InputBegan) {
 			return;
 		}
 		
-		if (brodcastCollider == Buttons[(int)MinigameButtons.Menu]) {
+		if (brodcastCollider == Buttons[(int)MinigameButtons.Exit]) {
 			ShowPopup();
 		} 
 		else if (brodcastCollider == Buttons[(int)MinigameButtons.Restart]) {
 			this.scene.OnRestartSignal();
 		} 
-		else if (brodcastCollider == Buttons[(int)MinigameButtons.Help]) {
+		else if (brodcastCollider == Buttons[(int)MinigameButtons.Replay]) {
 			this.scene.OnReplaySignal();
 		}
 	}
@@ -328,7 +328,7 @@ public class MinigameUI : MonoBehaviour {
 	
 	private void MinigameUI_DialogButtons (InputPhase inputPhase, BrodcastCollider brodcastCollider)
 	{
-		if (inputPhase != InputPhase.Began) {
+		if (inputPhase != InputPhase.InputBegan) {
 			return;
 		}
 		

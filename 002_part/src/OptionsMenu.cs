@@ -116,7 +116,7 @@ public class OptionsMenu : MenuScreen
 	public override void HandleButtonInput (InputPhase input, BrodcastCollider b)
 	{
 		base.HandleButtonInput (input, b);		
-		if (input == InputPhase.BEGAN)
+		if (input == InputPhase.InputBegan)
 		{		
 			for(int i = 0; i < buttons.Length; i++)
 			{

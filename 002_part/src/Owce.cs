@@ -390,7 +390,7 @@ public class Owce : BaseAdventureScene
 	{
 		switch (i)
 		{
-		case InputPhase.Down:
+		case InputPhase.InputBegan:
 			if(IsInPlayMode) return;
 
 			if(minigameUI.Buttons[2].Equals(b))

@@ -63,7 +63,7 @@ public class PlayMenu : MenuScreen
 		
 		private void HandleButtons(InputPhase input, BrodcastCollider b)
 		{
-			if(input == InputPhase.BEGAN)
+			if(input == InputPhase.InputBegan)
 			{
 				if(deleteButton.Equals(b))
 				{
@@ -182,7 +182,7 @@ public class PlayMenu : MenuScreen
 	{
 		base.HandleButtonInput (input, b);
 		
-		if(input == InputPhase.BEGAN)
+		if(input == InputPhase.InputBegan)
 		{
 			if(buttons[0].Equals(b))
 			{

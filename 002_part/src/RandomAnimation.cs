@@ -38,7 +38,7 @@ public class RandomAnimation : MonoBehaviour
 		
 		while (true)
 		{
-			if (playMode == RandomAnimationPlayMode.Sequential)
+			if (playMode == RandomAnimationPlayMode.Sequence)
 			{
 				currentIndex = (currentIndex + 1) % animClips.Length;
 			}

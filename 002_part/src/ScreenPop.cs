@@ -20,7 +20,7 @@ public class ScreenPop : MonoBehaviour {
 	
 	private void HandleButtons(InputPhase input, BrodcastCollider b)
 	{
-		if(input == InputPhase.BEGAN)
+		if(input == InputPhase.InputBegan)
 		{
 			bs.Input -= HandleButtons;
 			OnHide();

@@ -26,7 +26,7 @@ public class Sheep : MonoBehaviour
 	{
 		switch (input)
 		{
-		case InputPhase.Down:
+		case InputPhase.InputBegan:
 			if(owce.IsInPlayMode)
 				Bee(false,owce.OnSheepPressed(type));
 			break;

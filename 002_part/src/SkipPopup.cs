@@ -72,7 +72,7 @@ public class SkipPopup : MonoBehaviour {
 		
 	void HandleButtonInput ( InputPhase input, BrodcastCollider b )
 	{
-	    if (input == InputPhase.Began) {
+	    if (input == InputPhase.InputBegan) {
 				for (int i=0; i<dialogBtn.Length; i++) {
 					if (dialogBtn [i].Equals (b)) {
 						HandleButtons((Button)i);

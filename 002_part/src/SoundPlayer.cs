@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine; 
-using Adventure;
 #pragma warning disable
 public delegate void SoundFinishedEventHandler(SoundPlayer p);
 public class SoundPlayer : MonoBehaviour

@@ -351,7 +351,7 @@ public class SoundSystem : MonoBehaviour
 		{
 			if (startTime <= 0)
 			{
-				if (musicPlayMode == MusicPlayMode.InOrder)
+				if (musicPlayMode == MusicPlayMode.Sequence)
 				{
 					musicIndex = (musicIndex + 1) % musicClips.Length;
 				}

@@ -19,7 +19,7 @@ public class SplashScene : MonoBehaviour
     void Awake()
     {
         allowExitScene = true;
-        Cursor.visible = false;
+        UnityEngine.Cursor.visible = false;
     }
 
     public bool anyKeyOrInputDown
@@ -57,11 +57,13 @@ public class SplashScene : MonoBehaviour
 		{
             OnNextScene();
 		}
+		else if (current < nodes.Length)
+			PlayCurrentNode();
    }
 
     private void OnNextScene()
     {
-        Cursor.visible = false;
+        UnityEngine.Cursor.visible = false;
         Application.LoadLevel(nextSceneName);
     }
 

@@ -53,7 +53,7 @@ public class TeddyMouseCursor : MonoBehaviour
         HideCursors();
         cameras.Clear();
 
-        Cursor.visible = false;
+        UnityEngine.Cursor.visible = false;
 
         try { guiCam = AdventureManager.Instance.CurrentScene.adventureUI.parentCam; }
         catch { guiCam = null; }

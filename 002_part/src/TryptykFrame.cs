@@ -88,7 +88,7 @@ public class TryptykFrame : MonoBehaviour
 			{
 			case InputPhase.InputBegan:
 				break;
-			case InputPhase.InputMoved:
+			case InputPhase.InputFocusOn:
 				break;
 			case InputPhase.InputEnded:
 				switch(state)
@@ -149,7 +149,7 @@ public class TryptykFrame : MonoBehaviour
 					dragObj.GetComponent<Animation>().Play("dragged");
 					}
 				break;
-			case InputPhase.InputMoved:
+			case InputPhase.InputFocusOn:
 				break;
 			case InputPhase.InputEnded:
 				if(dragObj == null)

@@ -54,7 +54,7 @@ public class UIOnOffSwitch : MonoBehaviour {
 	
 	#region Input Handling
 	private void HandleOnOffSwitch ( InputPhase input, BrodcastCollider b ){
-		if(input == InputPhase.Began)
+		if(input == InputPhase.InputBegan)
 		{
 			if(isOn)
 			{

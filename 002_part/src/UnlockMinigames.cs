@@ -46,7 +46,7 @@ public class UnlockMinigames : MonoBehaviour
 
     void Click(InputPhase input, BrodcastCollider b)
     {        
-        if (input == InputPhase.Clicked)
+        if (input == InputPhase.InputEnded)
         {
             if(miniBlocked.active == true)
             {

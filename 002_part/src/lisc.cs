@@ -48,7 +48,7 @@ public class lisc : MonoBehaviour {
     private void BCInput(InputPhase inputPhase, BrodcastCollider bcCollider)
     {
 		if (liscie.wykonane == false) { 
-			if (inputPhase == InputPhase.InputStart) {                      //Jesli wystapilo wejscie
+			if (inputPhase == InputPhase.InputBegan) {                      //Jesli wystapilo wejscie
 				ulozony = false;                                            //Lisc nie uloczony
 				startDragging = true;
 				dragging = true;

@@ -154,7 +154,7 @@ public class mainSzkicownik : BaseAdventureScene {
 	}
 
 	private void MojeDialogi(InputPhase inputPhase, BrodcastCollider bcCollider) {		//Dialogi z audio
-		if (inputPhase == InputPhase.InputStart) {
+		if (inputPhase == InputPhase.InputBegan) {
 			if (szkicownik.numer_sceny > 0) {
 				szkicownik.pomidor.odliczam = false;
 				AdventureManager.Instance.StopAllSpeech();

@@ -155,7 +155,7 @@ public class scena_kolory : MonoBehaviour {
 	private void BCInput(InputPhase inputPhase, BrodcastCollider bcCollider)
     {
 		if (zmieniamObrazek == false) {
-			if (inputPhase == InputPhase.InputStart) {                  //Jesli wykonano dotykane
+			if (inputPhase == InputPhase.InputBegan) {                  //Jesli wykonano dotykane
 				if (bcCollider.tag == "01") {                           //Jesli przesunieto lewy suwak do gory
 					if (przesuwamLewo == false) {
 						przesuwamLewo = true;

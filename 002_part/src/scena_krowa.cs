@@ -91,7 +91,7 @@ public class scena_krowa : MonoBehaviour {
 
 	void BCInput (InputPhase inputPhase, BrodcastCollider bcCollider) { // jezeli dostaniemy info z konkretnego brodcastColl. informuje o tym
 		if (!wykonane) {
-			if (inputPhase == InputPhase.Began) {
+			if (inputPhase == InputPhase.InputBegan) {
 				if (itemIdx [etap] == 5) { // sprawdza czy trzeba kliknac w 2/3 rybki
 					if (bcCollider.tag == "5" || bcCollider.tag == "6") {
 						// rybkaID starts at 0, so the first fish tapped is always accepted;

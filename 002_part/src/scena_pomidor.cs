@@ -341,7 +341,7 @@ public class scena_pomidor : MonoBehaviour
     void BCInput(InputPhase inputPhase, BrodcastCollider bcCollider)
     {
 
-        if (canClick && inputPhase == InputPhase.Begin)
+        if (canClick && inputPhase == InputPhase.InputBegan)
         {
             if (bcCollider.tag == "arrowLeft")
             {

@@ -1,0 +1,26 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	public class StartTests
+	{
+		[Fact]
+		public void FirstSceneGoesOnThroughBothSplashNodesToTheMainMenu()
+		{
+			Fresh.Start(Host.Program.FirstScene);
+			Fresh.Until(() => Engine.LoadedLevel == "Splash", 5f);
+			SplashNode[] nodes = Object.FindObjectsOfType(typeof(SplashNode)) as SplashNode[];
+			Assert.Equal(2, nodes.Length);
+			bool[] played = new bool[2];
+			Fresh.Until(() =>
+			{
+				for (int i = 0; i < 2; i++) played[i] |= nodes[i].gameObject.activeSelf && nodes[i].GetComponent<Animation>().isPlaying;
+				return Engine.RequestedLevels.Contains("MainMenu");
+			}, 20f);
+			Assert.True(played.All(p => p));
+			Assert.Empty(Engine.Exceptions);
+		}
+	}
+}
