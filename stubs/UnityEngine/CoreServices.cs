@@ -157,3 +157,9 @@ namespace UnityEngine
 		public UnityException(string message) : base(message) { }
 	}
 }
+
+namespace UnityEngine.UI
+{
+	// The namespace of Unity's UI package, which AnimEnumerate imports and uses nothing from.
+	internal static class Package { }
+}

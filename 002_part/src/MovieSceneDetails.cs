@@ -1,0 +1,41 @@
+/// <summary>
+/// Change to the movie scene, through the empty scene; AdventureManager.movie names the movie.
+/// After it the game goes back to backSceneId (the main menu for -1).
+/// </summary>
+public class MovieSceneDetails : IChangeSceneDetails
+{
+	int dialogId;
+	int backId;
+	string sceneName;
+
+	public MovieSceneDetails(string movieName, int dialogId, int backSceneId)
+	{
+		this.dialogId = dialogId;
+		backId = backSceneId;
+		sceneName = AdventureManager.Instance.GetSceneName(AdventureManager.MOVIE_SCENEID);
+	}
+
+	public ChangeSceneMode mode { get { return ChangeSceneMode.Cutscene; } }
+
+	public int targetSceneId { get { return AdventureManager.MOVIE_SCENEID; } }
+
+	public int backSceneId { get { return backId; } }
+
+	public int failId { get { return -1; } }
+
+	public int successId { get { return dialogId; } }
+
+	public string targetSceneName { get { return sceneName; } }
+
+	public void OnBeforeEnter()
+	{
+	}
+
+	public void OnBeforeReturn()
+	{
+	}
+
+	public void OnReturned()
+	{
+	}
+}

@@ -1,0 +1,155 @@
+using UnityEngine;
+using System;
+
+// Location 17 (AdventureGame.Scenes.Skrzyzowanie): preload, entry, and the exits back to the locations whose exits lead here:
+// Stacja_gorna (GSTSK, root 26), Male_swistaki (METSS, root 316), Swistakowa (SWTSK, root 57).
+public class scene_Skrzyzowanie_17 {
+	public scene_Skrzyzowanie_17()
+	{
+	}
+	
+	public static void CreateDialogs()
+	{
+	CutsceneManager cManager = CutsceneManager.Instance;
+	RootCutscene cutscene = null;
+	
+	//SCENE: Skrzyżowanie
+		{
+		cutscene = new RootCutscene(64, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_tak, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1391, DialogType.Event,"WIZ_CheckFlag_00 - Pomiedzy planszami?_==_tak",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new QueueCutscene(343, false)  .SetDebugData(new CutsceneDebugData(2432, DialogType.Event,"Query: Wejscie na Skrzyżowanie",EventConstant.Query,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2433, DialogType.Action,"Query: Wejscie na Skrzyżowanie","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(64, DialogType.Dialog,"Preload Skrzyżowanie","params"));
+		cManager.AddCutscene(cutscene);
+		
+		cutscene = new RootCutscene(343, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_lastLocation, AdventureGame.enum_lastLocation_9, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1480, DialogType.Event,"WIZ_CheckFlag_lastLocation_==_9",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new NPC_SetPosition(1,"SKTGS_exit")  .SetDebugData(new CutsceneDebugData(2434, DialogType.Event,"Teleport SKTGS_exit",EventConstant.Teleport,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2435, DialogType.Action,"Teleport SKTGS_exit","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_lastLocation, AdventureGame.enum_lastLocation_19, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1551, DialogType.Event,"WIZ_CheckFlag_lastLocation_==_19",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new NPC_SetPosition(1,"SSTMM_exit")  .SetDebugData(new CutsceneDebugData(2438, DialogType.Event,"Teleport SSTMM_exit",EventConstant.Teleport,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2439, DialogType.Action,"Teleport SSTMM_exit","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_lastLocation, AdventureGame.enum_lastLocation_16, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1538, DialogType.Event,"WIZ_CheckFlag_lastLocation_==_16",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new NPC_SetPosition(1,"SKTSW_exit")  .SetDebugData(new CutsceneDebugData(2442, DialogType.Event,"Teleport SKTSW_exit",EventConstant.Teleport,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2443, DialogType.Action,"Teleport SKTSW_exit","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_lastLocation, AdventureGame.enum_lastLocation_9, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1480, DialogType.Event,"WIZ_CheckFlag_lastLocation_==_9",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new NPC_MoveTo(-1, CutsceneFlags.Default, 1,@"/CameraPlane/Main Camera",
+		new NPC_MoveTarget("SKTGS_talk", WalkType.Walk)
+		)
+		  .SetDebugData(new CutsceneDebugData(2436, DialogType.Event,"WalkTo SKTGS_talk",EventConstant.WalkTo,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2437, DialogType.Action,"WalkTo SKTGS_talk","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_lastLocation, AdventureGame.enum_lastLocation_19, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1551, DialogType.Event,"WIZ_CheckFlag_lastLocation_==_19",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new NPC_MoveTo(-1, CutsceneFlags.Default, 1,@"/CameraPlane/Main Camera",
+		new NPC_MoveTarget("SSTMM_talk", WalkType.Walk)
+		)
+		  .SetDebugData(new CutsceneDebugData(2440, DialogType.Event,"WalkTo SSTMM_talk",EventConstant.WalkTo,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2441, DialogType.Action,"WalkTo SSTMM_talk","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_lastLocation, AdventureGame.enum_lastLocation_16, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1538, DialogType.Event,"WIZ_CheckFlag_lastLocation_==_16",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new NPC_MoveTo(-1, CutsceneFlags.Default, 1,@"/CameraPlane/Main Camera",
+		new NPC_MoveTarget("SKTSW_talk", WalkType.Walk)
+		)
+		  .SetDebugData(new CutsceneDebugData(2444, DialogType.Event,"WalkTo SKTSW_talk",EventConstant.WalkTo,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2445, DialogType.Action,"WalkTo SKTSW_talk","params")),
+		new GroupCutscene(null,
+		new Cutscene[] { new QueueCutscene(327, false)  .SetDebugData(new CutsceneDebugData(1405, DialogType.Event,"Query: Wchodzenie na plansze #flags=default#",EventConstant.Query,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2446, DialogType.Action,"Query: Wchodzenie na plansze #flags=default#","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(343, DialogType.Dialog,"Wejscie na Skrzyżowanie","params"));
+		cManager.AddCutscene(cutscene);
+		
+		cutscene = new RootCutscene(327, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new NPC_SetWalkLayer(1,64,0)  .SetDebugData(new CutsceneDebugData(1404, DialogType.Event,"MIS NIE chodzi po Wyjscia",EventConstant.SetWalkLayer,"params")) })
+		  .SetDebugData(new CutsceneDebugData(1711, DialogType.Action,"MIS NIE chodzi po Wyjscia","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetFlagCutscene(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_nie, SetFlagOperator.Assign)   .SetDebugData(new CutsceneDebugData(1392, DialogType.Event,"WIZ_SetFlag_00 - Pomiedzy planszami?_=_nie",EventConstant.SetFlag,"params")),
+		new SaveCutscene("false")  .SetDebugData(new CutsceneDebugData(1, DialogType.Event,"Save game",EventConstant.SaveGame,"params")) })
+		  .SetDebugData(new CutsceneDebugData(1713, DialogType.Action,"WIZ_SetFlag_00 - Pomiedzy planszami?_=_nie","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.5f)  .SetDebugData(new CutsceneDebugData(1718, DialogType.Event,"Wait 0_5",EventConstant.WaitForSeconds,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2028, DialogType.Action,"Wait0_5seconds","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SaveCutscene("true")  .SetDebugData(new CutsceneDebugData(1935, DialogType.Event,"TakeScreenShot",EventConstant.SaveGame,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2024, DialogType.Action,"TakeScreenShot","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(327, DialogType.Dialog,"Wchodzenie na plansze","params"));
+		cManager.AddCutscene(cutscene);
+		
+		cutscene = new RootCutscene(328, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetFlagCutscene(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_tak, SetFlagOperator.Assign)   .SetDebugData(new CutsceneDebugData(1393, DialogType.Event,"WIZ_SetFlag_00 - Pomiedzy planszami?_=_tak",EventConstant.SetFlag,"params")) })
+		  .SetDebugData(new CutsceneDebugData(1712, DialogType.Action,"WIZ_SetFlag_00 - Pomiedzy planszami?_=_tak","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new NPC_SetWalkLayer(1,64,64)  .SetDebugData(new CutsceneDebugData(1403, DialogType.Event,"MIS chodzi po Wyjscia",EventConstant.SetWalkLayer,"params")) })
+		  .SetDebugData(new CutsceneDebugData(1710, DialogType.Action,"MIS chodzi po Wyjscia","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new FadeCutscene(Fade.FadeOut)  .SetDebugData(new CutsceneDebugData(1386, DialogType.Event,"Fade WYJSCIE",EventConstant.Fade,"params")) })
+		  .SetDebugData(new CutsceneDebugData(1717, DialogType.Action,"Fade WYJSCIE","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(328, DialogType.Dialog,"Wychodzenie z planszy","params"));
+		cManager.AddCutscene(cutscene);
+		
+		// SKTGS (44) -> 9; Stacja_gorna enters from 17 at GSTSK_exit.
+		cutscene = new RootCutscene(61, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new QueueCutscene(328, false)  .SetDebugData(new CutsceneDebugData(1406, DialogType.Event,"Query: Wychodzenie z planszy",EventConstant.Query,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2447, DialogType.Action,"Query: Wychodzenie z planszy","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetLocationCutscene(9)  .SetDebugData(new CutsceneDebugData(2448, DialogType.Event,"Przejście skrzyzowanie do gornastacja",EventConstant.ChangeScene,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2449, DialogType.Action,"Przejście skrzyzowanie do gornastacja","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(61, DialogType.Dialog,"Przejście skrzyzowanie do gornastacja","params"));
+		cManager.AddCutscene(cutscene);
+		
+		cutscene = new RootCutscene(382, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.CanBreak, null,
+		new Cutscene[] { new ExitCutscene(-1,CutsceneFlags.CanBreak, 1,"SKTGS_exit", WalkType.Default, 61)  .SetDebugData(new CutsceneDebugData(2450, DialogType.Event,"Wyjscie skrzyzowanie do gornastacja",EventConstant.ExitScene,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2451, DialogType.Action,"ExitZeSceny #flags=canbreak#","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(382, DialogType.Dialog,"Wyjscie skrzyzowanie do gornastacja","params"));
+		cManager.AddCutscene(cutscene);
+		
+		// SSTMM (56) -> 19; Male_swistaki enters from 17 at METSS_exit.
+		cutscene = new RootCutscene(62, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new QueueCutscene(328, false)  .SetDebugData(new CutsceneDebugData(1406, DialogType.Event,"Query: Wychodzenie z planszy",EventConstant.Query,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2452, DialogType.Action,"Query: Wychodzenie z planszy","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetLocationCutscene(19)  .SetDebugData(new CutsceneDebugData(2453, DialogType.Event,"Przejście skrzyzowanie do male_swistaki",EventConstant.ChangeScene,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2454, DialogType.Action,"Przejście skrzyzowanie do male_swistaki","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(62, DialogType.Dialog,"Przejście skrzyzowanie do male_swistaki","params"));
+		cManager.AddCutscene(cutscene);
+		
+		cutscene = new RootCutscene(383, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.CanBreak, null,
+		new Cutscene[] { new ExitCutscene(-1,CutsceneFlags.CanBreak, 1,"SSTMM_exit", WalkType.Default, 62)  .SetDebugData(new CutsceneDebugData(2455, DialogType.Event,"Wyjscie skrzyzowanie do male_swistaki",EventConstant.ExitScene,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2456, DialogType.Action,"ExitZeSceny #flags=canbreak#","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(383, DialogType.Dialog,"Wyjscie skrzyzowanie do male_swistaki","params"));
+		cManager.AddCutscene(cutscene);
+		
+		// SKTSW (51) -> 16; Swistakowa enters from 17 at SWTSK_exit.
+		cutscene = new RootCutscene(63, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new QueueCutscene(328, false)  .SetDebugData(new CutsceneDebugData(1406, DialogType.Event,"Query: Wychodzenie z planszy",EventConstant.Query,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2457, DialogType.Action,"Query: Wychodzenie z planszy","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetLocationCutscene(16)  .SetDebugData(new CutsceneDebugData(2458, DialogType.Event,"Przejście skrzyzowanie do swistak",EventConstant.ChangeScene,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2459, DialogType.Action,"Przejście skrzyzowanie do swistak","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(63, DialogType.Dialog,"Przejście skrzyzowanie do swistak","params"));
+		cManager.AddCutscene(cutscene);
+		
+		cutscene = new RootCutscene(384, CutsceneFlags.Default, null, new Cutscene[] {
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.CanBreak, null,
+		new Cutscene[] { new ExitCutscene(-1,CutsceneFlags.CanBreak, 1,"SKTSW_exit", WalkType.Default, 63)  .SetDebugData(new CutsceneDebugData(2460, DialogType.Event,"Wyjscie skrzyzowanie do swistak",EventConstant.ExitScene,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2461, DialogType.Action,"ExitZeSceny #flags=canbreak#","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(384, DialogType.Dialog,"Wyjscie skrzyzowanie do swistak","params"));
+		cManager.AddCutscene(cutscene);
+		
+		}
+	}
+}
