@@ -44,6 +44,11 @@ namespace UnityEngine
 		/// <summary>Clears every object, scene and state, for a fresh start in the same process.</summary>
 		public static void Reset()
 		{
+			foreach (GameObject g in all.Concat(prefabs.Values).SelectMany(g => g.transform.SelfAndBelow()).Select(t => t.gameObject).ToList())
+			{
+				g.destroyed = true;
+				foreach (Component c in g.components) c.destroyed = true;
+			}
 			all.Clear(); destroyQueue.Clear(); scenes.Clear(); prefabBuilders.Clear(); prefabs.Clear();
 			pendingLevel = null; pendingOp = null; LoadedLevel = null; RequestedLevels.Clear();
 			QuitRequested = false; Exceptions.Clear(); building = buildingTemplate = false;

@@ -145,6 +145,8 @@ namespace UnityEngine
 				FieldInfo f = type.GetField(p.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				if (f != null) f.SetValue(o, FromJson(f.FieldType, p.Value));
 			}
+			foreach (FieldInfo f in type.GetFields(BindingFlags.Instance | BindingFlags.Public))
+				if (f.FieldType.IsArray && f.GetValue(o) == null) f.SetValue(o, Array.CreateInstance(f.FieldType.GetElementType(), 0));
 			return o;
 		}
 	}

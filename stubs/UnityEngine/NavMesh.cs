@@ -59,6 +59,7 @@ namespace UnityEngine.AI
 			float left = to.magnitude, step = speed * dt;
 			if (left <= System.Math.Max(step, 0.01f))
 			{
+				if (dt > 0f) moving = to / dt;
 				transform.position = target;
 				hasPath = false;
 				return;
