@@ -10,6 +10,11 @@ namespace Host
 		{
 			Engine.RegisterScene(Program.FirstScene, () => new GameObject("DownloadObb", typeof(DownloadObbExample)));
 			Engine.RegisterScene("Splash", Splash);
+			Engine.RegisterScene("MainMenu", MainMenuScene);
+			Engine.RegisterScene(AdventureManager.EMPTY_SCENE, Loading);
+			Engine.RegisterScene("movieIOS", Movie);
+			RegisterCommonPrefabs();
+			RegisterLocations();
 		}
 
 		static T Add<T>(string name, Transform parent = null) where T : Component

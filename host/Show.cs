@@ -22,7 +22,20 @@ namespace Host
 				GUIText gt = go.GetComponent<GUIText>();
 				if (gt != null && !string.IsNullOrEmpty(gt.text)) sb.AppendLine("text " + go.name + ": " + gt.text);
 			}
+			string[] clickable = Engine.ActiveObjects().Where(g => g.GetComponent<BrodcastCollider>() != null && g.GetComponent<BrodcastCollider>().enabled
+				&& g.GetComponent<Collider>() != null && g.GetComponent<Collider>().enabled && (g.GetComponent<Renderer>() == null || g.GetComponent<Renderer>().enabled))
+				.Select(g => g.name).ToArray();
+			if (clickable.Length > 0) sb.AppendLine("clickable: " + string.Join(", ", clickable));
 			foreach (string control in Engine.GuiRecord) sb.AppendLine("gui " + control);
+			AdventureManager manager = Object.FindObjectOfType(typeof(AdventureManager)) as AdventureManager;
+			if (manager != null && manager.Flags != null)
+			{
+				if (manager.CurrentScene != null) sb.AppendLine("scene id: " + manager.CurrentScene.sceneID);
+				sb.AppendLine("inventory: " + string.Join(", ", manager.Inventory.Select(id => manager.Actors.ContainsKey(id) ? manager.Actors[id].symbol : id.ToString())));
+				AdventureAsset defaults = (AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset));
+				foreach (AdventureFlag flag in defaults.flags)
+					if (manager.GetFlagValue(flag.id) != flag.value) sb.AppendLine("flag " + flag.name + " = " + manager.GetFlagValue(flag.id));
+			}
 			return sb.ToString().TrimEnd();
 		}
 	}

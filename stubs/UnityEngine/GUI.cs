@@ -65,12 +65,6 @@ namespace UnityEngine
 			return Press(text);
 		}
 
-		internal static bool Flip(bool value, string text)
-		{
-			record.Add("toggle[" + (value ? "x" : " ") + "]: " + text);
-			return Press(text) ? !value : value;
-		}
-
 		internal static int Choose(string kind, int selected, string[] texts)
 		{
 			record.Add(kind + ": " + string.Join(" | ", texts.Select((t, i) => i == selected ? "[" + t + "]" : t)));
@@ -85,7 +79,6 @@ namespace UnityEngine
 		public static void Box(Rect position, string text, GUIStyle style = null) { Note("box", text); }
 		public static bool Button(Rect position, string text, GUIStyle style = null) { return Click(text); }
 		public static bool Button(Rect position, GUIContent content, GUIStyle style = null) { return Click(Text(content)); }
-		public static bool Toggle(Rect position, bool value, string text, GUIStyle style = null) { return Flip(value, text); }
 		public static string TextField(Rect position, string text, GUIStyle style = null)
 		{
 			record.Add("field: " + text);
@@ -124,7 +117,6 @@ namespace UnityEngine
 		public static void Space(float pixels) { }
 		public static void Label(string text, params GUILayoutOption[] options) { GUI.Note("label", text); }
 		public static bool Button(string text, params GUILayoutOption[] options) { return GUI.Click(text); }
-		public static bool Toggle(bool value, string text, params GUILayoutOption[] options) { return GUI.Flip(value, text); }
 		public static int Toolbar(int selected, GUIContent[] contents, params GUILayoutOption[] options)
 		{
 			return GUI.Choose("toolbar", selected, contents.Select(GUI.Text).ToArray());

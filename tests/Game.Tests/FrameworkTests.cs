@@ -15,6 +15,29 @@ namespace Game.Tests
 		}
 
 		[Fact]
+		public void AGameSavedAndLoadedBackHasTheSameLocationInventoryAndFlags()
+		{
+			int camera = (int)AdventureGame.ActorSymbol.APARA, flag = AdventureGame.flag_Difficulty;
+			string data = Fresh.Start("Domek");
+			AdventureManager manager = AdventureManager.Instance;
+			Fresh.Until(() => manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 5f);
+			manager.Inventory.Add(camera);
+			manager.SetFlagValue(flag, AdventureGame.enum_Difficulty_trudny);
+			manager.SaveGame(0);
+
+			Fresh.Start("Ulica", data);
+			manager = AdventureManager.Instance;
+			Fresh.Until(() => manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 5f);
+			Assert.Empty(manager.Inventory);
+			manager.LoadGame(0);
+			Fresh.Until(() => Engine.LoadedLevel == "Domek" && manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 10f);
+			Assert.Equal((int)AdventureGame.Scenes.Domek, manager.GetCurrentScene().id);
+			Assert.Equal(new[] { camera }, manager.Inventory);
+			Assert.Equal(AdventureGame.enum_Difficulty_trudny, manager.GetFlagValue(flag));
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Fact]
 		public void AClickReachesTheColliderUnderItOnlyThroughACameraWhoseMaskHoldsItsLayer()
 		{
 			Engine.Reset();

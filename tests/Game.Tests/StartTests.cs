@@ -20,6 +20,7 @@ namespace Game.Tests
 				return Engine.RequestedLevels.Contains("MainMenu");
 			}, 20f);
 			Assert.True(played.All(p => p));
+			Fresh.Until(() => GameObject.Find("Play") != null && Object.FindObjectOfType<Menu>().cameraAttached, 3f);
 			Assert.Empty(Engine.Exceptions);
 		}
 	}

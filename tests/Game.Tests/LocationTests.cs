@@ -1,0 +1,169 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+	/// <summary>Jobs 7 and 8: the locations as the host builds them from the adventure asset.</summary>
+	public class LocationTests
+	{
+		static AdventureManager Manager { get { return AdventureManager.Instance; } }
+
+		public static IEnumerable<object[]> Locations()
+		{
+			return ((AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset))).scenes.Select(s => new object[] { s.file });
+		}
+
+		/// <summary>Starts at a location and waits until clicks reach it (after its fade-in, when the UI comes up).</summary>
+		static string Enter(string file)
+		{
+			string data = Fresh.Start(file);
+			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
+			return data;
+		}
+
+		/// <summary>Presses and releases the mouse over a point of the ground, as the main camera sees it.</summary>
+		static void Press(Vector3 ground)
+		{
+			Vector3 p = Camera.main.WorldToScreenPoint(ground);
+			Engine.SetMouse(p.x, p.y);
+			Engine.SetMouseButton(0, true);
+			Engine.Step();
+			Engine.SetMouseButton(0, false);
+			Engine.Step();
+		}
+
+		static float Flat(Vector3 a, Vector3 b) { return new Vector2(a.x - b.x, a.z - b.z).magnitude; }
+
+		static IEnumerable<Cutscene> Below(Cutscene c)
+		{
+			yield return c;
+			if (c is GroupCutscene g)
+				foreach (Cutscene child in g.cutscenes.SelectMany(Below)) yield return child;
+		}
+
+		static readonly FieldInfo ExitName = typeof(ExitCutscene).GetField("exitName", BindingFlags.Instance | BindingFlags.NonPublic);
+
+		static SpriteText Subtitle { get { return Object.FindObjectOfType<SpriteText>(); } }
+
+		[Fact]
+		public void ALocationWalksAndRunsTheHeroAndPlaysAnItemsDialogWhenItIsClicked()
+		{
+			Enter("Lasek");
+			Manager.SubtitlesEnabled = true;
+			AdventureNPC hero = Manager.Hero;
+			Vector3 spot = hero.transform.position + new Vector3(6f, 0f, 3f);
+			Press(spot);
+			Engine.Step(2);
+			Assert.True(hero.anim.IsPlaying("walk"));
+			Assert.False(hero.anim.IsPlaying("run"));
+			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
+			Assert.True(Flat(hero.transform.position, spot) < 1f);
+			spot += new Vector3(-16f, 0f, 0f);
+			Press(spot);
+			Press(spot);
+			Engine.Step(2);
+			Assert.True(hero.anim.IsPlaying("run"));
+			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
+			Assert.True(Flat(hero.transform.position, spot) < 1f);
+			Engine.Run(0.5f);
+
+			Assert.Equal("click NIEDZ", Host.Program.Run("click NIEDZ"));
+			Fresh.Until(() => CutsceneManager.Instance.IsCutscenePlaying(110), 5f);
+			Assert.True(Flat(hero.transform.position, GameObject.Find("NIEDZ_talk").transform.position) < 2f);
+			AdventureNPC niedz = Manager.FindItem<AdventureNPC>((int)AdventureGame.ActorSymbol.NIEDZ);
+			Fresh.Until(() => niedz.IsPlayingMouth() && niedz.anim.IsPlaying("speak_1"), 5f);
+			Assert.Equal(Manager.FindSpeech(102).subtitle, Subtitle.text);
+			Assert.True(Subtitle.GetComponent<Renderer>().enabled);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Lasek_Rozmowa_byla_ID_38) == AdventureGame.enum_Lasek_Rozmowa_byla_ID_38_tak, 5f);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Theory]
+		[MemberData(nameof(Locations))]
+		public void EveryLocationRegistersItsDialogsFindsWhatTheyNameAndRunsItsEnterDialog(string file)
+		{
+			Enter(file);
+			AdventureScene data = Manager.GetCurrentScene();
+			Assert.Equal(file, data.file);
+			List<RootCutscene> roots = Enumerable.Range(0, 5000).Select(CutsceneManager.Instance.FindCutscene).Where(r => r != null).ToList();
+			Assert.All(data.dialogs, id => Assert.Contains(roots, r => r.CutsceneId == id));
+			foreach (Cutscene c in roots.SelectMany(Below))
+			{
+				var names = new List<string>();
+				if (c is NPC_SetPosition set) names.Add(set.targetName);
+				if (c is NPC_MoveTo move) names.AddRange(move.targets.Select(t => t.name).Concat(new[] { move.lookAtName }));
+				if (c is ExitCutscene exit) names.Add((string)ExitName.GetValue(exit));
+				Assert.All(names.Where(n => n != string.Empty), n => Assert.NotNull(GameObject.Find(n)));
+			}
+
+			Manager.SetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_tak);
+			Assert.All(data.dialogs, CutsceneManager.Instance.PlayCutsceneCheck);
+			Engine.Run(3f);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Fact]
+		public void ASpeechGroupEndsWhenItsSpeechEnds()
+		{
+			Enter("Lasek");
+			Manager.SubtitlesEnabled = true;
+			int bear = (int)AdventureGame.ActorSymbol.NIEDZ, skip = Cutscene.IgonreCustomEvent, none = Cutscene.IgnoreCutsceneId;
+			CutsceneManager.Instance.AddCutscene(new RootCutscene(9100, CutsceneFlags.Default, null, new GroupCutscene(null,
+				new SoundCutscene(1, CutsceneFlags.Default, 102),
+				new SubtitleCutscene(none, CutsceneFlags.Default, 1, skip, none, skip, 102),
+				new NPC_Mouth(none, CutsceneFlags.Default, 1, skip, none, skip, bear, 102),
+				new Item_Animation(none, CutsceneFlags.Default, 1, skip, none, skip, bear, ItemAnimationMode.Blend, new ItemAnimationState("speak_1"), new ItemAnimationState("speak_2")))));
+			AdventureNPC niedz = Manager.FindItem<AdventureNPC>(bear);
+			CutsceneManager.Instance.PlayCutscene(9100);
+			Engine.Run(0.8f);
+			Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9100));
+			Assert.True(Manager.IsSpeechPlaying && niedz.IsPlayingMouth() && niedz.anim.IsPlaying("speak_1"));
+			Assert.Equal("NIEDZ102", Subtitle.text);
+			Assert.True(Subtitle.GetComponent<Renderer>().enabled);
+			Engine.Run(0.3f);
+			Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9100));
+			Assert.False(Manager.IsSpeechPlaying || niedz.IsPlayingMouth());
+			Assert.False(Subtitle.GetComponent<Renderer>().enabled);
+			Engine.Run(0.5f);
+			Assert.False(niedz.anim.IsPlaying("speak_1") || niedz.anim.IsPlaying("speak_2"));
+		}
+
+		[Fact]
+		public void PickingAnItemUpPutsItIntoTheInventoryAndHidesIt()
+		{
+			Enter("Sala_rycerzy");
+			int camera = (int)AdventureGame.ActorSymbol.APARA;
+			BaseAdventureItem item = Manager.FindItem<BaseAdventureItem>(camera);
+			Assert.True(item.IsVisible() && item.GetComponent<Renderer>().enabled);
+			CutsceneManager.Instance.AddCutscene(new RootCutscene(9101, CutsceneFlags.Default, null, new GroupCutscene(null, new Item_Pickup(camera))));
+			CutsceneManager.Instance.PlayCutscene(9101);
+			Assert.Equal(new[] { camera }, Manager.Inventory);
+			Assert.False(item.IsVisible() || item.GetComponent<Renderer>().enabled);
+			Assert.True(Manager.Hero.transform.Find("Aparat").gameObject.activeSelf);
+			Inventory inventory = GameObject.FindWithTag("inventory").GetComponent<Inventory>();
+			Fresh.Until(() => !inventory.previewActive, 3f);
+			Assert.True(inventory.slot[0].activeSelf);
+			Assert.Equal("APARA_INV", inventory.slotIcon[0].name);
+			Assert.Same(Manager.CurrentScene.inGameCameraData, TraceCollider.Instance.cameras);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Fact]
+		public void AnExitChangesTheLocationThroughTheEmptySceneAndTheNextOneBringsTheHeroIn()
+		{
+			string data = Enter("Ulica");
+			Assert.Equal("click ULTDO_item", Host.Program.Run("click ULTDO_item"));
+			Fresh.Until(() => Engine.LoadedLevel == "Domek" && Manager.CurrentScene != null, 10f);
+			Assert.Equal(new[] { "Ulica", "emptyscene", "Domek" }, Engine.RequestedLevels);
+			Assert.Equal((int)AdventureGame.Scenes.Ulica, Manager.lastLocation);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami) == AdventureGame.enum_00_Pomiedzy_planszami_nie, 10f);
+			Assert.True(Flat(Manager.Hero.transform.position, GameObject.Find("DOTUL_talk").transform.position) < 0.5f);
+			Fresh.Until(() => File.Exists(Path.Combine(data, "screenSave0.png")), 2f);
+			Assert.Empty(Engine.Exceptions);
+		}
+	}
+}
