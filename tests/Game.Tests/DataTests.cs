@@ -19,13 +19,6 @@ namespace Game.Tests
 			return Enumerable.Range(0, 5000).Select(manager.FindCutscene).Where(r => r != null).ToList();
 		}
 
-		static IEnumerable<Cutscene> Below(Cutscene c)
-		{
-			yield return c;
-			if (c is GroupCutscene g)
-				foreach (Cutscene child in g.cutscenes.SelectMany(Below)) yield return child;
-		}
-
 		static readonly FieldInfo SpeechIdField = typeof(SoundCutscene).GetField("speechId", BindingFlags.Instance | BindingFlags.NonPublic);
 
 		[Fact]
@@ -63,7 +56,7 @@ namespace Game.Tests
 				if (!Enum.IsDefined(typeof(AdventureGame.Scenes), scene)) continue;
 				Engine.Reset();
 				AdventureGame.CreateSceneDialogs(scene);
-				var played = Roots(CutsceneManager.Instance).SelectMany(Below).OfType<SoundCutscene>()
+				var played = Roots(CutsceneManager.Instance).SelectMany(Fresh.Below).OfType<SoundCutscene>()
 					.Select(s => (int)SpeechIdField.GetValue(s)).Where(id => id > 0).ToHashSet();
 				foreach (string lang in new[] { "PL", "EN" })
 				{

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -22,6 +24,25 @@ namespace Game.Tests
 		{
 			for (int i = 0; i < seconds / Engine.FrameTime && !condition(); i++) Engine.Step();
 			Assert.True(condition(), "not reached within " + seconds + " s");
+		}
+
+		/// <summary>Presses and releases the mouse over a point of the world, as the main camera sees it.</summary>
+		public static void Press(Vector3 world)
+		{
+			Vector3 p = Camera.main.WorldToScreenPoint(world);
+			Engine.SetMouse(p.x, p.y);
+			Engine.SetMouseButton(0, true);
+			Engine.Step();
+			Engine.SetMouseButton(0, false);
+			Engine.Step();
+		}
+
+		/// <summary>A cutscene and every cutscene below it.</summary>
+		public static IEnumerable<Cutscene> Below(Cutscene c)
+		{
+			yield return c;
+			if (c is GroupCutscene g)
+				foreach (Cutscene child in g.cutscenes.SelectMany(Below)) yield return child;
 		}
 	}
 }

@@ -25,25 +25,7 @@ namespace Game.Tests
 			return data;
 		}
 
-		/// <summary>Presses and releases the mouse over a point of the ground, as the main camera sees it.</summary>
-		static void Press(Vector3 ground)
-		{
-			Vector3 p = Camera.main.WorldToScreenPoint(ground);
-			Engine.SetMouse(p.x, p.y);
-			Engine.SetMouseButton(0, true);
-			Engine.Step();
-			Engine.SetMouseButton(0, false);
-			Engine.Step();
-		}
-
 		static float Flat(Vector3 a, Vector3 b) { return new Vector2(a.x - b.x, a.z - b.z).magnitude; }
-
-		static IEnumerable<Cutscene> Below(Cutscene c)
-		{
-			yield return c;
-			if (c is GroupCutscene g)
-				foreach (Cutscene child in g.cutscenes.SelectMany(Below)) yield return child;
-		}
 
 		static readonly FieldInfo ExitName = typeof(ExitCutscene).GetField("exitName", BindingFlags.Instance | BindingFlags.NonPublic);
 
@@ -56,15 +38,15 @@ namespace Game.Tests
 			Manager.SubtitlesEnabled = true;
 			AdventureNPC hero = Manager.Hero;
 			Vector3 spot = hero.transform.position + new Vector3(6f, 0f, 3f);
-			Press(spot);
+			Fresh.Press(spot);
 			Engine.Step(2);
 			Assert.True(hero.anim.IsPlaying("walk"));
 			Assert.False(hero.anim.IsPlaying("run"));
 			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
 			Assert.True(Flat(hero.transform.position, spot) < 1f);
 			spot += new Vector3(-16f, 0f, 0f);
-			Press(spot);
-			Press(spot);
+			Fresh.Press(spot);
+			Fresh.Press(spot);
 			Engine.Step(2);
 			Assert.True(hero.anim.IsPlaying("run"));
 			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
@@ -91,7 +73,7 @@ namespace Game.Tests
 			Assert.Equal(file, data.file);
 			List<RootCutscene> roots = Enumerable.Range(0, 5000).Select(CutsceneManager.Instance.FindCutscene).Where(r => r != null).ToList();
 			Assert.All(data.dialogs, id => Assert.Contains(roots, r => r.CutsceneId == id));
-			foreach (Cutscene c in roots.SelectMany(Below))
+			foreach (Cutscene c in roots.SelectMany(Fresh.Below))
 			{
 				var names = new List<string>();
 				if (c is NPC_SetPosition set) names.Add(set.targetName);

@@ -30,16 +30,6 @@ namespace Game.Tests
 
 		static T Find<T>() where T : UnityEngine.Object { return UnityEngine.Object.FindObjectOfType<T>(); }
 
-		static void Press(Vector3 world)
-		{
-			Vector3 p = Camera.main.WorldToScreenPoint(world);
-			Engine.SetMouse(p.x, p.y);
-			Engine.SetMouseButton(0, true);
-			Engine.Step();
-			Engine.SetMouseButton(0, false);
-			Engine.Step();
-		}
-
 		[Fact]
 		public void MainMenuSwitchesScreensOpensTheAddressesAndAsksBeforeExit()
 		{
@@ -113,8 +103,8 @@ namespace Game.Tests
 		{
 			Go("Options", "AlwaysRun");
 			OptionsMenu options = Find<OptionsMenu>();
-			Press(Vector3.Lerp(options.musicSlider.leftLimit.position, options.musicSlider.rightLimit.position, 0.25f));
-			Press(options.dialogSlider.leftLimit.position - new Vector3(0.3f, 0f, 0f));
+			Fresh.Press(Vector3.Lerp(options.musicSlider.leftLimit.position, options.musicSlider.rightLimit.position, 0.25f));
+			Fresh.Press(options.dialogSlider.leftLimit.position - new Vector3(0.3f, 0f, 0f));
 			Click("AlwaysRun");
 			Click("SubsPL");
 			Go("Back", "Play");
