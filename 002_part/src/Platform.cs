@@ -17,9 +17,10 @@ public class Platform : MonoBehaviour
 	
 	private static IPlatform CreatePlatform()
 	{
-		Object.DontDestroyOnLoad( new GameObject() { name = "Platform" } );
+		GameObject go = new GameObject() { name = "Platform" };
+		Object.DontDestroyOnLoad( go );
 
-		return null;
+		return go.AddComponent< SteamPlatform >();
 	}
 	
 	public const float MAX_ASPECT = 16.0f / 9.0f;

@@ -24,6 +24,7 @@ namespace UnityEngine
 		public static bool isEditor { get { return false; } }
 		public static bool isPlaying { get { return true; } }
 		public static SystemLanguage systemLanguage = SystemLanguage.English;
+		public static RuntimePlatform platform { get { return RuntimePlatform.LinuxPlayer; } }
 	}
 
 	public static class Debug

@@ -21,6 +21,7 @@ namespace UnityEngine
 	public enum QueueMode { CompleteOthers = 0, PlayNow = 2 }
 	public enum LogType { Error = 0, Assert = 1, Warning = 2, Log = 3, Exception = 4 }
 	public enum SystemLanguage { English = 10, Polish = 27, Unknown = 42 }
+	public enum RuntimePlatform { OSXPlayer = 1, WindowsPlayer = 2, LinuxPlayer = 13 }
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
 	public enum TouchScreenKeyboardType { Default = 0 }
 	public enum RenderTextureFormat { ARGB32 = 0 }
