@@ -131,6 +131,8 @@ namespace Host
 				for (int i = 0; i < points.Length; i++)
 					Make(points[i], null, RowSpot(i, points.Length) + new Vector3(0f, 0f, -17f));
 
+			if (data.file == "Sala_rycerzy")
+				Knight();
 			AdventureUI ui = GameInterface(asset, fade);
 			WiatrakScene scene = Make(data.file, null, Vector3.zero).AddComponent<WiatrakScene>();
 			scene.sceneID = data.id;
@@ -152,6 +154,23 @@ namespace Host
 			scene.pauseCameraData = new[] { gui };
 			scene.inGameCameraData = new[] { gui, items, path };
 			scene.noGUICameraData = new[] { items, path };
+		}
+
+		/// <summary>The sleeping knight of the knights' hall, which RycerzCutscene wakes and puts to sleep (RycerzState), and his snoring.</summary>
+		static void Knight()
+		{
+			GameObject knight = Make("Rycerz", null, new Vector3(20f, 0f, 26f), typeof(MeshRenderer));
+			Engine.AddClips(Clips(knight, 2f, "wstawanie", "Zasypianie"), Engine.Clip("idle_1", 2f, WrapMode.Loop), Engine.Clip("idle_2", 2f, WrapMode.Loop));
+			RycerzState state = knight.AddComponent<RycerzState>();
+			state.rycerz = knight;
+			state.chrapanie = Enumerable.Range(1, 2).Select(i =>
+			{
+				AudioSource snore = Make("Chrapanie" + i, knight.transform, Vector3.zero, typeof(AudioSource)).GetComponent<AudioSource>();
+				snore.playOnAwake = false;
+				snore.loop = true;
+				snore.clip = Engine.AudioClip("chrapanie" + i, 2f);
+				return snore;
+			}).ToArray();
 		}
 
 		/// <summary>The ground the hero walks on: the walk area (layer Path) whose clicks AdventureManager turns into walks.</summary>

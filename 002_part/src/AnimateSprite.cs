@@ -17,7 +17,7 @@ public class AnimateSprite : MonoBehaviour
 		if(sprite == null)
 			sprite = GetComponent<Sprite>();
 
-		length = frames.Length * fps; // total time for whole animation 
+		length = frames.Length / fps; // total time for whole animation 
 	}
 
 	private bool CalculateFrame(out int frame)

@@ -11,7 +11,7 @@ public class FartScript : MonoBehaviour {
 
         theMesh.Clear ();
 
-        theMesh.vertices = new Vector3[4];
+        theMesh.vertices = new[] { new Vector3(-10f, 0f, 0f), new Vector3(10f, 0f, 0f), new Vector3(-10f, 50f, 0f), new Vector3(10f, 50f, 0f) };
 
         theMesh.vertices[0].x = -10.0f;
         theMesh.vertices[0].y = 0.0f;
@@ -30,7 +30,7 @@ public class FartScript : MonoBehaviour {
         theMesh.vertices[3].z = 0.0f;
 
 
-        theMesh.uv = new Vector2[4];
+        theMesh.uv = new[] { new Vector2(0f, 0f), new Vector2(1f, 0f), new Vector2(0f, 1f), new Vector2(1f, 1f) };
 
         theMesh.uv[0].x = 0.0f;
         theMesh.uv[0].y = 0.0f;
@@ -46,7 +46,7 @@ public class FartScript : MonoBehaviour {
 
 
 
-        theMesh.triangles = new int [ 6 ];
+        theMesh.triangles = new[] { 0, 1, 2, 1, 3, 2 };
 
         theMesh.triangles [ 0 ] = 0;
         theMesh.triangles [ 1 ] = 1;
