@@ -15,6 +15,8 @@ namespace Host
 			Engine.RegisterScene("movieIOS", Movie);
 			RegisterCommonPrefabs();
 			RegisterLocations();
+			Engine.RegisterScene("mainEkwipunek", EkwipunekScene);
+			Engine.RegisterScene("mainFotografie", FotografieScene);
 		}
 
 		static T Add<T>(string name, Transform parent = null) where T : Component
