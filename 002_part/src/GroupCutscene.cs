@@ -46,6 +46,29 @@ public class GroupCutscene : Cutscene
 		IsFastForward = false;
 
 		base.Start();
+		if (IsFastForwardMarker)
+			SkipDots(true);
+	}
+
+	/// <summary>
+	/// A line that can be skipped shows the in-game UI's skip dots while it plays.
+	/// </summary>
+	static void SkipDots(bool show)
+	{
+		BaseAdventureScene scene = AdventureManager.Instance.CurrentScene;
+		if (scene == null || scene.adventureUI == null)
+			return;
+		if (show)
+			scene.adventureUI.ShowSkip();
+		else
+			scene.adventureUI.HideSkip();
+	}
+
+	public override void OnFinished()
+	{
+		if (IsFastForwardMarker)
+			SkipDots(false);
+		base.OnFinished();
 	}
 
 	public override bool Update()
@@ -109,6 +132,8 @@ public class GroupCutscene : Cutscene
 		for (int i = 0; i < playing.Count; ++i)
 			playing[i].Stop();
 		playing.Clear();
+		if (IsFastForwardMarker && IsPlaying)
+			SkipDots(false);
 
 		base.Stop();
 	}
