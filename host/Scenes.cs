@@ -17,6 +17,15 @@ namespace Host
 			RegisterLocations();
 			Engine.RegisterScene("mainEkwipunek", EkwipunekScene);
 			Engine.RegisterScene("mainFotografie", FotografieScene);
+			Engine.RegisterScene("mainSzkicownik", SzkicownikScene);
+			Engine.RegisterScene("Owce", OwceScene);
+			Engine.RegisterScene("mainSprzatanie", SprzatanieScene);
+			Engine.RegisterScene("mainObrazekDlaBacy", ObrazekScene);
+			Engine.RegisterScene("mainPozytywka", PozytywkaScene);
+			Engine.RegisterScene("mainKarabinki", KarabinkiScene);
+			Engine.RegisterScene("Tryptyk", TryptykScene);
+			Engine.RegisterScene("mainPuzzle", PuzzleScene);
+			Engine.RegisterScene("minigame_tester", TesterScene);
 		}
 
 		static T Add<T>(string name, Transform parent = null) where T : Component

@@ -308,7 +308,7 @@ public class Owce : BaseAdventureScene
 			m.MusicFinished-=MusicFinished;
 		
 		OnDetach();
-		minigameUI.HideUI();
+		minigameUI.HideUI(false);
         Invoke("EndGame", 1.0f);
 	}
 
