@@ -56,7 +56,7 @@ namespace UnityEngine
 	public static class Random
 	{
 		static System.Random rng = new System.Random(0);
-		public static void InitState(int seed) { rng = new System.Random(seed); }
+		internal static void ResetState() { rng = new System.Random(0); }
 		public static float value => (float)rng.NextDouble();
 		public static float Range(float min, float max) => min + (max - min) * value;
 		public static int Range(int min, int max) => max > min ? min + rng.Next(max - min) : max < min ? min - rng.Next(min - max) : min;
