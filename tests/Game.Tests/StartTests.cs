@@ -23,5 +23,17 @@ namespace Game.Tests
 			Fresh.Until(() => GameObject.Find("Play") != null && Object.FindObjectOfType<Menu>().cameraAttached, 3f);
 			Assert.Empty(Engine.Exceptions);
 		}
+
+		[Fact]
+		public void AKeyDuringTheLogoSkipsItOn()
+		{
+			Fresh.Start("Splash");
+			Engine.Run(2f);
+			Animation logo = Object.FindObjectOfType<SplashScene>().logoAnim;
+			Assert.InRange(logo[logo.clip.name].time, 0.5f, 3f);
+			Host.Program.Run("key Space");
+			Assert.True(logo[logo.clip.name].time >= 3f);
+			Fresh.Until(() => Engine.RequestedLevels.Contains("MainMenu"), 5.5f);
+		}
 	}
 }
