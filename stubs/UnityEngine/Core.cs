@@ -65,17 +65,13 @@ namespace UnityEngine
 		public Transform transform { get { return go.transform; } }
 		public override string name { get { return go.name; } set { go.name = value; } }
 		public string tag { get { return go.tag; } set { go.tag = value; } }
-		public bool CompareTag(string t) { return go.tag == t; }
 
 		public T GetComponent<T>() { return go.GetComponent<T>(); }
 		public Component GetComponent(Type t) { return go.GetComponent(t); }
-		public Component GetComponent(string t) { return go.GetComponent(t); }
 		public T GetComponentInChildren<T>() { return go.GetComponentInChildren<T>(); }
 		public T[] GetComponents<T>() { return go.GetComponents<T>(); }
 		public T[] GetComponentsInChildren<T>() { return go.GetComponentsInChildren<T>(false); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) { return go.GetComponentsInChildren<T>(includeInactive); }
-		public void SendMessage(string method) { Engine.Send(go, method, null); }
-		public void SendMessage(string method, object arg) { Engine.Send(go, method, arg); }
 
 		internal virtual void EngineTick(float dt) { }
 		internal virtual void OnCloned() { }
@@ -96,7 +92,6 @@ namespace UnityEngine
 				if (go != null) Engine.Sync(this);
 			}
 		}
-		public bool isActiveAndEnabled { get { return isEnabled && go.activeInHierarchy; } }
 	}
 
 	public class MonoBehaviour : Behaviour
@@ -127,9 +122,7 @@ namespace UnityEngine
 		public void Invoke(string method, float time) { invokes.Add(new KeyValuePair<string, float>(method, Time.time + time)); }
 		public void CancelInvoke() { invokes.Clear(); }
 		public void CancelInvoke(string method) { invokes.RemoveAll(i => i.Key == method); }
-		public bool IsInvoking(string method) { return invokes.Any(i => i.Key == method); }
 
-		public static void print(object message) { Debug.Log(message); }
 	}
 
 	public class GameObject : Object
@@ -155,7 +148,6 @@ namespace UnityEngine
 		public bool activeSelf { get { return self; } }
 		public bool activeInHierarchy { get { return self && (transform.parent == null ? !template : transform.parent.gameObject.activeInHierarchy); } }
 		public bool active { get { return activeInHierarchy; } set { SetActive(value); } }
-		public bool CompareTag(string t) { return tag == t; }
 
 		public void SetActive(bool value)
 		{
@@ -187,7 +179,6 @@ namespace UnityEngine
 
 		public T GetComponent<T>() { return components.Where(c => !c.destroyed).OfType<T>().FirstOrDefault(); }
 		public Component GetComponent(Type t) { return components.FirstOrDefault(c => t.IsInstanceOfType(c) && !c.destroyed); }
-		public Component GetComponent(string t) { return components.FirstOrDefault(c => c.GetType().Name == t && !c.destroyed); }
 		public T[] GetComponents<T>() { return components.Where(c => !c.destroyed).OfType<T>().ToArray(); }
 		public T GetComponentInChildren<T>() { return GetComponentsInChildren<T>(false).FirstOrDefault(); }
 		public T[] GetComponentsInChildren<T>() { return GetComponentsInChildren<T>(false); }
@@ -196,8 +187,6 @@ namespace UnityEngine
 			return transform.SelfAndBelow().Where(t => includeInactive || t.gameObject.activeInHierarchy)
 				.SelectMany(t => t.gameObject.GetComponents<T>()).ToArray();
 		}
-		public void SendMessage(string method) { Engine.Send(this, method, null); }
-		public void SendMessage(string method, object arg) { Engine.Send(this, method, arg); }
 
 		public static GameObject Find(string name)
 		{
@@ -264,8 +253,6 @@ namespace UnityEngine
 			}
 			return t;
 		}
-		public Transform FindChild(string path) { return Find(path); }
-		public bool IsChildOf(Transform p) { for (Transform t = this; t != null; t = t.parentT) if (t == p) return true; return false; }
 
 		public Vector3 position
 		{
@@ -292,11 +279,6 @@ namespace UnityEngine
 			return new Vector3(Div(l.x, s.x), Div(l.y, s.y), Div(l.z, s.z));
 		}
 		public Vector3 TransformDirection(Vector3 d) { return rotation * d; }
-		public Vector3 InverseTransformDirection(Vector3 d) { return Quaternion.Inverse(rotation) * d; }
-		public void Translate(Vector3 d) { localPosition += localRotation * d; }
-		public void Translate(float x, float y, float z) { Translate(new Vector3(x, y, z)); }
-		public void Rotate(Vector3 euler) { localRotation = localRotation * Quaternion.Euler(euler); }
-		public void Rotate(float x, float y, float z) { Rotate(new Vector3(x, y, z)); }
 		public void LookAt(Transform target) { LookAt(target.position); }
 		public void LookAt(Vector3 target)
 		{

@@ -32,7 +32,6 @@ namespace UnityEngine
 		public static List<Exception> Exceptions = new List<Exception>();
 
 		public static void RegisterScene(string name, Action build) { scenes[name] = build; }
-		public static bool HasScene(string name) { return scenes.ContainsKey(name); }
 		public static void RegisterPrefab(string path, Func<GameObject> build) { prefabBuilders[path] = build; prefabs.Remove(path); }
 
 		/// <summary>Loads a registered scene now, as the engine does at start.</summary>
@@ -394,13 +393,11 @@ namespace UnityEngine
 		public static float deltaTime { get; private set; }
 		public static float unscaledDeltaTime { get; private set; }
 		public static float time { get; private set; }
-		public static float unscaledTime { get; private set; }
 		public static float realtimeSinceStartup { get; private set; }
 		public static float timeSinceLevelLoad { get; internal set; }
 		public static int frameCount { get; private set; }
 		public static float timeScale = 1f;
 		public static float fixedDeltaTime = 0.02f;
-		public static float smoothDeltaTime { get { return deltaTime; } }
 
 		internal static void Advance(float dt)
 		{
@@ -408,10 +405,9 @@ namespace UnityEngine
 			unscaledDeltaTime = dt;
 			deltaTime = dt * timeScale;
 			time += deltaTime;
-			unscaledTime += dt;
 			realtimeSinceStartup += dt;
 			timeSinceLevelLoad += deltaTime;
 		}
-		internal static void Reset() { deltaTime = unscaledDeltaTime = time = unscaledTime = realtimeSinceStartup = timeSinceLevelLoad = 0f; frameCount = 0; timeScale = 1f; }
+		internal static void Reset() { deltaTime = unscaledDeltaTime = time = realtimeSinceStartup = timeSinceLevelLoad = 0f; frameCount = 0; timeScale = 1f; }
 	}
 }
