@@ -24,12 +24,6 @@ namespace Game.Tests
 			Engine.Load("Behaviours");
 		}
 
-		static void Enter(string file)
-		{
-			Fresh.Start(file);
-			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
-		}
-
 		static T Add<T>(string name, Vector3 position, params Type[] types) where T : Component
 		{
 			return Make(name, null, position, types).AddComponent<T>();
@@ -244,7 +238,7 @@ namespace Game.Tests
 		[Fact]
 		public void NpcHelpersScaleTurnTheHeadFollowAndLookAtTheHeroAndAnimateByHisDistance()
 		{
-			Enter("Lasek");
+			Fresh.Enter("Lasek");
 			AdventureNPC hero = Manager.Hero;
 			TriangleAreaProperties areas = UnityEngine.Object.FindObjectOfType<TriangleAreaProperties>();
 			areas.areas = new[] { new TriangleArea { type = EditablePolygonType.Property, property = AreaProperty.SCALE,
@@ -305,7 +299,7 @@ namespace Game.Tests
 		[Fact]
 		public void FlagScriptsReadTheFlagsAndThePostcardFlagLetsTheWalkOutPlay()
 		{
-			Enter("Jaskinia_2_otwor");
+			Fresh.Enter("Jaskinia_2_otwor");
 			FlagInfo info = Add<FlagInfo>("FlagInfo", Vector3.zero);
 			Add<FlagScript>("FlagScript", Vector3.zero);
 			Add<WewPrzelaczFlage>("WewPrzelaczFlage", Vector3.zero);
@@ -318,7 +312,7 @@ namespace Game.Tests
 			WewPrzelaczFlage.WiewPrzelaczWlacz();
 			Assert.True(CutsceneManager.Instance.IsCutscenePlaying(232));
 
-			Enter("Jaskinia_2_otwor");
+			Fresh.Enter("Jaskinia_2_otwor");
 			WewPrzelaczFlage.WiewPrzelaczWlacz();
 			Assert.False(CutsceneManager.Instance.IsCutscenePlaying(232));
 			Assert.Empty(Engine.Exceptions);
@@ -327,7 +321,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheKnightSnoresWakesUpWhenTheMusicBoxIsTakenAndFallsAsleepAgain()
 		{
-			Enter("Sala_rycerzy");
+			Fresh.Enter("Sala_rycerzy");
 			RycerzState state = UnityEngine.Object.FindObjectOfType<RycerzState>();
 			Animation knight = state.rycerz.GetComponent<Animation>();
 			Assert.Equal(AdventureGame.enum_Sala_rycerzy_Rycerz_spi_ID_47_SPI, Manager.GetFlagValue(AdventureGame.flag_Sala_rycerzy_Rycerz_spi_ID_47));
@@ -397,7 +391,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheInventorysClipEventsCloseThePreviewAndShiftTheIconsLeft()
 		{
-			Enter("Lasek");
+			Fresh.Enter("Lasek");
 			Inventory inventory = UnityEngine.Object.FindObjectOfType<Inventory>();
 			int pot = (int)AdventureGame.ActorSymbol.GARNE, litter = (int)AdventureGame.ActorSymbol.SMIEC;
 			inventory.AddItem(pot);

@@ -22,13 +22,6 @@ namespace Game.Tests
 		static bool Open { get { return Engine.GuiRecord.Contains("window: Debug Console"); } }
 		static string Run(string command) { return Host.Program.Run(command); }
 
-		static string Enter(string file)
-		{
-			string data = Fresh.Start(file);
-			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
-			return data;
-		}
-
 		[Fact]
 		public void WithConsoleTheHostShowsItsViewsTeleportsAndSavesAndLoadsByFKeys()
 		{
@@ -57,7 +50,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheConsoleNeedsItsSwitchAndPausesPlayWhileItIsOpen()
 		{
-			Enter("Ulica");
+			Fresh.Enter("Ulica");
 			Allowed.SetValue(null, false);
 			Run("key BackQuote");
 			Run("key F1");
@@ -84,7 +77,7 @@ namespace Game.Tests
 		[Fact]
 		public void F1ToF4SaveSlots1To4AndF5ToF8LoadThemAndF10LoadsSlot0()
 		{
-			Enter("Ulica");
+			Fresh.Enter("Ulica");
 			int rides = AdventureGame.flag_Ile_bylo_przejazdow_kolejka_ID_49;
 			for (int slot = 1; slot <= 4; slot++)
 			{
@@ -106,7 +99,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheOtherViewEndsAMinigameWithTheChosenResult()
 		{
-			Enter("Ulica");
+			Fresh.Enter("Ulica");
 			Run("key BackQuote");
 			Run("gui other");
 			Assert.DoesNotContain("button: Quit Success", Engine.GuiRecord);
@@ -126,7 +119,7 @@ namespace Game.Tests
 		[Fact]
 		public void PickingAValueInTheFlagsViewSetsTheGamesFlag()
 		{
-			string data = Enter("Ulica");
+			string data = Fresh.Enter("Ulica");
 			string cwd = Environment.CurrentDirectory;
 			// The view keeps its flag files under a fixed Windows path, which is a relative folder name here.
 			Directory.CreateDirectory(data);
@@ -148,7 +141,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheConsoleLogKeepsTheLast100LinesOldestFirst()
 		{
-			Enter("Ulica");
+			Fresh.Enter("Ulica");
 			for (int i = 0; i < 130; i++) UnityEngine.Debug.Log("line " + i);
 			Assert.Equal(Enumerable.Range(30, 100).Select(i => "line " + i), Manager.debuggerLog.logContent.Select(c => c.text));
 		}

@@ -18,16 +18,14 @@ namespace Game.Tests
 		public void AGameSavedAndLoadedBackHasTheSameLocationInventoryAndFlags()
 		{
 			int camera = (int)AdventureGame.ActorSymbol.APARA, flag = AdventureGame.flag_Difficulty;
-			string data = Fresh.Start("Domek");
+			string data = Fresh.Enter("Domek");
 			AdventureManager manager = AdventureManager.Instance;
-			Fresh.Until(() => manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 5f);
 			manager.Inventory.Add(camera);
 			manager.SetFlagValue(flag, AdventureGame.enum_Difficulty_trudny);
 			manager.SaveGame(0);
 
-			Fresh.Start("Ulica", data);
+			Fresh.Enter("Ulica", data);
 			manager = AdventureManager.Instance;
-			Fresh.Until(() => manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 5f);
 			Assert.Empty(manager.Inventory);
 			manager.LoadGame(0);
 			Fresh.Until(() => Engine.LoadedLevel == "Domek" && manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 10f);

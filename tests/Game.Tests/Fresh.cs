@@ -19,6 +19,14 @@ namespace Game.Tests
 			return Engine.DataPath;
 		}
 
+		/// <summary>Starts at a scene and waits until its scene script takes clicks (after its fade-in).</summary>
+		public static string Enter(string scene, string data = null)
+		{
+			data = Start(scene, data);
+			Until(() => AdventureManager.Instance.CurrentScene != null && AdventureManager.Instance.CurrentScene.cameraAttached, 5f);
+			return data;
+		}
+
 		/// <summary>Steps frames until the condition holds; fails after the given seconds of game time.</summary>
 		public static void Until(Func<bool> condition, float seconds)
 		{

@@ -17,14 +17,6 @@ namespace Game.Tests
 			return ((AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset))).scenes.Select(s => new object[] { s.file });
 		}
 
-		/// <summary>Starts at a location and waits until clicks reach it (after its fade-in, when the UI comes up).</summary>
-		static string Enter(string file)
-		{
-			string data = Fresh.Start(file);
-			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
-			return data;
-		}
-
 		static float Flat(Vector3 a, Vector3 b) { return new Vector2(a.x - b.x, a.z - b.z).magnitude; }
 
 		static readonly FieldInfo ExitName = typeof(ExitCutscene).GetField("exitName", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -34,7 +26,7 @@ namespace Game.Tests
 		[Fact]
 		public void ALocationWalksAndRunsTheHeroAndPlaysAnItemsDialogWhenItIsClicked()
 		{
-			Enter("Lasek");
+			Fresh.Enter("Lasek");
 			Manager.SubtitlesEnabled = true;
 			AdventureNPC hero = Manager.Hero;
 			Vector3 spot = hero.transform.position + new Vector3(6f, 0f, 3f);
@@ -68,7 +60,7 @@ namespace Game.Tests
 		[MemberData(nameof(Locations))]
 		public void EveryLocationRegistersItsDialogsFindsWhatTheyNameAndRunsItsEnterDialog(string file)
 		{
-			Enter(file);
+			Fresh.Enter(file);
 			AdventureScene data = Manager.GetCurrentScene();
 			Assert.Equal(file, data.file);
 			List<RootCutscene> roots = Enumerable.Range(0, 5000).Select(CutsceneManager.Instance.FindCutscene).Where(r => r != null).ToList();
@@ -91,7 +83,7 @@ namespace Game.Tests
 		[Fact]
 		public void ASpeechGroupEndsWhenItsSpeechEnds()
 		{
-			Enter("Lasek");
+			Fresh.Enter("Lasek");
 			Manager.SubtitlesEnabled = true;
 			int bear = (int)AdventureGame.ActorSymbol.NIEDZ, skip = Cutscene.IgonreCustomEvent, none = Cutscene.IgnoreCutsceneId;
 			CutsceneManager.Instance.AddCutscene(new RootCutscene(9100, CutsceneFlags.Default, null, new GroupCutscene(null,
@@ -117,7 +109,7 @@ namespace Game.Tests
 		[Fact]
 		public void PickingAnItemUpPutsItIntoTheInventoryAndHidesIt()
 		{
-			Enter("Sala_rycerzy");
+			Fresh.Enter("Sala_rycerzy");
 			int camera = (int)AdventureGame.ActorSymbol.APARA;
 			BaseAdventureItem item = Manager.FindItem<BaseAdventureItem>(camera);
 			Assert.True(item.IsVisible() && item.GetComponent<Renderer>().enabled);
@@ -137,7 +129,7 @@ namespace Game.Tests
 		[Fact]
 		public void AnExitChangesTheLocationThroughTheEmptySceneAndTheNextOneBringsTheHeroIn()
 		{
-			string data = Enter("Ulica");
+			string data = Fresh.Enter("Ulica");
 			Assert.Equal("click ULTDO_item", Host.Program.Run("click ULTDO_item"));
 			Fresh.Until(() => Engine.LoadedLevel == "Domek" && Manager.CurrentScene != null, 10f);
 			Assert.Equal(new[] { "Ulica", "emptyscene", "Domek" }, Engine.RequestedLevels);

@@ -21,8 +21,7 @@ namespace Game.Tests
 		/// minigame's description has played and its UI takes clicks.</summary>
 		static MinigameUI Run(int dialog, string scene, int description)
 		{
-			Fresh.Start("Intro");
-			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
+			Fresh.Enter("Intro");
 			CutsceneManager.Instance.PlayCutsceneCheck(dialog);
 			Fresh.Until(() => Engine.LoadedLevel == scene && Manager.CurrentScene != null && Speaking(description), 5f);
 			Assert.Equal(new[] { "Intro", "emptyscene", scene }, Engine.RequestedLevels);

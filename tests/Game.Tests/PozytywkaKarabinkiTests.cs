@@ -20,8 +20,7 @@ namespace Game.Tests
 		/// and takes clicks.</summary>
 		static void Run(string location, int dialog, string minigame, int description)
 		{
-			Fresh.Start(location);
-			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
+			Fresh.Enter(location);
 			CutsceneManager.Instance.PlayCutsceneCheck(dialog);
 			Fresh.Until(() => Engine.LoadedLevel == minigame && Manager.CurrentScene != null && Speaking(description), 8f);
 			Fresh.Until(() => Manager.CurrentScene.cameraAttached, 5f);

@@ -33,12 +33,6 @@ namespace Game.Tests
 		}
 
 		/// <summary>Enters a location and waits until clicks reach it.</summary>
-		static void Enter(string file)
-		{
-			Fresh.Start(file);
-			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 5f);
-		}
-
 		/// <summary>Waits until the minigame's description has played and its UI takes clicks.</summary>
 		static void Attached(string scene)
 		{
@@ -48,7 +42,7 @@ namespace Game.Tests
 		[Fact]
 		public void SprzatanieIsWonBySortingTheLitterIntoItsBinsAndSwistakowaThanks()
 		{
-			Enter("Swistakowa");
+			Fresh.Enter("Swistakowa");
 			Click("SWIST");
 			Fresh.Until(() => Engine.LoadedLevel == "mainSprzatanie" && Manager.CurrentScene != null, 20f);
 			Fresh.Until(() => Object.FindObjectsOfType(typeof(SoundPlayer)).Cast<SoundPlayer>().Any(p => p.source.isPlaying && p.source.clip.name == "10600"), 3f);
@@ -90,7 +84,7 @@ namespace Game.Tests
 		[Fact]
 		public void ObrazekIsWonByPaintingWithEveryToolAndWujekTakesThePicture()
 		{
-			Enter("Pracownia");
+			Fresh.Enter("Pracownia");
 			Manager.SetFlagValue(AdventureGame.flag_Orzel_Zdiecie_zrobione_ID_62, AdventureGame.enum_Orzel_Zdiecie_zrobione_ID_62_tak);
 			Manager.SetFlagValue(AdventureGame.flag_Obraz_dla_bacy_jest_na_planszy_ID_65, AdventureGame.enum_Obraz_dla_bacy_jest_na_planszy_ID_65_tak);
 			Manager.ChangeScene((int)AdventureGame.Scenes.Pracownia);
