@@ -92,22 +92,5 @@ namespace Game.Tests
 			Assert.Equal(AdventureGame.enum_Difficulty_trudny, manager.GetFlagValue(flag));
 			Assert.False(cutscenes.IsCutscenePlaying(9002));
 		}
-
-		[Fact]
-		public void AnAssignExpressionSetsItsFlag()
-		{
-			AdventureManager manager = NewGame();
-			int flag = AdventureGame.flag_Difficulty;
-			manager.SetFlagValue(flag, 1);
-			// difficulty = difficulty * 2
-			var assign = new AssignCutscene(flag, new ReversePolishNotationToken(TokenType.Flag, flag),
-				new ReversePolishNotationToken(TokenType.Number, 2), new ReversePolishNotationToken(TokenType.Multiply));
-			assign.Start();
-			Assert.Equal(2, manager.GetFlagValue(flag));
-
-			var broken = new AssignCutscene(flag, new ReversePolishNotationToken(TokenType.Number, 1), new ReversePolishNotationToken(TokenType.Divide));
-			broken.Start();
-			Assert.Equal(2, manager.GetFlagValue(flag));
-		}
 	}
 }

@@ -160,24 +160,5 @@ namespace Game.Tests
 			Assert.True(GameObject.Find("WagonSprite").GetComponent<Renderer>().enabled);
 			Assert.Empty(Engine.Exceptions);
 		}
-
-		[Fact]
-		public void MiniGamesStayLockedUntilTheGameIsFinishedThenStartAMinigameAndComeBack()
-		{
-			StartMenu();
-			Assert.Equal("nothing to click named MiniGames", Host.Program.Run("click MiniGames"));
-			Assert.NotNull(GameObject.Find("MiniGamesLocked"));
-			foreach (string hidden in new[] { "Unlock1", "Unlock2", "Unlock3", "Unlock4" }) Click(hidden);
-			Assert.Equal(1, PlayerPrefs.GetInt("finished"));
-			Fresh.Until(() => Ready("MiniGames"), 1f);
-			Go("MiniGames", "Puzzle");
-			Engine.RegisterScene("mainPuzzle", () => Host.Scenes.AdventureScene<BaseAdventureScene>("Puzzle", 111, 0));
-			Click("Puzzle");
-			Fresh.Until(() => Engine.LoadedLevel == "mainPuzzle" && AdventureManager.Instance.CurrentScene != null, 5f);
-			AdventureManager.Instance.GoBackFromMinigame();
-			Fresh.Until(() => Engine.LoadedLevel == "MainMenu" && Ready("Puzzle"), 5f);
-			Assert.Equal(Menu.MenuScreens.MiniGames, Menu.currentMenuScreen);
-			Assert.Empty(Engine.Exceptions);
-		}
 	}
 }

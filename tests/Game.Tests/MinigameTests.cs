@@ -87,7 +87,7 @@ namespace Game.Tests
 			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Zdiecia_Minigame_ID_18));
 			Assert.Equal(MiniGameReturnFlag.Success, Manager.minigameReturnFlag);
 			Fresh.Until(() => Engine.RequestedLevels.Last() == "mainSzkicownik", 10f);
-			Assert.DoesNotContain(Engine.Exceptions, e => !e.Message.Contains("mainSzkicownik"));
+			Assert.Empty(Engine.Exceptions);
 		}
 
 		[Fact]

@@ -182,7 +182,9 @@ namespace Game.Tests
 		{
 			Fresh.Start("MainMenu");
 			Fresh.Until(() => Attached("MainMenu"), 3f);
+			Assert.Equal("nothing to click named MiniGames", Host.Program.Run("click MiniGames"));
 			foreach (string hidden in new[] { "Unlock1", "Unlock2", "Unlock3", "Unlock4" }) Click(hidden);
+			Assert.Equal(1, PlayerPrefs.GetInt("finished"));
 			Fresh.Until(() => Attached("MainMenu") && GameObject.Find("MiniGames") != null, 2f);
 			Click("MiniGames");
 			Fresh.Until(() => Attached("MainMenu") && GameObject.Find("Puzzle") != null && TraceCollider.Instance.cameras.Length > 0, 3f);
