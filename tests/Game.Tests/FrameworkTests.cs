@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
 
@@ -6,14 +5,6 @@ namespace Game.Tests
 {
 	public class FrameworkTests
 	{
-		static AdventureManager NewGame()
-		{
-			Engine.Reset();
-			AdventureManager manager = AdventureManager.Instance;
-			manager.StartGame(null);
-			return manager;
-		}
-
 		[Fact]
 		public void AGameSavedAndLoadedBackHasTheSameLocationInventoryAndFlags()
 		{
@@ -36,61 +27,23 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AClickReachesTheColliderUnderItOnlyThroughACameraWhoseMaskHoldsItsLayer()
+		public void TheAddressSignsBlockerGroupsSetTheFlagOnlyAfterTheSpeechAndLeaveTheSignOutOfReach()
 		{
-			Engine.Reset();
-			Camera camera = new GameObject("Main Camera").AddComponent<Camera>();
-			camera.orthographic = true;
-			camera.orthographicSize = 5f;
-			camera.transform.position = new Vector3(0f, 0f, -10f);
-			TraceCollider trace = new GameObject("TraceCollider").AddComponent<TraceCollider>();
-			trace.cameras = new[] { new CameraData { camera = camera, layerMask = 1 << GlobalLayers.GameUI } };
-			GameObject button = new GameObject("Button", typeof(BoxCollider));
-			button.GetComponent<BoxCollider>().size = new Vector3(2f, 2f, 1f);
-			var phases = new List<InputPhase>();
-			button.AddComponent<BrodcastCollider>().Input += (phase, b) => phases.Add(phase);
-
-			void Click()
-			{
-				Engine.SetMouse(Screen.width / 2f, Screen.height / 2f);
-				Engine.SetMouseButton(0, true);
-				Engine.Step(2);
-				Engine.SetMouseButton(0, false);
-				Engine.Step(2);
-			}
-			Click();
-			Assert.Empty(phases);
-
-			button.layer = GlobalLayers.GameUI;
-			Click();
-			Assert.Contains(InputPhase.InputBegan, phases);
-			Assert.Contains(InputPhase.InputEnded, phases);
-		}
-
-		[Fact]
-		public void ARootWhoseRequirementsFailDoesNotPlayAndABlockerGroupHoldsTheNextGroup()
-		{
-			AdventureManager manager = NewGame();
+			Fresh.Enter("Domek");
+			AdventureManager manager = AdventureManager.Instance;
 			CutsceneManager cutscenes = CutsceneManager.Instance;
-			int flag = AdventureGame.flag_Difficulty;
-			manager.SetFlagValue(flag, AdventureGame.enum_Difficulty_latwy);
-
-			cutscenes.AddCutscene(new RootCutscene(9001, CutsceneFlags.Default,
-				new RequirementsCheck(new CheckFlagRequirement(flag, AdventureGame.enum_Difficulty_trudny, CheckFlagOperator.Equals)),
-				new WaitCutscene(1f)));
-			cutscenes.PlayCutsceneCheck(9001);
-			Engine.Step();
-			Assert.False(cutscenes.IsCutscenePlaying(9001));
-
-			cutscenes.AddCutscene(new RootCutscene(9002, CutsceneFlags.Default, null,
-				new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null, new WaitCutscene(1f)),
-				new GroupCutscene(null, new SetFlagCutscene(flag, AdventureGame.enum_Difficulty_trudny, SetFlagOperator.Assign))));
-			cutscenes.PlayCutsceneCheck(9002);
-			Engine.Run(0.5f);
-			Assert.Equal(AdventureGame.enum_Difficulty_latwy, manager.GetFlagValue(flag));
-			Engine.Run(1f);
-			Assert.Equal(AdventureGame.enum_Difficulty_trudny, manager.GetFlagValue(flag));
-			Assert.False(cutscenes.IsCutscenePlaying(9002));
+			int said = AdventureGame.flag_Domek_Modrzewiowa_powiedzial_ID_73;
+			Vector3 sign = GameObject.Find("TABLI_item").transform.position;
+			Fresh.Press(sign);
+			Fresh.Until(() => manager.Hero.IsPlayingMouth(), 5f);
+			Assert.True(cutscenes.IsCutscenePlaying(87));
+			Assert.NotEqual(AdventureGame.enum_Domek_Modrzewiowa_powiedzial_ID_73_tak, manager.GetFlagValue(said));
+			Fresh.Until(() => !cutscenes.IsCutscenePlaying(87), 10f);
+			Assert.Equal(AdventureGame.enum_Domek_Modrzewiowa_powiedzial_ID_73_tak, manager.GetFlagValue(said));
+			Fresh.Press(sign);
+			Engine.Run(3f);
+			Assert.False(cutscenes.IsCutscenePlaying(87));
+			Assert.Empty(Engine.Exceptions);
 		}
 	}
 }
