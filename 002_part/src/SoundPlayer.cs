@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using UnityEngine; 
 #pragma warning disable
-public delegate void SoundFinishedEventHandler(SoundPlayer p);
 public class SoundPlayer : MonoBehaviour
 {
     #region Members
