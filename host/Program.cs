@@ -18,6 +18,7 @@ namespace Host
 			{
 				if (args[i] == "--scene" && i + 1 < args.Length) scene = args[++i];
 				else if (args[i] == "--data" && i + 1 < args.Length) Engine.DataPath = args[++i];
+				else if (args[i] == "--no-steam") Steamworks.SteamAPI.ClientRunning = false;
 			}
 			Start(scene);
 			string line;

@@ -45,6 +45,7 @@ namespace Host
 		static void Splash()
 		{
 			SplashScene scene = Add<SplashScene>("Splash");
+			scene.error = Add<SpriteText>("error");
 			for (int i = 0; i < 2; i++)
 			{
 				SplashNode node = Add<SplashNode>("SplashNode" + (i + 1));

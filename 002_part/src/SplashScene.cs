@@ -20,6 +20,12 @@ public class SplashScene : MonoBehaviour
     {
         allowExitScene = true;
         UnityEngine.Cursor.visible = false;
+        Platform.Initialize();
+        if (Platform.Current.Status != PlatformStatus.Initalized)
+        {
+            allowExitScene = false;
+            error.Text = SetErrorLanguage();
+        }
     }
 
     public bool anyKeyOrInputDown

@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using System.IO;
+using Steamworks;
 
 public class SteamPlatform : MonoBehaviour, IPlatform
 {
@@ -33,8 +34,8 @@ public class SteamPlatform : MonoBehaviour, IPlatform
 
 	public void Initialize( Action< bool > initComplete = null )
 	{
-		status = PlatformStatus.Initalized;
-		if ( initComplete != null ) initComplete( true );
+		status = SteamAPI.Init() ? PlatformStatus.Initalized : PlatformStatus.NotAvailable;
+		if ( initComplete != null ) initComplete( status == PlatformStatus.Initalized );
 	}
 
 	public void Shutdown() { status = PlatformStatus.NotInitialized; }
