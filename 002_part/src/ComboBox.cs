@@ -26,11 +26,17 @@ public class ComboBox
 	}
 
 	/// <summary>
-	/// Draws the combo at rect and returns the selected item index.
+	/// Draws the combo at rect and returns the selected item index: the item picked now, else the item the button shows
+	/// (the caller's own selection, which may have changed since the last call).
 	/// </summary>
 	public int List(Rect rect, GUIContent buttonContent, GUIContent[] listContent, GUIStyle listStyle)
 	{
 		repaint = false;
+		int shown = System.Array.IndexOf(listContent, buttonContent);
+		if (shown >= 0)
+		{
+			selectedItemIndex = shown;
+		}
 		if (GUI.Button(rect, buttonContent))
 		{
 			isOpen = !isOpen;

@@ -117,10 +117,11 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void PickingAValueInTheFlagsViewSetsTheGamesFlag()
+		public void PickingAValueInTheFlagsViewSetsTheGamesFlagAndLoadingAFlagFileSetsItBackForGood()
 		{
 			string data = Fresh.Enter("Ulica");
 			string cwd = Environment.CurrentDirectory;
+			int knight = AdventureGame.flag_Sala_rycerzy_Rycerz_spi_ID_47;
 			// The view keeps its flag files under a fixed Windows path, which is a relative folder name here.
 			Directory.CreateDirectory(data);
 			Environment.CurrentDirectory = data;
@@ -128,13 +129,18 @@ namespace Game.Tests
 			{
 				Run("key BackQuote");
 				Run("gui flags");
+				Run("gui Save");
 				Assert.Equal("gui SPI (0)", Run("gui SPI (0)"));
 				Assert.Equal("gui NIE_SPI (1)", Run("gui NIE_SPI (1)"));
+				Assert.Equal(AdventureGame.enum_Sala_rycerzy_Rycerz_spi_ID_47_NIE_SPI, Manager.GetFlagValue(knight));
+				Engine.Step();
+				Assert.Contains("button: NIE_SPI (1)", Engine.GuiRecord);
+				Run("gui Load");
+				Engine.Step(2);
 			}
 			finally { Environment.CurrentDirectory = cwd; }
-			Assert.Equal(AdventureGame.enum_Sala_rycerzy_Rycerz_spi_ID_47_NIE_SPI, Manager.GetFlagValue(AdventureGame.flag_Sala_rycerzy_Rycerz_spi_ID_47));
-			Engine.Step();
-			Assert.Contains("button: NIE_SPI (1)", Engine.GuiRecord);
+			Assert.Equal(AdventureGame.enum_Sala_rycerzy_Rycerz_spi_ID_47_SPI, Manager.GetFlagValue(knight));
+			Assert.Contains("button: SPI (0)", Engine.GuiRecord);
 			Assert.Empty(Engine.Exceptions);
 		}
 
