@@ -30,6 +30,10 @@ public class DebuggerActor
             for (int index = 0; index < actor.dialogs[eventIndex].ids.Length; ++index)
             {
                 RootCutscene cutscene = CutsceneManager.Instance.FindCutscene(actor.dialogs[eventIndex].ids[index]);
+                if (cutscene == null)
+                {
+                    continue;
+                }
                 DebuggerDialog dialog = new DebuggerDialog(actor.dialogs[eventIndex].ids[index], (AdventureGame.DialogEvent)eventIndex, cutscene);
                 dialog.Create();
 
@@ -87,6 +91,10 @@ public class DebuggerActorsView : IDebuggerView
     public void OnGUI(int windowId, Rect rc)
     {
         split = 250;
+        if (scene != AdventureManager.Instance.GetCurrentScene())
+        {
+            OnActivate();
+        }
         
         OnCommandView(windowId, rc);
         OnDialogView(windowId, rc);
@@ -199,7 +207,6 @@ public class DebuggerActorsView : IDebuggerView
     public void Create(DebuggerView debuggerView)
     {
         this.debuggerView = debuggerView;
-        scene = AdventureManager.Instance.GetCurrentScene();
         listStyle = CreateActorSelectStyle();
     }
 
@@ -280,6 +287,9 @@ public class DebuggerActorsView : IDebuggerView
 
     public void OnActivate() 
     {
+        scene = AdventureManager.Instance.GetCurrentScene();
+        selectedObject = selectedDialog = 0;
+        debuggerDialog = null;
         OnRefreshActorList();
     }
     

@@ -75,6 +75,7 @@ public class DebuggerDialogsView : IDebuggerView
             if (GUI.Button(rcItem, scenesButtons[index], style))
             {
                 isSceneSelected[index] = !isSceneSelected[index];
+                selectedObject = index;
             }
 
             rcItem.y = rcItem.y + rcItem.height;
