@@ -1,6 +1,8 @@
 /// <summary>
 /// Change to the movie scene, through the empty scene; AdventureManager.movie names the movie.
 /// After it the game goes back to backSceneId (the main menu for -1).
+/// The movie's dialog runs before the location that plays the movie is left: its root is registered there,
+/// and the movie scene holds no roots.
 /// </summary>
 public class MovieSceneDetails : IChangeSceneDetails
 {
@@ -29,6 +31,10 @@ public class MovieSceneDetails : IChangeSceneDetails
 
 	public void OnBeforeEnter()
 	{
+		if (dialogId > 0)
+		{
+			CutsceneManager.Instance.PlayCutsceneCheck(dialogId);
+		}
 	}
 
 	public void OnBeforeReturn()

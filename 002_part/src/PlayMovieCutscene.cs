@@ -1,5 +1,8 @@
 /// <summary>
-/// Plays a movie (AdventureManager.PlayMovie), then the given dialog, and goes back to the given scene.
+/// Plays a movie (AdventureManager.PlayMovie) and goes back to the given scene (the main menu for -1).
+/// The given dialog runs at once, in this location, where its root is registered (the movie scene and the
+/// scene it goes back to may hold none); the location is left at the end of this frame, so what the dialog
+/// does over later frames is cut off.
 /// </summary>
 public class PlayMovieCutscene : Cutscene
 {

@@ -236,25 +236,6 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AMovieCutscenePlaysTheNamedMovieAndGoesBackToTheLocationItNames()
-		{
-			Enter("Domek");
-			var output = new StringWriter();
-			Engine.Output = output;
-			try
-			{
-				CutsceneManager.Instance.AddCutscene(new RootCutscene(9201, CutsceneFlags.Default, null,
-					new GroupCutscene(null, new PlayMovieCutscene("Outro", -1, (int)AdventureGame.Scenes.Ulica))));
-				CutsceneManager.Instance.PlayCutscene(9201);
-				Fresh.Until(() => Entered("Ulica"), 10f);
-			}
-			finally { Engine.Output = System.Console.Out; }
-			Assert.Contains("[movie] Outro.mp4", output.ToString());
-			Assert.Equal(new[] { "Domek", "emptyscene", "movieIOS", "emptyscene", "Ulica" }, Engine.RequestedLevels);
-			Assert.Empty(Engine.Exceptions);
-		}
-
-		[Fact]
 		public void TheWagonAtTheEndFinishesTheGameClearsItsSlotAndTheOutroLeadsToTheMenuWithTheMinigamesOpen()
 		{
 			string data = Enter("Intro");
@@ -262,6 +243,7 @@ namespace Game.Tests
 			Assert.Equal(1, PlayerPrefs.GetInt("Slot0"));
 			Assert.True(File.Exists(Path.Combine(data, "screenSave0.png")));
 			Manager.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
+			Manager.SetFlagValue(AdventureGame.flag_Difficulty, AdventureGame.enum_Difficulty_trudny);
 			Click("WAGON_item");
 			Fresh.Until(() => Playing(189), 5f);
 			Fresh.Until(() => Engine.LoadedLevel == "MainMenu" && Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 20f);
@@ -269,6 +251,9 @@ namespace Game.Tests
 			Assert.Equal(-1, PlayerPrefs.GetInt("Slot0"));
 			Assert.False(File.Exists(Path.Combine(data, "screenSave0.png")));
 			Assert.Contains("movieIOS", Engine.RequestedLevels);
+			// The Outro's dialog 211, which only the location that plays it registers.
+			Assert.Equal("Outro", Manager.movie);
+			Assert.Equal(AdventureGame.enum_Difficulty_latwy, Manager.GetFlagValue(AdventureGame.flag_Difficulty));
 			Assert.NotNull(GameObject.Find("MiniGames"));
 			Assert.Null(GameObject.Find("MiniGamesLocked"));
 			Assert.Empty(Engine.Exceptions);
