@@ -210,17 +210,18 @@ namespace Game.Tests
 		[Fact]
 		public void ASavePointSavesTheSlotWithItsScreenshotAndLoadingPutsBackTheHerosPlaceAndTheSkins()
 		{
-			string data = Fresh.Start("Domek");
+			string data = Fresh.Start("Lasek");
 			PlayerPrefs.SetInt("CurrentSlot", 2);
-			Fresh.Until(() => Entered("Domek"), 6f);
+			Fresh.Until(() => Entered("Lasek"), 6f);
+			// The way from the wood to the painted rock gives the bear his skin 29 as it leaves.
+			CutsceneManager.Instance.PlayCutscene(22);
+			Fresh.Until(() => Entered("Malowana_skala"), 20f);
 			Assert.Equal(2, Manager.saveSlot);
 			AdventureNPC hero = Manager.Hero;
 			Press(hero.transform.position + new Vector3(8f, 0f, 4f));
 			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
 			Vector3 place = hero.transform.position;
-			int bear = (int)AdventureGame.ActorSymbol.NIEDZ;
-			CutsceneManager.Instance.AddCutscene(new RootCutscene(9200, CutsceneFlags.Default, null, new GroupCutscene(null, new NPC_SetSkin(bear, 29))));
-			CutsceneManager.Instance.PlayCutscene(9200);
+			File.Delete(Path.Combine(data, "screenSave2.png"));
 			CutsceneManager.Instance.PlayCutscene(327);
 			Fresh.Until(() => File.Exists(Path.Combine(data, "screenSave2.png")), 2f);
 			Assert.Equal(1, PlayerPrefs.GetInt("Slot2"));
@@ -229,9 +230,10 @@ namespace Game.Tests
 			Enter("Ulica", data);
 			Assert.NotEqual(place, Manager.Hero.transform.position);
 			Manager.LoadGame(2);
-			Fresh.Until(() => Entered("Domek"), 10f);
+			Fresh.Until(() => Entered("Malowana_skala"), 10f);
 			Assert.Equal(place, Manager.Hero.transform.position);
-			Assert.Equal("NIEDZ_29", Manager.FindItem<AdventureNPC>(bear).name);
+			GoTo("Lasek");
+			Assert.Equal("NIEDZ_29", Manager.FindItem<AdventureNPC>((int)AdventureGame.ActorSymbol.NIEDZ).name);
 			Assert.Empty(Engine.Exceptions);
 		}
 
