@@ -210,17 +210,18 @@ namespace Game.Tests
 		[Fact]
 		public void ASavePointSavesTheSlotWithItsScreenshotAndLoadingPutsBackTheHerosPlaceAndTheSkins()
 		{
-			string data = Fresh.Start("Domek");
+			string data = Fresh.Start("Lasek");
 			PlayerPrefs.SetInt("CurrentSlot", 2);
-			Fresh.Until(() => Entered("Domek"), 6f);
+			Fresh.Until(() => Entered("Lasek"), 6f);
+			// The way from the wood to the painted rock gives the bear his skin 29 as it leaves.
+			CutsceneManager.Instance.PlayCutscene(22);
+			Fresh.Until(() => Entered("Malowana_skala"), 20f);
 			Assert.Equal(2, Manager.saveSlot);
 			AdventureNPC hero = Manager.Hero;
 			Press(hero.transform.position + new Vector3(8f, 0f, 4f));
 			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
 			Vector3 place = hero.transform.position;
-			int bear = (int)AdventureGame.ActorSymbol.NIEDZ;
-			CutsceneManager.Instance.AddCutscene(new RootCutscene(9200, CutsceneFlags.Default, null, new GroupCutscene(null, new NPC_SetSkin(bear, 29))));
-			CutsceneManager.Instance.PlayCutscene(9200);
+			File.Delete(Path.Combine(data, "screenSave2.png"));
 			CutsceneManager.Instance.PlayCutscene(327);
 			Fresh.Until(() => File.Exists(Path.Combine(data, "screenSave2.png")), 2f);
 			Assert.Equal(1, PlayerPrefs.GetInt("Slot2"));
@@ -229,28 +230,10 @@ namespace Game.Tests
 			Enter("Ulica", data);
 			Assert.NotEqual(place, Manager.Hero.transform.position);
 			Manager.LoadGame(2);
-			Fresh.Until(() => Entered("Domek"), 10f);
+			Fresh.Until(() => Entered("Malowana_skala"), 10f);
 			Assert.Equal(place, Manager.Hero.transform.position);
-			Assert.Equal("NIEDZ_29", Manager.FindItem<AdventureNPC>(bear).name);
-			Assert.Empty(Engine.Exceptions);
-		}
-
-		[Fact]
-		public void AMovieCutscenePlaysTheNamedMovieAndGoesBackToTheLocationItNames()
-		{
-			Enter("Domek");
-			var output = new StringWriter();
-			Engine.Output = output;
-			try
-			{
-				CutsceneManager.Instance.AddCutscene(new RootCutscene(9201, CutsceneFlags.Default, null,
-					new GroupCutscene(null, new PlayMovieCutscene("Outro", -1, (int)AdventureGame.Scenes.Ulica))));
-				CutsceneManager.Instance.PlayCutscene(9201);
-				Fresh.Until(() => Entered("Ulica"), 10f);
-			}
-			finally { Engine.Output = System.Console.Out; }
-			Assert.Contains("[movie] Outro.mp4", output.ToString());
-			Assert.Equal(new[] { "Domek", "emptyscene", "movieIOS", "emptyscene", "Ulica" }, Engine.RequestedLevels);
+			GoTo("Lasek");
+			Assert.Equal("NIEDZ_29", Manager.FindItem<AdventureNPC>((int)AdventureGame.ActorSymbol.NIEDZ).name);
 			Assert.Empty(Engine.Exceptions);
 		}
 
@@ -262,6 +245,7 @@ namespace Game.Tests
 			Assert.Equal(1, PlayerPrefs.GetInt("Slot0"));
 			Assert.True(File.Exists(Path.Combine(data, "screenSave0.png")));
 			Manager.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
+			Manager.SetFlagValue(AdventureGame.flag_Difficulty, AdventureGame.enum_Difficulty_trudny);
 			Click("WAGON_item");
 			Fresh.Until(() => Playing(189), 5f);
 			Fresh.Until(() => Engine.LoadedLevel == "MainMenu" && Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 20f);
@@ -269,6 +253,9 @@ namespace Game.Tests
 			Assert.Equal(-1, PlayerPrefs.GetInt("Slot0"));
 			Assert.False(File.Exists(Path.Combine(data, "screenSave0.png")));
 			Assert.Contains("movieIOS", Engine.RequestedLevels);
+			// The Outro's dialog 211, which only the location that plays it registers.
+			Assert.Equal("Outro", Manager.movie);
+			Assert.Equal(AdventureGame.enum_Difficulty_latwy, Manager.GetFlagValue(AdventureGame.flag_Difficulty));
 			Assert.NotNull(GameObject.Find("MiniGames"));
 			Assert.Null(GameObject.Find("MiniGamesLocked"));
 			Assert.Empty(Engine.Exceptions);
