@@ -91,6 +91,7 @@ namespace Host
 			string child;
 			if (SkinChildren.TryGetValue(symbol, out child))
 				Make(child, go.transform, new Vector3(0f, 3f, 0f), typeof(MeshRenderer));
+			SkinBehaviours(symbol, go);
 			return go;
 		}
 
@@ -107,7 +108,7 @@ namespace Host
 			Tracer();
 			SubtitlesUI subtitles = Subtitles();
 			MouseCursor();
-			Make("SceneAreas", null, Vector3.zero).AddComponent<TriangleAreaProperties>().areas = new TriangleArea[0];
+			Make("SceneAreas", null, Vector3.zero).AddComponent<TriangleAreaProperties>().areas = DepthScale();
 			BrodcastCollider ground = Ground();
 			Cursor cursor = TouchCursor();
 
@@ -154,6 +155,7 @@ namespace Host
 			scene.pauseCameraData = new[] { gui };
 			scene.inGameCameraData = new[] { gui, items, path };
 			scene.noGUICameraData = new[] { items, path };
+			LocationBehaviours(data.file);
 		}
 
 		/// <summary>The sleeping knight of the knights' hall, which RycerzCutscene wakes and puts to sleep (RycerzState), and his snoring.</summary>

@@ -69,6 +69,7 @@ namespace Host
 		static void Loading()
 		{
 			EmptyScene scene = Add<EmptyScene>("EmptyScene");
+			scene.gameObject.AddComponent<LoadingAnimation>();
 			scene.grafikaEN = Place("LoadingEN", scene.transform, 0f, 0f).gameObject;
 			scene.grafikaPL = Place("LoadingPL", scene.transform, 0f, 0f).gameObject;
 		}

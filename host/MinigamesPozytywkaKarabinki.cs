@@ -61,11 +61,12 @@ namespace Host
 			}
 
 			scene.gacekParent = Make("GacekParent", null, new Vector3(18f, 26.22111f, -5f));
-			AnimationClip hide = Engine.Clip("gacekHide", 1f);
+			AnimationClip hide = Engine.Clip("gacekHide", 1f, WrapMode.Default, new AnimationEvent { functionName = "StopAnimation", time = 1f });
 			hide.SetCurve(string.Empty, typeof(Transform), "localPosition.y", AnimationCurve.Linear(0f, 26.22111f, 1f, 36f));
 			Clips(scene.gacekParent, 1f).AddClip(hide, hide.name);
 			scene.gacek = Make("Gacek", scene.gacekParent.transform, Vector3.zero, typeof(MeshRenderer));
 			Clips(scene.gacek, 1f, "MinigameSpeak", "idle_1");
+			scene.gacekParent.AddComponent<GacekAnimation>().gacek = scene.gacek;
 
 			Transform prefabs = ClonedPieces();
 			Rozplask splash = Make("Rozplask", prefabs, Vector3.zero).AddComponent<Rozplask>();
@@ -78,7 +79,7 @@ namespace Host
 			notes.nutka = new[] { "1", "2", "3", "1", "2", "3" }.Select((tag, i) =>
 			{
 				GameObject root = Make("Nuta" + (i + 1), prefabs, Vector3.zero);
-				Nuta note = Make("Nuta", root.transform, Vector3.zero, typeof(BoxCollider)).AddComponent<Nuta>();
+				Nuta note = Make("Nuta", root.transform, Vector3.zero, typeof(BoxCollider), typeof(Rigidbody)).AddComponent<Nuta>();
 				note.tag = tag;
 				note.gameObject.layer = GlobalLayers.IgnoreRaycast;
 				note.GetComponent<BoxCollider>().isTrigger = true;

@@ -37,7 +37,7 @@ namespace Host
 			Engine.Load(scene);
 		}
 
-		static readonly string Usage = "commands: wait S | click NAME | press X Y | move X Y | release | key KEYCODE | gui LABEL | show | quit";
+		static readonly string Usage = "commands: wait S | click NAME | press X Y | move X Y | release | key KEYCODE | gui LABEL | show [NAME] | quit";
 
 		/// <summary>Runs one command line and returns its answer.</summary>
 		public static string Run(string line)
@@ -73,7 +73,7 @@ namespace Host
 					Engine.Step();
 					return found ? "gui " + arg : "no GUI control " + arg;
 				case "show":
-					return Show.Text();
+					return arg == "" ? Show.Text() : Show.Named(arg);
 				default:
 					return Usage;
 			}

@@ -26,6 +26,7 @@ namespace Host
 			Engine.RegisterScene("Tryptyk", TryptykScene);
 			Engine.RegisterScene("mainPuzzle", PuzzleScene);
 			Engine.RegisterScene("minigame_tester", TesterScene);
+			Engine.RegisterScene(TestToolsScene, TestTools);
 		}
 
 		static T Add<T>(string name, Transform parent = null) where T : Component

@@ -38,5 +38,25 @@ namespace Host
 			}
 			return sb.ToString().TrimEnd();
 		}
+
+		/// <summary>`show NAME`: where the named object stands and what its parts show: its transform, its clips playing, its
+		/// renderer and texture offset, its camera's size, and the plain public fields of the game's scripts on it.</summary>
+		public static string Named(string name)
+		{
+			GameObject go = GameObject.Find(name);
+			if (go == null) return "no object named " + name;
+			Transform t = go.transform;
+			var sb = new StringBuilder(name + ": position " + t.position + ", rotation " + t.eulerAngles + ", scale " + t.localScale);
+			Animation anim = go.GetComponent<Animation>();
+			if (anim != null) sb.Append(", playing: " + string.Join(" ", anim.Cast<AnimationState>().Where(s => anim.IsPlaying(s.name)).Select(s => s.name)));
+			Renderer r = go.GetComponent<Renderer>();
+			if (r != null) sb.Append(", renderer " + (r.enabled ? "on" : "off") + ", texture offset " + r.material.mainTextureOffset);
+			Camera cam = go.GetComponent<Camera>();
+			if (cam != null) sb.Append(", size " + cam.orthographicSize);
+			foreach (MonoBehaviour m in go.GetComponents<MonoBehaviour>().Where(m => m.GetType().Assembly == typeof(AdventureManager).Assembly))
+				foreach (var f in m.GetType().GetFields().Where(f => !f.IsStatic && f.DeclaringType.Assembly == m.GetType().Assembly && (f.FieldType.IsPrimitive || f.FieldType.IsEnum || f.FieldType == typeof(string))))
+					sb.Append(", " + m.GetType().Name + "." + f.Name + " = " + f.GetValue(m));
+			return sb.ToString();
+		}
 	}
 }

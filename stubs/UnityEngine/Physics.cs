@@ -4,6 +4,9 @@ using System.Linq;
 
 namespace UnityEngine
 {
+	/// <summary>A body that the physics moves; here it only marks the colliders whose overlaps send trigger messages.</summary>
+	public class Rigidbody : Component { }
+
 	public class Collider : Component
 	{
 		public bool enabled { get; set; } = true;
@@ -124,7 +127,7 @@ namespace UnityEngine
 				for (int j = i + 1; j < live.Count; j++)
 				{
 					Collider a = live[i], b = live[j];
-					if ((!a.isTrigger && !b.isTrigger) || a.gameObject == b.gameObject || !box[i].Intersects(box[j])) continue;
+					if ((!a.isTrigger && !b.isTrigger) || a.gameObject == b.gameObject || (!Moved(a) && !Moved(b)) || !box[i].Intersects(box[j])) continue;
 					bool was = touching.Remove((a, b)) | touching.Remove((b, a));
 					now.Add((a, b));
 					Notify(a, b, was ? "OnTriggerStay" : "OnTriggerEnter");
@@ -132,6 +135,14 @@ namespace UnityEngine
 			foreach ((Collider a, Collider b) in touching)
 				if (live.Contains(a) && live.Contains(b)) Notify(a, b, "OnTriggerExit");
 			touching = now;
+		}
+
+		/// <summary>Whether a rigidbody moves the collider (on its object or above): Unity sends trigger messages only for such pairs.</summary>
+		static bool Moved(Collider c)
+		{
+			for (Transform t = c.transform; t != null; t = t.parent)
+				if (t.GetComponent<Rigidbody>() != null) return true;
+			return false;
 		}
 
 		static void Notify(Collider a, Collider b, string message)
