@@ -51,6 +51,8 @@ namespace Host
 			if (anim != null) sb.Append(", playing: " + string.Join(" ", anim.Cast<AnimationState>().Where(s => anim.IsPlaying(s.name)).Select(s => s.name)));
 			Renderer r = go.GetComponent<Renderer>();
 			if (r != null) sb.Append(", renderer " + (r.enabled ? "on" : "off") + ", texture offset " + r.material.mainTextureOffset);
+			MeshFilter mesh = go.GetComponent<MeshFilter>();
+			if (mesh != null && mesh.sharedMesh != null) sb.Append(", mesh " + mesh.sharedMesh.name + " of " + mesh.sharedMesh.vertices.Length + " vertices");
 			Camera cam = go.GetComponent<Camera>();
 			if (cam != null) sb.Append(", size " + cam.orthographicSize);
 			foreach (MonoBehaviour m in go.GetComponents<MonoBehaviour>().Where(m => m.GetType().Assembly == typeof(AdventureManager).Assembly))

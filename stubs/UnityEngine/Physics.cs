@@ -1,4 +1,5 @@
-// Stand-in for the Unity engine: colliders, raycasts against their shapes, and trigger messages from overlapping bounds.
+// Stand-in for the Unity engine: colliders, raycasts against their shapes, and trigger messages from overlapping bounds
+// where a rigidbody moves one of the two.
 using System.Collections.Generic;
 using System.Linq;
 
