@@ -44,6 +44,9 @@ public class ExitCutscene : Cutscene
 
 	private void Npc_DestinationReached(AdventureNPC reached)
 	{
+		// an arrival raised for an earlier walk (the one to the talk point) is not his arrival at the exit
+		if ((reached.transform.position - GameObject.Find(exitName).transform.position).sqrMagnitude >= AdventureNPC.minSqrDistance)
+			return;
 		reached.DestinationReached -= Npc_DestinationReached;
 		npc = null;
 		IsPlaying = false;

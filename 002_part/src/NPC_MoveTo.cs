@@ -98,7 +98,7 @@ public class NPC_MoveTo : Cutscene
 
 	public override bool Update()
 	{
-		if (IsPlaying && !npc.navAgent.hasPath && IsFacing())
+		if (IsPlaying && !npc.navAgent.hasPath && !npc.navAgent.pathPending && IsFacing())
 			IsPlaying = false;
 
 		return base.Update();

@@ -25,24 +25,24 @@ namespace UnityEngine.AI
 	public class NavMeshAgent : Behaviour
 	{
 		Vector3 target, moving;
-		bool stopped;
+		bool stopped, pending;
 		public float speed = 3.5f;
 		public bool updatePosition = true, updateRotation = true;
 		public int walkableMask = -1;
 
 		public bool hasPath { get; private set; }
-		public bool pathPending { get { return false; } }
+		public bool pathPending { get { return pending; } }
 		public Vector3 velocity { get { return moving; } }
 		public float remainingDistance { get { return hasPath ? Vector3.Distance(transform.position, target) : 0f; } }
 
 		public Vector3 destination
 		{
 			get { return target; }
-			set { target = value; hasPath = true; stopped = false; }
+			set { target = value; pending = true; stopped = false; }
 		}
 		public bool SetDestination(Vector3 position) { destination = position; return true; }
-		public void ResetPath() { hasPath = false; moving = Vector3.zero; }
-		public void Stop(bool stopUpdates = false) { stopped = true; moving = Vector3.zero; }
+		public void ResetPath() { hasPath = pending = false; moving = Vector3.zero; }
+		public void Stop(bool stopUpdates = false) { stopped = true; }
 		public void Resume() { stopped = false; }
 
 		public bool SamplePathPosition(int areaMask, float maxDistance, out NavMeshHit hit)
@@ -54,6 +54,7 @@ namespace UnityEngine.AI
 		internal override void EngineTick(float dt)
 		{
 			moving = Vector3.zero;
+			if (enabled && pending) { pending = false; hasPath = true; }
 			if (!enabled || !hasPath || stopped || !updatePosition) return;
 			Vector3 from = transform.position, to = target - from;
 			float left = to.magnitude, step = speed * dt;

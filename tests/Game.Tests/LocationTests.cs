@@ -127,16 +127,27 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AnExitChangesTheLocationThroughTheEmptySceneAndTheNextOneBringsTheHeroIn()
+		public void AnExitWalksTheHeroToItsPointThenChangesTheLocationThroughTheEmptySceneAndTheNextOneBringsTheHeroIn()
 		{
 			string data = Fresh.Enter("Ulica");
+			AdventureNPC hero = Manager.Hero;
+			Vector3 exit = GameObject.Find("ULTDO_exit").transform.position;
 			Assert.Equal("click ULTDO_item", Host.Program.Run("click ULTDO_item"));
+			Fresh.Until(() => Flat(hero.transform.position, exit) < 0.5f, 10f);
+			Assert.Equal("Ulica", Engine.LoadedLevel);
 			Fresh.Until(() => Engine.LoadedLevel == "Domek" && Manager.CurrentScene != null, 10f);
 			Assert.Equal(new[] { "Ulica", "emptyscene", "Domek" }, Engine.RequestedLevels);
 			Assert.Equal((int)AdventureGame.Scenes.Ulica, Manager.lastLocation);
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami) == AdventureGame.enum_00_Pomiedzy_planszami_nie, 10f);
 			Assert.True(Flat(Manager.Hero.transform.position, GameObject.Find("DOTUL_talk").transform.position) < 0.5f);
 			Fresh.Until(() => File.Exists(Path.Combine(data, "screenSave0.png")), 2f);
+			// standing at the talk point already, he still walks on to the exit
+			hero = Manager.Hero;
+			exit = GameObject.Find("DOTUL_exit").transform.position;
+			Fresh.Until(() => Manager.CurrentScene.cameraAttached, 5f);
+			Host.Program.Run("click DOTUL_item");
+			Fresh.Until(() => Flat(hero.transform.position, exit) < 0.5f, 10f);
+			Assert.Equal("Domek", Engine.LoadedLevel);
 			Assert.Empty(Engine.Exceptions);
 		}
 	}
