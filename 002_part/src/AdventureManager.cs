@@ -1026,6 +1026,7 @@ public class AdventureManager : MonoBehaviour
             }
 
             Hero = FindItem<AdventureNPC>(heroId);
+            SpawnShadows();
 
             AdventureGame.CreateSceneDialogs(CurrentScene.sceneID);
 

@@ -105,8 +105,6 @@ namespace Game.Tests
 		public void SpawnedShadowsLieUnderEachNpcAndShowWhileItShows()
 		{
 			Fresh.Enter("Kolejka");
-			Manager.SpawnShadows();
-			Engine.Step();
 			PlaneShadows[] shadows = UnityEngine.Object.FindObjectsOfType(typeof(PlaneShadows)).Cast<PlaneShadows>().ToArray();
 			Assert.Equal(new[] { "KONDU", "MIS" }, shadows.Select(s => s.transform.parent.name).OrderBy(n => n));
 			Assert.All(shadows, s => Assert.True(s.GetComponent<Renderer>().enabled));
