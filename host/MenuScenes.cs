@@ -102,11 +102,15 @@ namespace Host
 			menu.menuScreens = new MenuScreen[] { Main(menu, half, fade2), Play(delete, Screenshot(half)), Options(), MiniGames(fade2), Credits(wagon) };
 		}
 
+		/// <summary>A popup before the screen: its Yes and No, and a collider across the whole view that holds the clicks off the screen behind.</summary>
 		static T Popup<T>(string name, Transform parent, out BrodcastCollider[] yesNo) where T : Component
 		{
 			T pop = Part<T>(name, parent);
 			pop.transform.localPosition = new Vector3(0f, 0f, -5f);
 			yesNo = new[] { Button("Yes", pop.transform, -4f, -2f), Button("No", pop.transform, 4f, -2f) };
+			GameObject cover = Make("Cover", pop.transform, new Vector3(0f, 0f, 1f), typeof(BoxCollider));
+			cover.layer = GlobalLayers.GameUI;
+			cover.GetComponent<BoxCollider>().size = new Vector3(60f, 30f, 0.2f);
 			return pop;
 		}
 
@@ -161,7 +165,7 @@ namespace Host
 			pop.screen.AddComponent<MeshFilter>();
 			pop.ramka = Place("Frame", pop.transform, 0f, 0f).gameObject;
 			pop.ramka.AddComponent<MeshFilter>();
-			pop.bs = Button("CloseScreen", pop.transform, 0f, 0f, 20f, 14f);
+			pop.bs = Button("CloseScreen", pop.transform, 0f, 0f, 60f, 30f);
 			pop.halfFade = half;
 			pop.gameObject.SetActive(false);
 			return pop;

@@ -37,6 +37,11 @@ namespace Game.Tests
 			Go("Play", "Slot1");
 			Assert.Equal(Menu.MenuScreens.Play, Menu.currentMenuScreen);
 			Go("Back", "Play");
+			Assert.Equal("key Escape", Host.Program.Run("key Escape"));
+			Assert.NotNull(GameObject.Find("ExitPop"));
+			Click("Options");
+			Click("No");
+			Assert.Null(GameObject.Find("ExitPop"));
 			Go("Options", "AlwaysRun");
 			Go("Back", "Play");
 			var output = new StringWriter();
@@ -45,10 +50,6 @@ namespace Game.Tests
 			finally { Engine.Output = Console.Out; }
 			Assert.Contains("OpenURL: http://games.studio.example", output.ToString());
 			Assert.Contains("mtadv-walkthrough/?lang=en", output.ToString());
-			Assert.Equal("key Escape", Host.Program.Run("key Escape"));
-			Assert.NotNull(GameObject.Find("ExitPop"));
-			Click("No");
-			Assert.Null(GameObject.Find("ExitPop"));
 			Click("Exit");
 			Fresh.Until(() => GameObject.Find("Yes") != null, 1f);
 			Click("Yes");
