@@ -7,7 +7,7 @@ namespace Host
 {
 	public static partial class Scenes
 	{
-		/// <summary>The ground of a scene spans x -40..40 and z 0..30 at y 0; the main camera looks straight down on it
+		/// <summary>The ground of a scene spans x -40..40 and z 0..30 at y 0; the main camera looks down on it
 		/// (x to the right, z up the screen) with this orthographic size, so it sees the whole depth.</summary>
 		public const float GroundWidth = 80f, GroundDepth = 30f, CameraSize = 15f;
 
@@ -54,7 +54,9 @@ namespace Host
 		public static Camera2D CameraRig()
 		{
 			Transform rig = Make("CameraPlane", null, Vector3.zero).transform;
-			rig.localRotation = Quaternion.Euler(90f, 0f, 0f);
+			// Tilted so that the UI camera, which AdventureUI hangs 400 below and 200 behind this camera, lies near world y 16,
+			// where the map's world y tells whether it is up (AdventureUI compares it with -16).
+			rig.localRotation = Quaternion.Euler(59f, 0f, 0f);
 			GameObject background = Make("Background", rig, new Vector3(0f, GroundDepth / 2f, 5f), typeof(MeshRenderer));
 			background.transform.localScale = new Vector3(GroundWidth, GroundDepth, 1f);
 			GameObject go = Make("Main Camera", rig, new Vector3(0f, CameraSize, -50f), typeof(Camera));

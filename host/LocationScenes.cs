@@ -267,8 +267,8 @@ namespace Host
 			ui.shownLocalPosition = new Vector2(0f, 12f);
 			ui.buttonsParent = Make("Buttons", root, new Vector3(0f, 20f, 0f));
 			Transform bar = ui.buttonsParent.transform;
-			ui.adventureUIButtons = new[] { UiButton("Pause", bar, Vector3.zero), UiButton("Skip", bar, Vector3.zero), UiButton("Dots", bar, Vector3.zero),
-				UiButton("Map", bar, Vector3.zero), UiButton("Exit", root, Vector3.zero) };
+			ui.adventureUIButtons = new[] { UiButton("Pause", bar, Vector3.zero), UiButton("Skip", bar, Vector3.zero, 1f), UiButton("Dots", bar, Vector3.zero),
+				UiButton("Map", bar, Vector3.zero, 1f), UiButton("Exit", root, Vector3.zero) };
 			ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.skip].enabled = false;
 			Clips(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.dots].gameObject, 0.5f, "dotsShow", "dotsHide", "dotsClick");
 			Clips(ui.adventureUIButtons[(int)AdventureUI.AdventureUIButtons.map].gameObject, 1f);

@@ -139,11 +139,11 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void TheMapSlidesUpWithTheHerosPlaceAndItsCloseButtonSlidesItAway()
+		public void TheMapSlidesUpWithTheHerosPlaceZoomsAndItsCloseButtonSlidesItAway()
 		{
-			// The map's slides end on the wall clock (DateTime.Now), so real time passes here.
+			// The map's slides end on the wall clock (DateTime.Now), so real time passes here. The tutorial is not over, so Skip shows beside Map.
 			Enter("Domek");
-			GoTo("Ulica", AdventureGame.flag_Peron_Rozmowa_z_Wujkiem_Ignacym_byla, 1, AdventureGame.flag_Peron_Tutorial_byl_ID_12, 1);
+			GoTo("Ulica", AdventureGame.flag_Peron_Rozmowa_z_Wujkiem_Ignacym_byla, 1);
 			InventoryMap map = UI.mapa;
 			Click("Map");
 			Assert.True(map.mapaAktywna);
@@ -152,6 +152,11 @@ namespace Game.Tests
 			Assert.Equal(-15f, map.transform.localPosition.y, 2);
 			Assert.Equal(map.pozycje[1].transform.localPosition - new Vector3(0f, 0.7f, 5f), map.misPosition.transform.localPosition);
 			Assert.True(map.mapaTlo.GetComponent<Renderer>().enabled);
+			Click("Mapa");
+			RealUntil(() => map.mapZoom.transform.localScale.x == 1.75f, 3f);
+			Click("Mapa");
+			RealUntil(() => UI.currentXState == AdventureUI.AdventureXState.shown, 3f);
+			Assert.Equal(Vector3.one, map.mapZoom.transform.localScale);
 			Click("Exit");
 			RealUntil(() => UI.currentUIState == AdventureUI.AdventureUIState.shown, 3f);
 			Assert.False(map.mapaAktywna);
