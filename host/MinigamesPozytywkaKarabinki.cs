@@ -29,7 +29,7 @@ namespace Host
 			cam.transform.position = new Vector3(0f, 13f, -20f);
 			scene.kamera = cam.gameObject;
 			scene.fade = SecondFade(scene);
-			scene.guiBtns = scene.minigameUI.Buttons.Select(b => b.gameObject).ToList();
+			scene.guiBtns = new[] { MinigameButtons.Restart, MinigameButtons.Replay, MinigameButtons.Exit }.Select(b => scene.minigameUI.Buttons[(int)b].gameObject).ToList();
 			Pozytywka game = scene.pozytywka = Add<Pozytywka>("Pozytywka");
 			game.main = scene;
 
@@ -103,7 +103,7 @@ namespace Host
 			cam.transform.position = new Vector3(0f, 0f, -150f);
 			scene.kamera = cam.gameObject;
 			scene.fade = SecondFade(scene);
-			scene.guiBtns = scene.minigameUI.Buttons.Select(b => b.gameObject).ToList();
+			scene.guiBtns = new[] { MinigameButtons.Restart, MinigameButtons.Replay, MinigameButtons.Exit }.Select(b => scene.minigameUI.Buttons[(int)b].gameObject).ToList();
 			Karabinki game = scene.karabinki = Add<Karabinki>("Karabinki");
 			game.main = scene;
 			game.tablica = Make("Tablica", null, Vector3.zero).transform;

@@ -36,6 +36,9 @@ namespace Game.Tests
 		public void PozytywkaIsWonByCatchingSixWhiteAndSixBlackNotesAndJaskiniaBTakesTheMusicBox()
 		{
 			Run("Jaskinia_B", 145, "mainPozytywka", 10800);
+			Assert.Equal("click Restart", Host.Program.Run("click Restart"));
+			Fresh.Until(() => Object.FindObjectOfType<mainPozytywka>().restart, 3f);
+			Fresh.Until(() => Manager.CurrentScene.cameraAttached && GameObject.Find("Restart") != null, 15f);
 			Pozytywka game = Object.FindObjectOfType<Pozytywka>();
 			Mouse(GameObject.Find("Patefon").transform.position);
 			Engine.SetMouseButton(0, true);
@@ -91,7 +94,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void ThreeMarmotsWithANutLoseKarabinkiWhichStartsAgainFromAClearBoard()
+		public void ThreeMarmotsWithANutLoseKarabinkiWhichStartsAgainFromAClearBoardAsRestartDoes()
 		{
 			Run("Intro", 276, "mainKarabinki", 10900);
 			Karabinki game = Catch(2, Carabiners);
@@ -104,6 +107,8 @@ namespace Game.Tests
 			Assert.Equal(0, game.skuchy);
 			Catch(1, Carabiners);
 			Assert.True(game.liczba[0].GetComponent<Renderer>().enabled);
+			Assert.Equal("click Restart", Host.Program.Run("click Restart"));
+			Fresh.Until(() => !game.liczba[0].GetComponent<Renderer>().enabled && Manager.CurrentScene.cameraAttached, 10f);
 			Assert.Equal("mainKarabinki", Engine.LoadedLevel);
 			Assert.Equal(0, Manager.GetFlagValue(AdventureGame.flag_Karabinki_Minigame_ID_26));
 			Assert.Empty(Engine.Exceptions);
