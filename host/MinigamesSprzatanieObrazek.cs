@@ -56,12 +56,14 @@ namespace Host
 		/// <summary>Minigame 7: the sheet "Kartka" (Rysowanie on a 512x512 texture over the 35.5 x 25 units where its script maps
 		/// it), the five tools "Gumka", "Olowek", "OlowekGruby", "Pedzel", "PedzelGruby" (PodmienNarzedzie) with a tip for each
 		/// colour, the palette's eight colours "Kolor1".."Kolor8" (PodmienKolor; the ninth is the paper), and the arrow "Strzalka"
-		/// (tagged arrowLeft) that hands the picture in. The scene hides its second gui button: the Replay, disabled for good.</summary>
+		/// (tagged arrowLeft) that hands the picture in. The scene hides its second gui button: the Replay, disabled for good;
+		/// its restart (base OnRestart) hides the bar and shows it again.</summary>
 		static void ObrazekScene()
 		{
 			mainObrazekDlaBacy scene = Minigame<mainObrazekDlaBacy>(AdventureGame.Scenes.mini_Obrazek_Minigame_dla_bacy, 10700);
 			BrodcastCollider[] buttons = scene.minigameUI.Buttons;
 			scene.guiBtns = new List<GameObject> { buttons[(int)MinigameButtons.Restart].gameObject, buttons[(int)MinigameButtons.Replay].gameObject, buttons[(int)MinigameButtons.Exit].gameObject };
+			scene.resartNeedMenuHide = true;
 			Obrazek_dla_bacy game = Part<Obrazek_dla_bacy>("ObrazekDlaBacy");
 			game.main = scene;
 			scene.baca = game;

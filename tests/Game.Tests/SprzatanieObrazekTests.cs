@@ -109,7 +109,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void APoorPictureFailsObrazekAndTheMinigamesMenuComesBack()
+		public void APoorPictureAfterResumeAndRestartFailsObrazekAndTheMinigamesMenuComesBack()
 		{
 			Fresh.Start("MainMenu");
 			System.Func<string, bool> ready = name => GameObject.Find(name) != null && Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached && TraceCollider.Instance.cameras.Length > 0;
@@ -120,6 +120,14 @@ namespace Game.Tests
 			Fresh.Until(() => ready("Obrazek"), 3f);
 			Click("Obrazek");
 			Attached("mainObrazekDlaBacy");
+			MinigameUI bar = Object.FindObjectOfType<MinigameUI>();
+			Click("Exit");
+			Fresh.Until(() => GameObject.Find("Resume") != null, 3f);
+			Click("Resume");
+			Fresh.Until(() => bar.state == MinigameUIState.Visible, 3f);
+			Click("Restart");
+			Fresh.Until(() => Object.FindObjectOfType<Obrazek_dla_bacy>().restartBool, 3f);
+			Fresh.Until(() => !Object.FindObjectOfType<Obrazek_dla_bacy>().restartBool && Manager.CurrentScene.cameraAttached, 10f);
 			Paint("Olowek", 36);
 			Assert.True(Object.FindObjectOfType<Rysowanie>().czasMalowania >= 1f);
 			Click("Strzalka");
