@@ -90,6 +90,7 @@ namespace Host
 			half.gameObject.AddComponent<MeshRenderer>();
 			half.fadeTime = 0.3f;
 			Fade2 fade2 = Make("Fade2", menu.fadeScript.transform.parent, new Vector3(0f, 0f, 1f), typeof(MeshRenderer)).AddComponent<Fade2>();
+			fade2.GetComponent<Renderer>().enabled = false;
 			Engine.AddClips(Clips(fade2.gameObject, 1f), menu.fadeScript.GetComponent<Animation>().GetClip("fadeIn"), menu.fadeScript.GetComponent<Animation>().GetClip("fadeOut"));
 			DeletePop delete = Popup<DeletePop>("DeletePop", null, out BrodcastCollider[] yesNo);
 			delete.dialogBtn = yesNo;

@@ -41,10 +41,11 @@ namespace Host
 			return scene;
 		}
 
-		/// <summary>The second fade that a minigame restarts and ends through: Fade2 with the clips of the scene's fade.</summary>
+		/// <summary>The second fade that a minigame restarts and ends through: Fade2 with the clips of the scene's fade, hidden until its first fade.</summary>
 		static Fade2 SecondFade(BaseAdventureScene scene)
 		{
 			Fade2 fade = Make("Fade2", scene.fadeScript.transform.parent, new Vector3(0f, 0f, 2f), typeof(MeshRenderer)).AddComponent<Fade2>();
+			fade.GetComponent<Renderer>().enabled = false;
 			Animation clips = scene.fadeScript.GetComponent<Animation>();
 			Engine.AddClips(Clips(fade.gameObject, 1f), clips.GetClip("fadeIn"), clips.GetClip("fadeOut"));
 			return fade;
@@ -89,7 +90,7 @@ namespace Host
 		}
 
 		/// <summary>Minigame 2: ten differences on the right photo ("Roznica1".."Roznica10", tagged 11..20), a mark over each
-		/// (tagged 1..10) and the counter's digits "Cyfra0".."Cyfra10".</summary>
+		/// (tagged 1..10) and the counter's digits "Cyfra0".."Cyfra10", hidden until the game shows its count.</summary>
 		static void FotografieScene()
 		{
 			mainFotografie scene = Minigame<mainFotografie>(AdventureGame.Scenes.mini_Zdiecia_Minigame_roznice, 10200);
@@ -111,6 +112,7 @@ namespace Host
 			}
 			game.kolidery = game.kolideryBS.Select(b => b.gameObject).ToArray();
 			game.cyfry = Enumerable.Range(0, 11).Select(n => Make("Cyfra" + n, game.transform, new Vector3(-14f, -10f, 0f), typeof(MeshRenderer))).ToArray();
+			foreach (GameObject digit in game.cyfry) digit.SetActive(false);
 		}
 	}
 }

@@ -75,6 +75,8 @@ namespace Game.Tests
 		{
 			Run(270, "mainFotografie", 10200);
 			Assert.True(GameObject.Find("Cyfra5").activeSelf);
+			Assert.Null(GameObject.Find("Cyfra10"));
+			Assert.False(GameObject.Find("Fade2").GetComponent<Renderer>().enabled);
 			for (int i = 1; i <= 5; i++)
 			{
 				Click("Roznica" + i);
