@@ -22,7 +22,7 @@ namespace Host
 				GUIText gt = go.GetComponent<GUIText>();
 				if (gt != null && !string.IsNullOrEmpty(gt.text)) sb.AppendLine("text " + go.name + ": " + gt.text);
 			}
-			string[] clickable = Engine.ActiveObjects().Where(g => g.GetComponent<BrodcastCollider>() != null && g.GetComponent<BrodcastCollider>().enabled
+			string[] clickable = Engine.ActiveObjects().Where(g => g.layer != GlobalLayers.IgnoreRaycast && g.GetComponent<BrodcastCollider>() != null && g.GetComponent<BrodcastCollider>().enabled
 				&& g.GetComponent<Collider>() != null && g.GetComponent<Collider>().enabled && (g.GetComponent<Renderer>() == null || g.GetComponent<Renderer>().enabled))
 				.Select(g => g.name).ToArray();
 			if (clickable.Length > 0) sb.AppendLine("clickable: " + string.Join(", ", clickable));
