@@ -91,6 +91,7 @@ namespace Host
 			half.gameObject.AddComponent<MeshRenderer>();
 			half.fadeTime = 0.3f;
 			Fade2 fade2 = Make("Fade2", menu.fadeScript.transform.parent, new Vector3(0f, 0f, 1f), typeof(MeshRenderer)).AddComponent<Fade2>();
+			fade2.GetComponent<Renderer>().enabled = false;
 			Engine.AddClips(Clips(fade2.gameObject, 1f), menu.fadeScript.GetComponent<Animation>().GetClip("fadeIn"), menu.fadeScript.GetComponent<Animation>().GetClip("fadeOut"));
 			DeletePop delete = Popup<DeletePop>("DeletePop", null, out BrodcastCollider[] yesNo);
 			delete.dialogBtn = yesNo;
@@ -103,11 +104,15 @@ namespace Host
 			menu.menuScreens = new MenuScreen[] { Main(menu, half, fade2), Play(delete, Screenshot(half)), Options(), MiniGames(fade2), Credits(wagon) };
 		}
 
+		/// <summary>A popup before the screen: its Yes and No, and a collider across the whole view that holds the clicks off the screen behind.</summary>
 		static T Popup<T>(string name, Transform parent, out BrodcastCollider[] yesNo) where T : Component
 		{
 			T pop = Part<T>(name, parent);
 			pop.transform.localPosition = new Vector3(0f, 0f, -5f);
 			yesNo = new[] { Button("Yes", pop.transform, -4f, -2f), Button("No", pop.transform, 4f, -2f) };
+			GameObject cover = Make("Cover", pop.transform, new Vector3(0f, 0f, 1f), typeof(BoxCollider));
+			cover.layer = GlobalLayers.GameUI;
+			cover.GetComponent<BoxCollider>().size = new Vector3(60f, 30f, 0.2f);
 			return pop;
 		}
 
@@ -162,7 +167,7 @@ namespace Host
 			pop.screen.AddComponent<MeshFilter>();
 			pop.ramka = Place("Frame", pop.transform, 0f, 0f).gameObject;
 			pop.ramka.AddComponent<MeshFilter>();
-			pop.bs = Button("CloseScreen", pop.transform, 0f, 0f, 20f, 14f);
+			pop.bs = Button("CloseScreen", pop.transform, 0f, 0f, 60f, 30f);
 			pop.halfFade = half;
 			pop.gameObject.SetActive(false);
 			return pop;
