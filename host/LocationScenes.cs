@@ -13,11 +13,14 @@ namespace Host
 		/// <summary>Objects that a location's dialogs find by name and that no actor of the location names (points of its scene file).</summary>
 		static readonly Dictionary<int, string[]> LocationPoints = new Dictionary<int, string[]>
 		{
+			{ 1, new[] { "WUJEK_start2", "SROKA_start_2", "SROKA_start_3" } },
+			{ 4, new[] { "WUJEK_start2" } },
 			{ 5, new[] { "TABLICA", "KLUCZYK_talk", "PLTMO_talk_2", "WUJEK_start2" } },
 			{ 6, new[] { "SROKA_start_2", "SROKA_start_3" } },
 			{ 7, new[] { "NIEDZ_start_2", "NIEDZ_talk_2", "TOPR_talk_5" } },
 			{ 11, new[] { "JATM2_exit", "JATM2_talk" } },
 			{ 12, new[] { "JBTSA_talk_2", "MIS_1wejscie", "NIETO_start_2", "POZY1_talk_2" } },
+			{ 13, new[] { "TABLICA", "PLTMO_talk_2" } },
 			{ 14, new[] { "KOZKA_start_2", "MOTBA_talk_2" } },
 			{ 15, new[] { "TABLICA" } },
 			{ 18, new[] { "ORZEL_start_2" } },

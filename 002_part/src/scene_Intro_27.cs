@@ -178,7 +178,7 @@ public class scene_Intro_27 {
         c = new RootCutscene(
             187, CutsceneFlags.Default, new RequirementsCheck(new IRequirement[] {
                 new CheckFlagRequirement(AdventureGame.flag_Peron_Tutorial_byl_ID_12, AdventureGame.enum_Peron_Tutorial_byl_ID_12_nie, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(751, DialogType.Event, "WIZ_CheckFlag_Peron- Tutorial był?_==_nie", EventConstant.CheckFlag, "params")),
-                new CheckFlagRequirement(AdventureGame.flag_00_Gdzie_jestem_ID_2, AdventureGame.enum_00_Gdzie_jestem_ID_2_Peron, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1704, DialogType.Event, "WIZ_CheckFlag_00-Gdzie jestem - (ID:2)_==_Peron ", EventConstant.CheckFlag, "params"))
+                new CheckFlagRequirement(AdventureGame.flag_00_Gdzie_jestem_ID_2, AdventureGame.enum_00_Gdzie_jestem_ID_2_Intro, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1704, DialogType.Event, "WIZ_CheckFlag_00-Gdzie jestem - (ID:2)_==_Intro ", EventConstant.CheckFlag, "params"))
             }), new Cutscene[] {
                 new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null, new Cutscene[] {
                     new Item_SetActive(3, false).SetDebugData(new CutsceneDebugData(150, DialogType.Event, "AktywnaOff Sroczka", EventConstant.ActorActive, "params")),

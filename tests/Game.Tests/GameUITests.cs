@@ -231,7 +231,7 @@ namespace Game.Tests
 			Manager.LoadGame(2);
 			Fresh.Until(() => Entered("Domek"), 10f);
 			Assert.Equal(place, Manager.Hero.transform.position);
-			Assert.Equal("NIEDZ_29", Manager.FindItem<AdventureNPC>(bear).name);
+			Assert.Equal(29, Manager.FindActor(bear).currentSkin);
 			Assert.Empty(Engine.Exceptions);
 		}
 

@@ -14,7 +14,9 @@ namespace Game.Tests
 
 		public static IEnumerable<object[]> Locations()
 		{
-			return ((AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset))).scenes.Select(s => new object[] { s.file });
+			// A new game leaves the station for the tutorial at once: its entry is the tutorial test's.
+			return ((AdventureAsset)Resources.Load("adventure", typeof(AdventureAsset))).scenes
+				.Where(s => s.id != (int)AdventureGame.Scenes.Peron_Intro).Select(s => new object[] { s.file });
 		}
 
 		static float Flat(Vector3 a, Vector3 b) { return new Vector2(a.x - b.x, a.z - b.z).magnitude; }
@@ -77,6 +79,52 @@ namespace Game.Tests
 			Manager.SetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_tak);
 			Assert.All(data.dialogs, CutsceneManager.Instance.PlayCutsceneCheck);
 			Engine.Run(3f);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		static bool Entered(string file) { return Engine.LoadedLevel == file && Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached; }
+
+		static void Click(string name, int root)
+		{
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 20f);
+			Engine.Run(2f);
+			Assert.Equal("click " + name, Host.Program.Run("click " + name));
+			Fresh.Until(() => CutsceneManager.Instance.IsCutscenePlaying(root), 10f);
+		}
+
+		[Fact]
+		public void ANewGamePlaysTheTutorialInLocation27AndGoesOnToTheStation()
+		{
+			Fresh.Start("Peron_Intro");
+			Fresh.Until(() => Entered("Intro"), 10f);
+			Assert.Equal(AdventureGame.enum_Cutscene_Intro_ID_68_bylo, Manager.GetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68));
+			Assert.True(CutsceneManager.Instance.IsCutscenePlaying(185));
+			Click("GUZIK_item", 186);
+			Click("SROKA", 187);
+			Click("KONIE_item", 188);
+			Fresh.Until(() => Entered("Peron_Intro"), 10f);
+			Assert.Equal(new[] { "Peron_Intro", "emptyscene", "Intro", "emptyscene", "Peron_Intro" }, Engine.RequestedLevels);
+			Assert.Equal(AdventureGame.enum_Peron_Tutorial_byl_ID_12_tak, Manager.GetFlagValue(AdventureGame.flag_Peron_Tutorial_byl_ID_12));
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami) == AdventureGame.enum_00_Pomiedzy_planszami_nie, 5f);
+			Assert.Equal("Peron_Intro", Engine.LoadedLevel);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Fact]
+		public void OnceTheTryptykIsDoneTheStationLeadsToLocation27WhereTheWagonEndsTheGame()
+		{
+			string data = Fresh.Enter("Ulica");
+			Manager.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
+			Assert.Equal("click ULTPE_item", Host.Program.Run("click ULTPE_item"));
+			Fresh.Until(() => Entered("Intro"), 20f);
+			Assert.Equal(new[] { "Ulica", "emptyscene", "Peron_Intro", "emptyscene", "Intro" }, Engine.RequestedLevels);
+			Click("WAGON_item", 189);
+			Fresh.Until(() => Entered("MainMenu"), 30f);
+			Assert.Contains("movieIOS", Engine.RequestedLevels);
+			Assert.Equal(1, PlayerPrefs.GetInt("finished"));
+			Assert.False(File.Exists(Path.Combine(data, "screenSave0.png")));
+			Assert.NotNull(GameObject.Find("MiniGames"));
+			Assert.Null(GameObject.Find("MiniGamesLocked"));
 			Assert.Empty(Engine.Exceptions);
 		}
 
