@@ -18,6 +18,7 @@ namespace Host
 			{ 5, new[] { "TABLICA", "KLUCZYK_talk", "PLTMO_talk_2", "WUJEK_start2" } },
 			{ 6, new[] { "SROKA_start_2", "SROKA_start_3" } },
 			{ 7, new[] { "NIEDZ_start_2", "NIEDZ_talk_2", "TOPR_talk_5" } },
+			{ 10, new[] { "NIEDZ_start_2", "NIEDZ_talk_2" } },
 			{ 11, new[] { "JATM2_exit", "JATM2_talk" } },
 			{ 12, new[] { "JBTSA_talk_2", "MIS_1wejscie", "NIETO_start_2", "POZY1_talk_2" } },
 			{ 13, new[] { "TABLICA", "PLTMO_talk_2" } },

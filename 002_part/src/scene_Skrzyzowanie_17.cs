@@ -53,7 +53,15 @@ public class scene_Skrzyzowanie_17 {
 		  .SetDebugData(new CutsceneDebugData(2445, DialogType.Action,"WalkTo SKTSW_talk","params")),
 		new GroupCutscene(null,
 		new Cutscene[] { new QueueCutscene(327, false)  .SetDebugData(new CutsceneDebugData(1405, DialogType.Event,"Query: Wchodzenie na plansze #flags=default#",EventConstant.Query,"params")) })
-		  .SetDebugData(new CutsceneDebugData(2446, DialogType.Action,"Query: Wchodzenie na plansze #flags=default#","params"))
+		  .SetDebugData(new CutsceneDebugData(2446, DialogType.Action,"Query: Wchodzenie na plansze #flags=default#","params")),
+		// The visit counter, as Jaskinia_2_otwor's preload counts its own (flag 66): the flower remark at 3, then up to 4;
+		// here once the hero is in (355 turns him first).
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_3, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(590, DialogType.Event,"WIZ_CheckFlag_Skrzyzowanie- Licznik odwiedzin._==_3",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new QueueCutscene(355)  .SetDebugData(new CutsceneDebugData(2485, DialogType.Event,"Query: O jaki piekny kwiatek",EventConstant.Query,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2486, DialogType.Action,"Query: O jaki piekny kwiatek","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_4, CheckFlagOperator.Less)   .SetDebugData(new CutsceneDebugData(2487, DialogType.Event,"WIZ_CheckFlag_Skrzyzowanie- Licznik odwiedzin_<_4",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new SetFlagCutscene(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_1, SetFlagOperator.Add)   .SetDebugData(new CutsceneDebugData(2488, DialogType.Event,"WIZ_SetFlag_Skrzyzowanie- Licznik odwiedzin_+_1",EventConstant.SetFlag,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2489, DialogType.Action,"SetFlag_Skrzyzowanie- Licznik odwiedzin_+_1","params"))
 		})
 		  .SetDebugData<RootCutscene>(new CutsceneDebugData(343, DialogType.Dialog,"Wejscie na Skrzyżowanie","params"));
 		cManager.AddCutscene(cutscene);
@@ -148,6 +156,48 @@ public class scene_Skrzyzowanie_17 {
 		  .SetDebugData(new CutsceneDebugData(2461, DialogType.Action,"ExitZeSceny #flags=canbreak#","params"))
 		})
 		  .SetDebugData<RootCutscene>(new CutsceneDebugData(384, DialogType.Dialog,"Wyjscie skrzyzowanie do swistak","params"));
+		cManager.AddCutscene(cutscene);
+		
+		// Root 355 as the other scripts copy it (scene_Mostek_z_koza_14): the preload queues it on the fourth entry.
+		cutscene = new RootCutscene(355, CutsceneFlags.Default, 
+			new RequirementsCheck(
+				new CheckFlagRequirement(AdventureGame.flag_00_Gdzie_jestem_ID_2, AdventureGame.enum_00_Gdzie_jestem_ID_2_Skrzyzowanie, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1686,DialogType.Event,"WIZ_CheckFlag_00-Gdzie jestem - (ID:2)_==_Skrzyzowanie ", EventConstant.CheckFlag,"params"))
+			),
+			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(
+					new CheckFlagRequirement(AdventureGame.flag_00_Gdzie_jestem_ID_2, AdventureGame.enum_00_Gdzie_jestem_ID_2_Skrzyzowanie, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1686,DialogType.Event,"WIZ_CheckFlag_00-Gdzie jestem - (ID:2)_==_Skrzyzowanie ", EventConstant.CheckFlag,"params")),
+					new CheckFlagRequirement(AdventureGame.flag_Foto_Szarotka_szara_ID_57, AdventureGame.enum_Foto_Szarotka_szara_ID_57_brak, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(589,DialogType.Event,"WIZ_CheckFlag_Foto- Szarotka (szara)_==_brak", EventConstant.CheckFlag,"params")),
+					new CheckFlagRequirement(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_3, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(590,DialogType.Event,"WIZ_CheckFlag_Skrzyzowanie- Licznik odwiedzin._==_3", EventConstant.CheckFlag,"params"))
+				), 
+				new NPC_MoveTo(1, 72, new NPC_MoveTarget[0]).SetDebugData(new CutsceneDebugData(1825,DialogType.Event,"RotateTo SZARO", EventConstant.RotateTo,"params"))
+			).SetDebugData(new CutsceneDebugData(2127,DialogType.Action,"RotateTo SZARO","params")),
+			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(
+					new CheckFlagRequirement(AdventureGame.flag_Foto_Szarotka_szara_ID_57, AdventureGame.enum_Foto_Szarotka_szara_ID_57_brak, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(589,DialogType.Event,"WIZ_CheckFlag_Foto- Szarotka (szara)_==_brak", EventConstant.CheckFlag,"params")),
+					new CheckFlagRequirement(AdventureGame.flag_00_Gdzie_jestem_ID_2, AdventureGame.enum_00_Gdzie_jestem_ID_2_Skrzyzowanie, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1686,DialogType.Event,"WIZ_CheckFlag_00-Gdzie jestem - (ID:2)_==_Skrzyzowanie ", EventConstant.CheckFlag,"params")),
+					new CheckFlagRequirement(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_3, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(590,DialogType.Event,"WIZ_CheckFlag_Skrzyzowanie- Licznik odwiedzin._==_3", EventConstant.CheckFlag,"params"))
+				), 
+				new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836,DialogType.Event,"Wait 0_25", EventConstant.WaitForSeconds,"params"))
+			).SetDebugData(new CutsceneDebugData(2141,DialogType.Action,"Czekaj","params")),
+			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(
+					new CheckFlagRequirement(AdventureGame.flag_Foto_Szarotka_szara_ID_57, AdventureGame.enum_Foto_Szarotka_szara_ID_57_brak, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(589,DialogType.Event,"WIZ_CheckFlag_Foto- Szarotka (szara)_==_brak", EventConstant.CheckFlag,"params")),
+					new CheckFlagRequirement(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_3, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(590,DialogType.Event,"WIZ_CheckFlag_Skrzyzowanie- Licznik odwiedzin._==_3", EventConstant.CheckFlag,"params")),
+					new CheckFlagRequirement(AdventureGame.flag_00_Gdzie_jestem_ID_2, AdventureGame.enum_00_Gdzie_jestem_ID_2_Skrzyzowanie, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1686,DialogType.Event,"WIZ_CheckFlag_00-Gdzie jestem - (ID:2)_==_Skrzyzowanie ", EventConstant.CheckFlag,"params"))
+				), 
+				new GroupCutscene(null, 
+					new SoundCutscene(1, CutsceneFlags.Default, 218),
+					new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 218),
+					new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 218),
+					new Item_Animation(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, ItemAnimationMode.Blend, 
+						new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
+						new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
+						new ItemAnimationState("speak_3", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
+						new ItemAnimationState("speak_4", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)
+					)
+				).SetDebugData(new CutsceneDebugData(588,DialogType.Event,"Speak MIS_2 Skrzyżowanie, Jaskinia_2_otwor", EventConstant.Speak,"params")),
+				new Item_Animation(111, ItemAnimationMode.Play, 
+					new ItemAnimationState("schowaj_kolider", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)
+				).SetDebugData(new CutsceneDebugData(1845,DialogType.Event,"Anim KoliderOff KOLID", EventConstant.Animate,"params"))
+			).SetDebugData(new CutsceneDebugData(582,DialogType.Action,"Speak MIS_2 Skrzyżowanie","params"))
+		).SetDebugData<RootCutscene>(new CutsceneDebugData(355,DialogType.Dialog,"O jaki piekny kwiatek","params"));
 		cManager.AddCutscene(cutscene);
 		
 		}
