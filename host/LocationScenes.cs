@@ -15,7 +15,7 @@ namespace Host
 		{
 			{ 1, new[] { "WUJEK_start2", "SROKA_start_2", "SROKA_start_3" } },
 			{ 4, new[] { "WUJEK_start2" } },
-			{ 5, new[] { "TABLICA", "KLUCZYK_talk", "PLTMO_talk_2", "WUJEK_start2" } },
+			{ 5, new[] { "TABLICA", "KLUCZYK_talk", "PLTMO_talk_2", "WUJEK_start2", "KROKU_talk" } },
 			{ 6, new[] { "SROKA_start_2", "SROKA_start_3" } },
 			{ 7, new[] { "NIEDZ_start_2", "NIEDZ_talk_2", "TOPR_talk_5" } },
 			{ 10, new[] { "NIEDZ_start_2", "NIEDZ_talk_2" } },

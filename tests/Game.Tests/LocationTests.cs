@@ -55,6 +55,10 @@ namespace Game.Tests
 			Assert.Equal(Manager.FindSpeech(102).subtitle, Subtitle.text);
 			Assert.True(Subtitle.GetComponent<Renderer>().enabled);
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Lasek_Rozmowa_byla_ID_38) == AdventureGame.enum_Lasek_Rozmowa_byla_ID_38_tak, 5f);
+			Assert.False(Manager.IsSpeechPlaying || niedz.IsPlayingMouth());
+			Assert.False(Subtitle.GetComponent<Renderer>().enabled);
+			Engine.Run(0.5f);
+			Assert.False(niedz.anim.IsPlaying("speak_1"));
 			Assert.Empty(Engine.Exceptions);
 		}
 
@@ -76,11 +80,24 @@ namespace Game.Tests
 				Assert.All(names.Where(n => n != string.Empty), n => Assert.NotNull(GameObject.Find(n)));
 			}
 
+			// Coming in from a neighbour: the preload queues the location's entry, which ends in root 327 (Intro starts the tutorial).
+			int from;
+			Fresh.Until(() => !data.dialogs.Any(CutsceneManager.Instance.IsCutscenePlaying), 30f);
+			Manager.lastLocation = CameFrom.TryGetValue(file, out from) ? from : 0;
 			Manager.SetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_tak);
 			Assert.All(data.dialogs, CutsceneManager.Instance.PlayCutsceneCheck);
-			Engine.Run(3f);
+			if (data.id == (int)AdventureGame.Scenes.Intro)
+				Assert.True(CutsceneManager.Instance.IsCutscenePlaying(185));
+			else
+				Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami) == AdventureGame.enum_00_Pomiedzy_planszami_nie, 30f);
 			Assert.Empty(Engine.Exceptions);
 		}
+
+		/// <summary>The locations whose preload queues their entry only when coming from a given location.</summary>
+		static readonly Dictionary<string, int> CameFrom = new Dictionary<string, int>
+		{
+			{ "Pracownia", 4 }, { "Ogrodek", 3 }, { "Orzel", 9 }, { "Piwnica", 4 }, { "Gniazdo_orla", 20 }, { "Sala_rycerzy", 22 }, { "Kolejka", 8 },
+		};
 
 		static bool Entered(string file) { return Engine.LoadedLevel == file && Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached; }
 
@@ -106,7 +123,52 @@ namespace Game.Tests
 			Assert.Equal(new[] { "Peron_Intro", "emptyscene", "Intro", "emptyscene", "Peron_Intro" }, Engine.RequestedLevels);
 			Assert.Equal(AdventureGame.enum_Peron_Tutorial_byl_ID_12_tak, Manager.GetFlagValue(AdventureGame.flag_Peron_Tutorial_byl_ID_12));
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_00_Pomiedzy_planszami) == AdventureGame.enum_00_Pomiedzy_planszami_nie, 5f);
+			Click("WUJEK", 77);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Peron_Rozmowa_z_Wujkiem_Ignacym_byla) == AdventureGame.enum_Peron_Rozmowa_z_Wujkiem_Ignacym_byla_tak, 20f);
 			Assert.Equal("Peron_Intro", Engine.LoadedLevel);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Theory]
+		// Their flags: 00_Szukamy_Klucza (14) and Plener_Rozmowa_z_Wujkiem_byla (24).
+		[InlineData("Przedpokoj", 158, 14)]
+		[InlineData("Plener", 102, 24)]
+		public void TheUnclesRootsOfTheHallAndTheFieldRunThere(string file, int root, int flag)
+		{
+			Fresh.Enter(file);
+			Click("WUJEK", root);
+			Fresh.Until(() => !CutsceneManager.Instance.IsCutscenePlaying(root), 60f);
+			Assert.NotEqual(0, Manager.GetFlagValue(flag));
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Fact]
+		public void AtThePaintedRockTheBearStandsForItsPhoto()
+		{
+			Fresh.Enter("Malowana_skala");
+			Manager.SetFlagValue(AdventureGame.flag_Plener_Rozmowa_z_Wujkiem_byla_ID_24, AdventureGame.enum_Plener_Rozmowa_z_Wujkiem_byla_ID_24_mowil_o_znakach);
+			Click("NIEDZ", 288);
+			Click("KUNIE_item", 407);
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 10f);
+			Assert.Equal(AdventureGame.enum_Malowana_skala_Zdiecie_zrobione_ID_53_tak, Manager.GetFlagValue(AdventureGame.flag_Malowana_skala_Zdiecie_zrobione_ID_53));
+			Assert.Contains((int)AdventureGame.ActorSymbol.APARA, Manager.Inventory);
+			Assert.Empty(Engine.Exceptions);
+		}
+
+		[Fact]
+		public void TheCrossroadsCountsItsVisitsAndOnTheFourthTheHeroSeesTheFlower()
+		{
+			Fresh.Enter("Skrzyzowanie");
+			Manager.SetFlagValue(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_2);
+			foreach (string[] way in new[] { new[] { "SKTGS_item", "Stacja_gorna" }, new[] { "GSTSK_item", "Skrzyzowanie" }, new[] { "SKTGS_item", "Stacja_gorna" }, new[] { "GSTSK_item", "Skrzyzowanie" } })
+			{
+				Assert.False(CutsceneManager.Instance.IsCutscenePlaying(355));
+				Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 10f);
+				Assert.Equal("click " + way[0], Host.Program.Run("click " + way[0]));
+				Fresh.Until(() => Entered(way[1]), 20f);
+			}
+			Fresh.Until(() => CutsceneManager.Instance.IsCutscenePlaying(355), 5f);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67) == AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_4, 10f);
 			Assert.Empty(Engine.Exceptions);
 		}
 
@@ -129,41 +191,18 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void ASpeechGroupEndsWhenItsSpeechEnds()
-		{
-			Fresh.Enter("Lasek");
-			Manager.SubtitlesEnabled = true;
-			int bear = (int)AdventureGame.ActorSymbol.NIEDZ, skip = Cutscene.IgonreCustomEvent, none = Cutscene.IgnoreCutsceneId;
-			CutsceneManager.Instance.AddCutscene(new RootCutscene(9100, CutsceneFlags.Default, null, new GroupCutscene(null,
-				new SoundCutscene(1, CutsceneFlags.Default, 102),
-				new SubtitleCutscene(none, CutsceneFlags.Default, 1, skip, none, skip, 102),
-				new NPC_Mouth(none, CutsceneFlags.Default, 1, skip, none, skip, bear, 102),
-				new Item_Animation(none, CutsceneFlags.Default, 1, skip, none, skip, bear, ItemAnimationMode.Blend, new ItemAnimationState("speak_1"), new ItemAnimationState("speak_2")))));
-			AdventureNPC niedz = Manager.FindItem<AdventureNPC>(bear);
-			CutsceneManager.Instance.PlayCutscene(9100);
-			Engine.Run(0.8f);
-			Assert.True(CutsceneManager.Instance.IsCutscenePlaying(9100));
-			Assert.True(Manager.IsSpeechPlaying && niedz.IsPlayingMouth() && niedz.anim.IsPlaying("speak_1"));
-			Assert.Equal("NIEDZ102", Subtitle.text);
-			Assert.True(Subtitle.GetComponent<Renderer>().enabled);
-			Engine.Run(0.3f);
-			Assert.False(CutsceneManager.Instance.IsCutscenePlaying(9100));
-			Assert.False(Manager.IsSpeechPlaying || niedz.IsPlayingMouth());
-			Assert.False(Subtitle.GetComponent<Renderer>().enabled);
-			Engine.Run(0.5f);
-			Assert.False(niedz.anim.IsPlaying("speak_1") || niedz.anim.IsPlaying("speak_2"));
-		}
-
-		[Fact]
 		public void PickingAnItemUpPutsItIntoTheInventoryAndHidesIt()
 		{
-			Fresh.Enter("Sala_rycerzy");
+			Fresh.Enter("Plener");
 			int camera = (int)AdventureGame.ActorSymbol.APARA;
 			BaseAdventureItem item = Manager.FindItem<BaseAdventureItem>(camera);
 			Assert.True(item.IsVisible() && item.GetComponent<Renderer>().enabled);
-			CutsceneManager.Instance.AddCutscene(new RootCutscene(9101, CutsceneFlags.Default, null, new GroupCutscene(null, new Item_Pickup(camera))));
-			CutsceneManager.Instance.PlayCutscene(9101);
-			Assert.Equal(new[] { camera }, Manager.Inventory);
+			// After the first talk with the uncle and the crocuses on the map (InventoryMap plays 301), the crocus's photo (104).
+			Manager.SetFlagValue(AdventureGame.flag_Plener_Rozmowa_z_Wujkiem_byla_ID_24, AdventureGame.enum_Plener_Rozmowa_z_Wujkiem_byla_ID_24_zacheca);
+			CutsceneManager.Instance.PlayCutscene(301);
+			Assert.Equal(AdventureGame.enum_Plener_wujek_o_krokusach_tak, Manager.GetFlagValue(AdventureGame.flag_Plener_wujek_o_krokusach));
+			Click("KROKU_item", 104);
+			Fresh.Until(() => Manager.Inventory.Contains(camera), 20f);
 			Assert.False(item.IsVisible() || item.GetComponent<Renderer>().enabled);
 			Assert.True(Manager.Hero.transform.Find("Aparat").gameObject.activeSelf);
 			Inventory inventory = GameObject.FindWithTag("inventory").GetComponent<Inventory>();
