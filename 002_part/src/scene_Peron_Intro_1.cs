@@ -1,7 +1,7 @@
 using UnityEngine;
 using System;
 
-// Location 1 (AdventureGame.Scenes.Peron_Intro): preload, entry, and the exit to the street.
+// Location 1 (AdventureGame.Scenes.Peron_Intro): preload (with the way to location 27 for the tutorial and the ending), entry, the exit to the street, and the roots other scripts define for the station.
 // Root ids 1 and 361 are the ones scene_Intro_27 gives this exit; the others are ids no other script uses.
 public class scene_Peron_Intro_1 {
 	public scene_Peron_Intro_1()
