@@ -42,7 +42,7 @@ namespace Host
 				case "Swistakowa": Marmot(); break;
 				case "Jaskinia_2_otwor": FlagWatch(); break;
 				case "Orzel": CameraTrigger(); break;
-				case "Peron_Intro": Props(); break;
+				case "Ulica": Props(); break;
 			}
 		}
 

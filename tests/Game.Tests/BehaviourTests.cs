@@ -34,9 +34,9 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void ThePlatformsPropsPlayTheirClipsInTurnAtRandomAndLoopedAndStepTheirFrames()
+		public void TheStreetsPropsPlayTheirClipsInTurnAtRandomAndLoopedAndStepTheirFrames()
 		{
-			Fresh.Enter("Peron_Intro");
+			Fresh.Enter("Ulica");
 			Animation random = Find<Animation>("AnimRandom"), sequence = Find<Animation>("RandomAnimation"), looped = Find<Animation>("AnimConfig");
 			Renderer sheet = Find<Renderer>("SpriteSheet");
 			Sprite sprite = Find<Sprite>("AnimateSprite");
@@ -56,7 +56,7 @@ namespace Game.Tests
 		[Fact]
 		public void TheHeroIsScaledByDepthTurnsHisHeadToWhatHeWalksToAndTheLightAndTheDoorAnswerHim()
 		{
-			Fresh.Enter("Peron_Intro");
+			Fresh.Enter("Ulica");
 			AdventureNPC hero = Manager.Hero;
 			Assert.Equal(0.6f - 0.2f * hero.transform.position.z / 30f, hero.scaleNPC.scale, 3);
 			Transform light = GameObject.Find("Swiatlo").transform;
@@ -69,7 +69,7 @@ namespace Game.Tests
 
 			NPCHeadCtrl head = hero.GetComponent<NPCHeadCtrl>();
 			Assert.False(head.headAttention);
-			Host.Program.Click("PETUL_item");
+			Host.Program.Click("ULTPE_item");
 			Fresh.Until(() => head.headAttention, 3f);
 			Assert.NotEqual(Quaternion.identity, head.headTr.localRotation);
 			Fresh.Until(() => door.IsPlaying("zamknij"), 3f);
@@ -79,7 +79,7 @@ namespace Game.Tests
 		[Fact]
 		public void ClicksAnimateTheClickablePropAndSendTheWalkerAlongItsPathWithItsFollowerAndTheCamerasTriggerPicksItUp()
 		{
-			Fresh.Enter("Peron_Intro");
+			Fresh.Enter("Ulica");
 			Animation prop = Find<Animation>("ClickableItem");
 			Host.Program.Click("ClickableItem");
 			Assert.True(prop.IsPlaying("ruch"));

@@ -6,27 +6,6 @@ namespace Game.Tests
 	public class FrameworkTests
 	{
 		[Fact]
-		public void AGameSavedAndLoadedBackHasTheSameLocationInventoryAndFlags()
-		{
-			int camera = (int)AdventureGame.ActorSymbol.APARA, flag = AdventureGame.flag_Difficulty;
-			string data = Fresh.Enter("Domek");
-			AdventureManager manager = AdventureManager.Instance;
-			manager.Inventory.Add(camera);
-			manager.SetFlagValue(flag, AdventureGame.enum_Difficulty_trudny);
-			manager.SaveGame(0);
-
-			Fresh.Enter("Ulica", data);
-			manager = AdventureManager.Instance;
-			Assert.Empty(manager.Inventory);
-			manager.LoadGame(0);
-			Fresh.Until(() => Engine.LoadedLevel == "Domek" && manager.CurrentScene != null && manager.CurrentScene.cameraAttached, 10f);
-			Assert.Equal((int)AdventureGame.Scenes.Domek, manager.GetCurrentScene().id);
-			Assert.Equal(new[] { camera }, manager.Inventory);
-			Assert.Equal(AdventureGame.enum_Difficulty_trudny, manager.GetFlagValue(flag));
-			Assert.Empty(Engine.Exceptions);
-		}
-
-		[Fact]
 		public void TheAddressSignsBlockerGroupsSetTheFlagOnlyAfterTheSpeechAndLeaveTheSignOutOfReach()
 		{
 			Fresh.Enter("Domek");

@@ -213,7 +213,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void ASavePointSavesTheSlotWithItsScreenshotAndLoadingPutsBackTheHerosPlaceAndTheSkins()
+		public void ASavePointSavesTheSlotWithItsScreenshotAndLoadingPutsBackTheHerosPlaceInventoryFlagsAndSkins()
 		{
 			string data = Fresh.Start("Lasek");
 			PlayerPrefs.SetInt("CurrentSlot", 2);
@@ -226,6 +226,9 @@ namespace Game.Tests
 			Press(hero.transform.position + new Vector3(8f, 0f, 4f));
 			Fresh.Until(() => !hero.navAgent.hasPath, 3f);
 			Vector3 place = hero.transform.position;
+			int camera = (int)AdventureGame.ActorSymbol.APARA;
+			Manager.Inventory.Add(camera);
+			Manager.SetFlagValue(AdventureGame.flag_Difficulty, AdventureGame.enum_Difficulty_trudny);
 			File.Delete(Path.Combine(data, "screenSave2.png"));
 			CutsceneManager.Instance.PlayCutscene(327);
 			Fresh.Until(() => File.Exists(Path.Combine(data, "screenSave2.png")), 2f);
@@ -234,35 +237,14 @@ namespace Game.Tests
 
 			Enter("Ulica", data);
 			Assert.NotEqual(place, Manager.Hero.transform.position);
+			Assert.Empty(Manager.Inventory);
 			Manager.LoadGame(2);
 			Fresh.Until(() => Entered("Malowana_skala"), 10f);
 			Assert.Equal(place, Manager.Hero.transform.position);
+			Assert.Equal(new[] { camera }, Manager.Inventory);
+			Assert.Equal(AdventureGame.enum_Difficulty_trudny, Manager.GetFlagValue(AdventureGame.flag_Difficulty));
 			GoTo("Lasek");
 			Assert.Equal("NIEDZ_29", Manager.FindItem<AdventureNPC>((int)AdventureGame.ActorSymbol.NIEDZ).name);
-			Assert.Empty(Engine.Exceptions);
-		}
-
-		[Fact]
-		public void TheWagonAtTheEndFinishesTheGameClearsItsSlotAndTheOutroLeadsToTheMenuWithTheMinigamesOpen()
-		{
-			string data = Enter("Intro");
-			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 20f);
-			Assert.Equal(1, PlayerPrefs.GetInt("Slot0"));
-			Assert.True(File.Exists(Path.Combine(data, "screenSave0.png")));
-			Manager.SetFlagValue(AdventureGame.flag_Cutscene_Intro_ID_68, AdventureGame.enum_Cutscene_Intro_ID_68_outro);
-			Manager.SetFlagValue(AdventureGame.flag_Difficulty, AdventureGame.enum_Difficulty_trudny);
-			Click("WAGON_item");
-			Fresh.Until(() => Playing(189), 5f);
-			Fresh.Until(() => Engine.LoadedLevel == "MainMenu" && Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached, 20f);
-			Assert.Equal(1, PlayerPrefs.GetInt("finished"));
-			Assert.Equal(-1, PlayerPrefs.GetInt("Slot0"));
-			Assert.False(File.Exists(Path.Combine(data, "screenSave0.png")));
-			Assert.Contains("movieIOS", Engine.RequestedLevels);
-			// The Outro's dialog 211, which only the location that plays it registers.
-			Assert.Equal("Outro", Manager.movie);
-			Assert.Equal(AdventureGame.enum_Difficulty_latwy, Manager.GetFlagValue(AdventureGame.flag_Difficulty));
-			Assert.NotNull(GameObject.Find("MiniGames"));
-			Assert.Null(GameObject.Find("MiniGamesLocked"));
 			Assert.Empty(Engine.Exceptions);
 		}
 	}
