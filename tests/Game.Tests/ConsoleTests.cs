@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -25,15 +24,7 @@ namespace Game.Tests
 		[Fact]
 		public void WithConsoleTheHostShowsItsViewsTeleportsAndSavesAndLoadsByFKeys()
 		{
-			string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(data);
-			var start = new ProcessStartInfo("dotnet") { WorkingDirectory = data, RedirectStandardInput = true, RedirectStandardOutput = true };
-			foreach (string arg in new[] { typeof(Host.Program).Assembly.Location, "--scene", "Ulica", "--console", "--data", data }) start.ArgumentList.Add(arg);
-			using Process host = Process.Start(start);
-			host.StandardInput.Write("wait 3\nkey F1\nkey BackQuote\nshow\ngui actors\nshow\ngui scene\ngui Domek (3)\ngui Teleport\nwait 6\nshow\nkey F5\nwait 6\nshow\nquit\n");
-			host.StandardInput.Close();
-			string output = host.StandardOutput.ReadToEnd();
-			Assert.True(host.WaitForExit(30000));
+			string output = Fresh.RunHost("wait 3\nkey F1\nkey BackQuote\nshow\ngui actors\nshow\ngui scene\ngui Domek (3)\ngui Teleport\nwait 6\nshow\nkey F5\nwait 6\nshow\nquit\n", "--scene", "Ulica", "--console");
 			string[] shown = output.Split("\nlevel: ").Skip(1).ToArray();
 			Assert.Equal(4, shown.Length);
 			Assert.Contains("gui window: Debug Console", shown[0]);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -17,6 +18,22 @@ namespace Game.Tests
 			Engine.DataPath = data ?? Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
 			Host.Program.Start(scene);
 			return Engine.DataPath;
+		}
+
+		/// <summary>Runs the host as its own process (the game's statics and command line as a player's run has them) with these
+		/// options and a data folder of its own, feeds it the commands and returns what it printed.</summary>
+		public static string RunHost(string commands, params string[] options)
+		{
+			string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(data);
+			var start = new ProcessStartInfo("dotnet") { WorkingDirectory = data, RedirectStandardInput = true, RedirectStandardOutput = true };
+			foreach (string arg in new[] { typeof(Host.Program).Assembly.Location }.Concat(options).Concat(new[] { "--data", data })) start.ArgumentList.Add(arg);
+			using Process host = Process.Start(start);
+			host.StandardInput.Write(commands);
+			host.StandardInput.Close();
+			string output = host.StandardOutput.ReadToEnd();
+			Assert.True(host.WaitForExit(30000));
+			return output;
 		}
 
 		/// <summary>Starts at a scene and waits until its scene script takes clicks (after its fade-in).</summary>

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using UnityEngine;
@@ -13,15 +12,7 @@ namespace Game.Tests
 		[Fact]
 		public void WithoutTheSteamClientTheSplashShowsItsErrorAndStays()
 		{
-			string data = Path.Combine(Path.GetTempPath(), "game-tests-" + Guid.NewGuid().ToString("N"));
-			Directory.CreateDirectory(data);
-			var start = new ProcessStartInfo("dotnet") { WorkingDirectory = data, RedirectStandardInput = true, RedirectStandardOutput = true };
-			foreach (string arg in new[] { typeof(Host.Program).Assembly.Location, "--no-steam", "--data", data }) start.ArgumentList.Add(arg);
-			using Process host = Process.Start(start);
-			host.StandardInput.Write("wait 3\nkey Space\nwait 20\nshow\nquit\n");
-			host.StandardInput.Close();
-			string output = host.StandardOutput.ReadToEnd();
-			Assert.True(host.WaitForExit(30000));
+			string output = Fresh.RunHost("wait 3\nkey Space\nwait 20\nshow\nquit\n", "--no-steam");
 			Assert.EndsWith("level: Splash\ntext error: Steam Client is required to play", output.Trim());
 			Assert.DoesNotContain("MainMenu", output);
 		}
