@@ -110,6 +110,17 @@ public class InventoryMap : MonoBehaviour
 	
 	void Update()
 	{
+		//zdjecie przekazane do mapy (Foto = 1) - odslaniamy fragment, ktory ReloadObrazek wlasnie pokazal
+		if(zaladowana && AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Foto) == AdventureGame.enum_Foto_1)
+		{
+			AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Foto, AdventureGame.enum_Foto_0);
+			bool[] widoczny = Array.ConvertAll(obrazek, o => o.GetComponent<Renderer>().enabled);
+			ReloadObrazek();
+			for(int i=0; i < 10; ++i)
+				if(!widoczny[i] && obrazek[i].GetComponent<Renderer>().enabled)
+					OdslonFragmentMapy(i + 1);
+		}
+		
 		if(justFoto)
 		{
 			//6 sekund i nie ma żadnych akcji - znikamy z mapy

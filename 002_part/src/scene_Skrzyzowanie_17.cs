@@ -18,7 +18,11 @@ public class scene_Skrzyzowanie_17 {
 		cutscene = new RootCutscene(64, CutsceneFlags.Default, null, new Cutscene[] {
 		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_00_Pomiedzy_planszami, AdventureGame.enum_00_Pomiedzy_planszami_tak, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(1391, DialogType.Event,"WIZ_CheckFlag_00 - Pomiedzy planszami?_==_tak",EventConstant.CheckFlag,"params")) }),
 		new Cutscene[] { new QueueCutscene(343, false)  .SetDebugData(new CutsceneDebugData(2432, DialogType.Event,"Query: Wejscie na Skrzyżowanie",EventConstant.Query,"params")) })
-		  .SetDebugData(new CutsceneDebugData(2433, DialogType.Action,"Query: Wejscie na Skrzyżowanie","params"))
+		  .SetDebugData(new CutsceneDebugData(2433, DialogType.Action,"Query: Wejscie na Skrzyżowanie","params")),
+		// A photographed edelweiss stays away, as the other flowers' locations hide theirs on load.
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_Foto_Szarotka_szara_ID_57, AdventureGame.enum_Foto_Szarotka_szara_ID_57_jest, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(2497, DialogType.Event,"WIZ_CheckFlag_Foto- Szarotka (szara)_==_jest",EventConstant.CheckFlag,"params")) }),
+		new Cutscene[] { new Item_SetActive(72, false)  .SetDebugData(new CutsceneDebugData(2494, DialogType.Event,"AktywnyOff Szarotka (szara)",EventConstant.ActorActive,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2498, DialogType.Action,"AktywnyOff Szarotka (szara)","params"))
 		})
 		  .SetDebugData<RootCutscene>(new CutsceneDebugData(64, DialogType.Dialog,"Preload Skrzyżowanie","params"));
 		cManager.AddCutscene(cutscene);
@@ -198,6 +202,32 @@ public class scene_Skrzyzowanie_17 {
 				).SetDebugData(new CutsceneDebugData(1845,DialogType.Event,"Anim KoliderOff KOLID", EventConstant.Animate,"params"))
 			).SetDebugData(new CutsceneDebugData(582,DialogType.Action,"Speak MIS_2 Skrzyżowanie","params"))
 		).SetDebugData<RootCutscene>(new CutsceneDebugData(355,DialogType.Dialog,"O jaki piekny kwiatek","params"));
+		cManager.AddCutscene(cutscene);
+		
+		// Root 105, SZARO's click: the edelweiss's photo, as the other flowers' roots take theirs (104, 106 with 152): the shutter,
+		// the photo flag, the flower count 55, the total 63, Foto = 1 for the map, the save.
+		cutscene = new RootCutscene(105, CutsceneFlags.Default, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_Foto_Szarotka_szara_ID_57, AdventureGame.enum_Foto_Szarotka_szara_ID_57_brak, CheckFlagOperator.Equals)   .SetDebugData(new CutsceneDebugData(589, DialogType.Event,"WIZ_CheckFlag_Foto- Szarotka (szara)_==_brak",EventConstant.CheckFlag,"params")) }), new Cutscene[] {
+		new GroupCutscene(null,
+		new Cutscene[] { new SoundCutscene(AudioClipFlags.Sequence | AudioClipFlags.Sfx, "migawka")  .SetDebugData(new CutsceneDebugData(1167, DialogType.Event,"PlaySound- Migawka #flags=default#",EventConstant.PlaySound,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2490, DialogType.Action,"PlaySound- Migawka #flags=default#","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new Item_Animation(1, ItemAnimationMode.Blend, new ItemAnimationState[] { new ItemAnimationState("ZdjecieDown", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend) })  .SetDebugData(new CutsceneDebugData(315, DialogType.Event,"Anim Mis Zrób zdjęcie w DÓŁ",EventConstant.Animate,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2491, DialogType.Action,"Anim Mis Zrób zdjęcie w DÓŁ","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetFlagCutscene(AdventureGame.flag_Foto_Szarotka_szara_ID_57, AdventureGame.enum_Foto_Szarotka_szara_ID_57_jest, SetFlagOperator.Assign)   .SetDebugData(new CutsceneDebugData(2492, DialogType.Event,"WIZ_SetFlag_Foto- Szarotka (szara)_=_jest",EventConstant.SetFlag,"params")),
+		new SetFlagCutscene(AdventureGame.flag_Ile_mamy_fotek_kwiatow_ID_55, AdventureGame.enum_Ile_mamy_fotek_kwiatow_ID_55_1, SetFlagOperator.Add)   .SetDebugData(new CutsceneDebugData(524, DialogType.Event,"WIZ_SetFlag_Ile mamy fotek kwiatow?_+_1",EventConstant.SetFlag,"params")),
+		new SetFlagCutscene(AdventureGame.flag_Suma_wszystkich_fotek_ID_63, AdventureGame.enum_Suma_wszystkich_fotek_ID_63_1, SetFlagOperator.Add)   .SetDebugData(new CutsceneDebugData(571, DialogType.Event,"WIZ_SetFlag_Suma wszystkich fotek_+_1",EventConstant.SetFlag,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2493, DialogType.Action,"SetFlag_Foto- Szarotka (szara)_=_jest","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new Item_SetActive(72, false)  .SetDebugData(new CutsceneDebugData(2494, DialogType.Event,"AktywnyOff Szarotka (szara)",EventConstant.ActorActive,"params")),
+		new Item_Pickup(72)  .SetDebugData(new CutsceneDebugData(2495, DialogType.Event,"Pick Item SZARO",EventConstant.Pickup,"params")) })
+		  .SetDebugData(new CutsceneDebugData(2496, DialogType.Action,"AktywnyOff Szarotka (szara)","params")),
+		new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null,
+		new Cutscene[] { new SetFlagCutscene(AdventureGame.flag_Foto, AdventureGame.enum_Foto_1, SetFlagOperator.Assign)   .SetDebugData(new CutsceneDebugData(1347, DialogType.Event,"WIZ_SetFlag_Foto_=_1",EventConstant.SetFlag,"params")),
+		new SaveCutscene("false")  .SetDebugData(new CutsceneDebugData(1, DialogType.Event,"Save game",EventConstant.SaveGame,"params")) })
+		  .SetDebugData(new CutsceneDebugData(1612, DialogType.Action,"WIZ_SetFlag_Foto_=_1 (do mapy)","params"))
+		})
+		  .SetDebugData<RootCutscene>(new CutsceneDebugData(105, DialogType.Dialog,"Szarotka (szara)","params"));
 		cManager.AddCutscene(cutscene);
 		
 		}

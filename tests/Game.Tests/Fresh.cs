@@ -51,6 +51,13 @@ namespace Game.Tests
 			Assert.True(condition(), "not reached within " + seconds + " s");
 		}
 
+		/// <summary>Steps frames until the condition holds, for what the code times on the wall clock (DateTime.Now).</summary>
+		public static void RealUntil(Func<bool> condition, float seconds)
+		{
+			for (Stopwatch clock = Stopwatch.StartNew(); !condition() && clock.Elapsed.TotalSeconds < seconds; System.Threading.Thread.Sleep(10)) Engine.Step();
+			Assert.True(condition(), "not reached within " + seconds + " s of real time");
+		}
+
 		/// <summary>Presses and releases the mouse over a point of the world, as the main camera sees it.</summary>
 		public static void Press(Vector3 world)
 		{

@@ -1,7 +1,5 @@
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -39,12 +37,6 @@ namespace Game.Tests
 		}
 
 		/// <summary>Steps frames with real time passing, for what the game times on the wall clock (the map's slides).</summary>
-		static void RealUntil(System.Func<bool> condition, float seconds)
-		{
-			for (Stopwatch clock = Stopwatch.StartNew(); !condition() && clock.Elapsed.TotalSeconds < seconds; Thread.Sleep(10)) Engine.Step();
-			Assert.True(condition(), "not reached within " + seconds + " s of real time");
-		}
-
 		static void Give(params int[] items)
 		{
 			foreach (int item in items)
@@ -148,17 +140,17 @@ namespace Game.Tests
 			Click("Map");
 			Assert.True(map.mapaAktywna);
 			Assert.Equal(0f, Time.timeScale);
-			RealUntil(() => UI.currentXState == AdventureUI.AdventureXState.shown, 3f);
+			Fresh.RealUntil(() => UI.currentXState == AdventureUI.AdventureXState.shown, 3f);
 			Assert.Equal(-15f, map.transform.localPosition.y, 2);
 			Assert.Equal(map.pozycje[1].transform.localPosition - new Vector3(0f, 0.7f, 5f), map.misPosition.transform.localPosition);
 			Assert.True(map.mapaTlo.GetComponent<Renderer>().enabled);
 			Click("Mapa");
-			RealUntil(() => map.mapZoom.transform.localScale.x == 1.75f, 3f);
+			Fresh.RealUntil(() => map.mapZoom.transform.localScale.x == 1.75f, 3f);
 			Click("Mapa");
-			RealUntil(() => UI.currentXState == AdventureUI.AdventureXState.shown, 3f);
+			Fresh.RealUntil(() => UI.currentXState == AdventureUI.AdventureXState.shown, 3f);
 			Assert.Equal(Vector3.one, map.mapZoom.transform.localScale);
 			Click("Exit");
-			RealUntil(() => UI.currentUIState == AdventureUI.AdventureUIState.shown, 3f);
+			Fresh.RealUntil(() => UI.currentUIState == AdventureUI.AdventureUIState.shown, 3f);
 			Assert.False(map.mapaAktywna);
 			Assert.Equal(-48f, map.transform.localPosition.y, 2);
 			Assert.Equal(1f, Time.timeScale);

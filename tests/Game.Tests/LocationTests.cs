@@ -130,9 +130,8 @@ namespace Game.Tests
 		}
 
 		[Theory]
-		// Their flags: 00_Szukamy_Klucza (14) and Plener_Rozmowa_z_Wujkiem_byla (24).
+		// Its flag: 00_Szukamy_Klucza (14); the field's roots are the crocus test's.
 		[InlineData("Przedpokoj", 158, 14)]
-		[InlineData("Plener", 102, 24)]
 		public void TheUnclesRootsOfTheHallAndTheFieldRunThere(string file, int root, int flag)
 		{
 			Fresh.Enter(file);
@@ -156,7 +155,7 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void TheCrossroadsCountsItsVisitsAndOnTheFourthTheHeroSeesTheFlower()
+		public void TheCrossroadsCountsItsVisitsAndOnTheFourthTheHeroSeesTheFlowerAndPhotographsIt()
 		{
 			Fresh.Enter("Skrzyzowanie");
 			Manager.SetFlagValue(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67, AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_2);
@@ -169,6 +168,11 @@ namespace Game.Tests
 			}
 			Fresh.Until(() => CutsceneManager.Instance.IsCutscenePlaying(355), 5f);
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67) == AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_4, 10f);
+			// The edelweiss's photo (105), handed to the map's last piece.
+			Click("SZARO_item", 105);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Foto_Szarotka_szara_ID_57) == AdventureGame.enum_Foto_Szarotka_szara_ID_57_jest, 10f);
+			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
+			Fresh.Until(() => Object.FindObjectOfType<AdventureUI>().mapa.obrazek[9].GetComponent<Renderer>().enabled, 2f);
 			Assert.Empty(Engine.Exceptions);
 		}
 
@@ -196,16 +200,18 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void PickingAnItemUpPutsItIntoTheInventoryAndHidesIt()
+		public void AfterTheUnclesTalksTheCrocusPhotoGoesIntoTheInventoryAndTheMapComesOutToShowIt()
 		{
 			Fresh.Enter("Plener");
 			int camera = (int)AdventureGame.ActorSymbol.APARA;
 			BaseAdventureItem item = Manager.FindItem<BaseAdventureItem>(camera);
 			Assert.True(item.IsVisible() && item.GetComponent<Renderer>().enabled);
-			// After the first talk with the uncle and the crocuses on the map (InventoryMap plays 301), the crocus's photo (104).
-			Manager.SetFlagValue(AdventureGame.flag_Plener_Rozmowa_z_Wujkiem_byla_ID_24, AdventureGame.enum_Plener_Rozmowa_z_Wujkiem_byla_ID_24_zacheca);
-			CutsceneManager.Instance.PlayCutscene(301);
-			Assert.Equal(AdventureGame.enum_Plener_wujek_o_krokusach_tak, Manager.GetFlagValue(AdventureGame.flag_Plener_wujek_o_krokusach));
+			// The first talk (102), then the uncle's two encouragements (113); the second opens the crocus's photo (104).
+			Click("WUJEK", 102);
+			Click("WUJEK", 113);
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 20f);
+			Assert.Equal(AdventureGame.enum_Plener_wujek_o_krokusach_nie, Manager.GetFlagValue(AdventureGame.flag_Plener_wujek_o_krokusach));
+			Click("WUJEK", 113);
 			Click("KROKU_item", 104);
 			Fresh.Until(() => Manager.Inventory.Contains(camera), 20f);
 			Assert.False(item.IsVisible() || item.GetComponent<Renderer>().enabled);
@@ -214,6 +220,18 @@ namespace Game.Tests
 			Fresh.Until(() => !inventory.previewActive, 3f);
 			Assert.True(inventory.slot[0].activeSelf);
 			Assert.Equal("APARA_INV", inventory.slotIcon[0].name);
+
+			// The photo handed to the map (Foto = 1) reveals its piece, the crocus's the first; the map then comes out by itself,
+			// and when it has gone again after its idle time, 301 plays.
+			InventoryMap map = inventory.mapa.GetComponent<InventoryMap>();
+			bool played = false;
+			CutsceneManager.Instance.FindCutscene(301).Finished += (root, cut) => played = true;
+			Fresh.Until(() => map.mapaAktywna, 20f);
+			Assert.True(map.obrazek[0].GetComponent<Renderer>().enabled);
+			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
+			Assert.Equal(AdventureGame.enum_Foto_0, Manager.GetFlagValue(AdventureGame.flag_Foto));
+			Fresh.RealUntil(() => played, 15f);
+			Assert.False(map.mapaAktywna);
 			Assert.Same(Manager.CurrentScene.inGameCameraData, TraceCollider.Instance.cameras);
 			Assert.Empty(Engine.Exceptions);
 		}
@@ -240,6 +258,20 @@ namespace Game.Tests
 			Host.Program.Run("click DOTUL_item");
 			Fresh.Until(() => Flat(hero.transform.position, exit) < 0.5f, 10f);
 			Assert.Equal("Domek", Engine.LoadedLevel);
+
+			// The way to the eagle's nest opens once the bat has spoken after the rock (305); there the fiolek's photo (311, 106).
+			Fresh.Enter("Male_swistaki");
+			Manager.SetFlagValue(AdventureGame.flag_Karabinki_Minigame_ID_26, AdventureGame.enum_Karabinki_Minigame_ID_26_sukces);
+			Manager.SetFlagValue(AdventureGame.flag_Glaz_zamkniety, AdventureGame.enum_Glaz_zamkniety_tak);
+			Manager.SetFlagValue(AdventureGame.flag_Gniazdo_orla_ID_80, AdventureGame.enum_Gniazdo_orla_ID_80_koniec_questu);
+			Click("METJ2_item", 386);
+			Fresh.Until(() => Entered("Jaskinia_2_otwor"), 20f);
+			Click("NIETO", 305);
+			Click("J2TGO_item", 232);
+			Fresh.Until(() => Entered("Gniazdo_orla"), 20f);
+			Click("FIOLE_item", 311);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Foto_Fiolek_sudecki_zolty_ID_58) == AdventureGame.enum_Foto_Fiolek_sudecki_zolty_ID_58_jest, 10f);
+			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
 			Assert.Empty(Engine.Exceptions);
 		}
 	}
