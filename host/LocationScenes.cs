@@ -201,7 +201,10 @@ namespace Host
 			string[] clips;
 			if (CursorTags.TryGetValue(actor.cursor, out tag))
 				go.tag = tag;
-			Clips(go, 1f, ActorClips.TryGetValue(actor.symbol, out clips) ? clips : new string[0]);
+			AnimationClip kursor = Clips(go, 1f, ActorClips.TryGetValue(actor.symbol, out clips) ? clips : new string[0]).GetClip("kursor");
+			// A photo cursor's "kursor" clip turns its collider on: posed at frame 0 it can't be clicked, played it can.
+			if (kursor != null)
+				kursor.SetCurve(string.Empty, typeof(BoxCollider), "m_Enabled", AnimationCurve.Linear(0f, 0f, 1f, 1f));
 			go.AddComponent<BrodcastCollider>();
 			go.AddComponent<AdventureObject>();
 		}

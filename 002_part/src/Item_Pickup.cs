@@ -3,7 +3,7 @@ using UnityEngine;
 /// <summary>
 /// Picks an item up: hides it in the scene and puts it into the inventory (through the inventory UI when the scene
 /// has one). The ids that AdventureManager.DropItem does not take out of the inventory (photos, photo cursors, the
-/// key in the magpie's beak) are no inventory items and are only hidden.
+/// key in the magpie's beak) are no inventory items and are only hidden, as is an item that the hero already holds.
 /// </summary>
 public class Item_Pickup : Cutscene
 {
@@ -33,7 +33,7 @@ public class Item_Pickup : Cutscene
 
 		AdventureManager.Instance.PickupItem(itemId);
 
-		if ((itemId > 143 || itemId < 71 || (itemId > 75 && itemId < 139)) && itemId != 159)
+		if ((itemId > 143 || itemId < 71 || (itemId > 75 && itemId < 139)) && itemId != 159 && !AdventureManager.Instance.Inventory.Contains(itemId))
 		{
 			GameObject inventory = GameObject.FindWithTag("inventory");
 			if (inventory != null)

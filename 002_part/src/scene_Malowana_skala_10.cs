@@ -463,8 +463,9 @@ public class scene_Malowana_skala_10 {
 		}).SetDebugData(new CutsceneDebugData(309, DialogType.Dialog, "Malowana_skala - Głaz ustawiony", "params"));
 		cManager.AddCutscene(cutscene);
 		
-		// KUNIE (140), the bear's photo cursor that root 288 shows: the photo as the other locations take theirs (Mostek's 287).
-		cutscene = new RootCutscene(407, CutsceneFlags.Default, null, new Cutscene[] {
+		// KUNIE (140), the bear's photo cursor that root 288 shows: the photo as the other locations take theirs (Mostek's 287),
+		// once, while the photo flag reads nie (as Sala_rycerzy's 112 guards with 48).
+		cutscene = new RootCutscene(407, CutsceneFlags.Default, new RequirementsCheck(new IRequirement[] { new CheckFlagRequirement(AdventureGame.flag_Malowana_skala_Zdiecie_zrobione_ID_53, AdventureGame.enum_Malowana_skala_Zdiecie_zrobione_ID_53_nie, CheckFlagOperator.Equals)  .SetDebugData(new CutsceneDebugData(507, DialogType.Event,"WIZ_CheckFlag_Malowana_skala- Zdiecie zrobione??_==_nie",EventConstant.CheckFlag,"params")) }), new Cutscene[] {
 		new GroupCutscene(null,
 		new Cutscene[] { new SoundCutscene(AudioClipFlags.Sequence | AudioClipFlags.Sfx, "migawka")  .SetDebugData(new CutsceneDebugData(1167, DialogType.Event,"PlaySound- Migawka #flags=default#",EventConstant.PlaySound,"params")) })
 		  .SetDebugData(new CutsceneDebugData(2473, DialogType.Action,"PlaySound- Migawka #flags=default#","params")),

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: legacy Animation with its states, clips (transform curves) and events, stepped each frame.
+// Stand-in for the Unity engine: legacy Animation with its states, clips (transform and collider-enabled curves) and events, stepped each frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -228,10 +228,13 @@ namespace UnityEngine
 			foreach (var c in s.clip.curves)
 			{
 				Transform tr = string.IsNullOrEmpty(c.Item1) ? transform : transform.Find(c.Item1);
-				if (c.Item2 != typeof(Transform) || tr == null) continue;
+				if (tr == null) continue;
+				float v = c.Item4.Evaluate(t);
+				Collider collider = tr.GetComponent(c.Item2) as Collider;
+				if (collider != null && c.Item3 == "m_Enabled") collider.enabled = v > 0f;
+				if (c.Item2 != typeof(Transform)) continue;
 				string p = c.Item3.Replace("m_L", "l");
 				int i = "xyz".IndexOf(p[p.Length - 1]);
-				float v = c.Item4.Evaluate(t);
 				if (p.StartsWith("localPosition.")) tr.localPosition = With(tr.localPosition, i, v);
 				else if (p.StartsWith("localScale.")) tr.localScale = With(tr.localScale, i, v);
 			}

@@ -142,16 +142,53 @@ namespace Game.Tests
 		}
 
 		[Fact]
-		public void AtThePaintedRockTheBearStandsForItsPhoto()
+		public void APhotoCursorAnswersOnlyWhileItsPhotoCanBeTakenCountsOnceAndLeavesTheCameraOnceInTheInventory()
 		{
+			// The goat's cursor (KUKOZ) opens after the goat's two talks and closes with its photo (287), on a return visit too.
+			Fresh.Enter("U_bacy");
+			Manager.SetFlagValue(AdventureGame.flag_U_bacy_Rozmowa_byla_ID_39, AdventureGame.enum_U_bacy_Rozmowa_byla_ID_39_tak);
+			int camera = (int)AdventureGame.ActorSymbol.APARA;
+			GameObject.FindWithTag("inventory").GetComponent<Inventory>().AddItem(camera);
+			Click("BATMO_item", 220);
+			Fresh.Until(() => Entered("Mostek_z_koza"), 20f);
+			NoPhoto("KUKOZ_item", 287);
+			Click("KOZKA", 52);
+			Click("KOZKA", 52);
+			Click("KUKOZ_item", 287);
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 20f);
+			Assert.Equal(new[] { camera }, Manager.Inventory);
+			// The photo's piece of the map shows on the wall clock; the location takes clicks again after it.
+			Fresh.RealUntil(() => TraceCollider.Instance.cameras == Manager.CurrentScene.inGameCameraData, 20f);
+			Host.Program.Run("click MOTBA_item");
+			Fresh.Until(() => Entered("U_bacy"), 20f);
+			Click("BATMO_item", 220);
+			Fresh.Until(() => Entered("Mostek_z_koza"), 20f);
+			NoPhoto("KUKOZ_item", 287);
+			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
+
+			// The bear's (407) counts once.
 			Fresh.Enter("Malowana_skala");
 			Manager.SetFlagValue(AdventureGame.flag_Plener_Rozmowa_z_Wujkiem_byla_ID_24, AdventureGame.enum_Plener_Rozmowa_z_Wujkiem_byla_ID_24_mowil_o_znakach);
 			Click("NIEDZ", 288);
 			Click("KUNIE_item", 407);
 			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 10f);
 			Assert.Equal(AdventureGame.enum_Malowana_skala_Zdiecie_zrobione_ID_53_tak, Manager.GetFlagValue(AdventureGame.flag_Malowana_skala_Zdiecie_zrobione_ID_53));
-			Assert.Contains((int)AdventureGame.ActorSymbol.APARA, Manager.Inventory);
+			Assert.Contains(camera, Manager.Inventory);
+			CutsceneManager.Instance.PlayCutsceneCheck(407);
+			Engine.Step();
+			Assert.False(CutsceneManager.Instance.IsCutscenePlaying(407));
+			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
 			Assert.Empty(Engine.Exceptions);
+		}
+
+		/// <summary>Clicks an item whose root must not start.</summary>
+		static void NoPhoto(string name, int root)
+		{
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 20f);
+			Engine.Run(2f);
+			Host.Program.Run("click " + name);
+			Engine.Run(3f);
+			Assert.False(CutsceneManager.Instance.IsCutscenePlaying(root));
 		}
 
 		[Fact]
@@ -168,10 +205,12 @@ namespace Game.Tests
 			}
 			Fresh.Until(() => CutsceneManager.Instance.IsCutscenePlaying(355), 5f);
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Skrzyzowanie_Licznik_odwiedzin_ID_67) == AdventureGame.enum_Skrzyzowanie_Licznik_odwiedzin_ID_67_4, 10f);
-			// The edelweiss's photo (105), handed to the map's last piece.
+			// The edelweiss's photo (105), handed to the map's last piece; it takes the crossroads' camera off the map.
+			Manager.SetFlagValue(AdventureGame.flag_MAPA_Aparat, AdventureGame.enum_MAPA_Aparat_orzel_skrzyzowanie);
 			Click("SZARO_item", 105);
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Foto_Szarotka_szara_ID_57) == AdventureGame.enum_Foto_Szarotka_szara_ID_57_jest, 10f);
 			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
+			Assert.Equal(AdventureGame.enum_MAPA_Aparat_orzel, Manager.GetFlagValue(AdventureGame.flag_MAPA_Aparat));
 			Fresh.Until(() => Object.FindObjectOfType<AdventureUI>().mapa.obrazek[9].GetComponent<Renderer>().enabled, 2f);
 			Assert.Empty(Engine.Exceptions);
 		}
@@ -259,16 +298,19 @@ namespace Game.Tests
 			Fresh.Until(() => Flat(hero.transform.position, exit) < 0.5f, 10f);
 			Assert.Equal("Domek", Engine.LoadedLevel);
 
-			// The way to the eagle's nest opens once the bat has spoken after the rock (305); there the fiolek's photo (311, 106).
+			// The way to the eagle's nest opens once the bat has spoken after the rock (305); there the rope hung on the sign (310)
+			// ends the nest's quest and opens the fiolek's photo (311, 106).
 			Fresh.Enter("Male_swistaki");
 			Manager.SetFlagValue(AdventureGame.flag_Karabinki_Minigame_ID_26, AdventureGame.enum_Karabinki_Minigame_ID_26_sukces);
 			Manager.SetFlagValue(AdventureGame.flag_Glaz_zamkniety, AdventureGame.enum_Glaz_zamkniety_tak);
-			Manager.SetFlagValue(AdventureGame.flag_Gniazdo_orla_ID_80, AdventureGame.enum_Gniazdo_orla_ID_80_koniec_questu);
+			Manager.SetFlagValue(AdventureGame.flag_Gniazdo_orla_ID_80, AdventureGame.enum_Gniazdo_orla_ID_80_mamy_sznurek);
 			Click("METJ2_item", 386);
 			Fresh.Until(() => Entered("Jaskinia_2_otwor"), 20f);
 			Click("NIETO", 305);
 			Click("J2TGO_item", 232);
 			Fresh.Until(() => Entered("Gniazdo_orla"), 20f);
+			Click("TABOR_item", 310);
+			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Gniazdo_orla_ID_80) == AdventureGame.enum_Gniazdo_orla_ID_80_koniec_questu, 20f);
 			Click("FIOLE_item", 311);
 			Fresh.Until(() => Manager.GetFlagValue(AdventureGame.flag_Foto_Fiolek_sudecki_zolty_ID_58) == AdventureGame.enum_Foto_Fiolek_sudecki_zolty_ID_58_jest, 10f);
 			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
