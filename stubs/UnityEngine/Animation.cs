@@ -230,8 +230,7 @@ namespace UnityEngine
 				Transform tr = string.IsNullOrEmpty(c.Item1) ? transform : transform.Find(c.Item1);
 				if (tr == null) continue;
 				float v = c.Item4.Evaluate(t);
-				Collider collider = tr.GetComponent(c.Item2) as Collider;
-				if (collider != null && c.Item3 == "m_Enabled") collider.enabled = v > 0f;
+				if (c.Item3 == "m_Enabled" && tr.GetComponent(c.Item2) is Collider collider) collider.enabled = v > 0f;
 				if (c.Item2 != typeof(Transform)) continue;
 				string p = c.Item3.Replace("m_L", "l");
 				int i = "xyz".IndexOf(p[p.Length - 1]);
