@@ -475,6 +475,8 @@ public class AdventureManager : MonoBehaviour
         WalkAreaInfo wai = new WalkAreaInfo();
         wai.collider = col;
         wai.points = col.gameObject.GetComponent<MeshCollider>().sharedMesh.vertices.Clone() as Vector3[];
+        for (int v = 0; v < wai.points.Length; v++)
+            wai.points[v] = col.transform.TransformPoint(wai.points[v]);
 
         walkAreas.Add(wai);
     }
@@ -904,6 +906,14 @@ public class AdventureManager : MonoBehaviour
                 if (DebuggerStop.InneDebugLog) Debug.LogError("[AdventureManager] InstallItem: Cannot find external object " + item.symbol + " (" + item.id + ")");
                 return;
             }
+
+            GameObject itemPrefab = resourceManager.LoadLocalizedPrefab(item.file);
+            if (itemPrefab == null)
+            {
+                if (DebuggerStop.InneDebugLog) Debug.LogError("[AdventureManager] InstallItem: Cannot find external object " + item.symbol + " (" + item.id + ")");
+                return;
+            }
+            itemObject = (GameObject)Instantiate(itemPrefab);
         }
         else
         {
@@ -1259,6 +1269,7 @@ public class AdventureManager : MonoBehaviour
     {
         MemoryStream stream = new MemoryStream();
         AdventureBinaryWriter writer = new AdventureBinaryWriter(stream);
+        saveSlot = slot;
         SaveGame(writer);
 
         PlayerPrefs.SetString(string.Format(SAVEFILENAME, slot.ToString("00")), System.Convert.ToBase64String(stream.ToArray(), Base64FormattingOptions.None));
