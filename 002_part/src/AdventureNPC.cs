@@ -81,13 +81,19 @@ public class AdventureNPC : BaseAdventureItem
 			if (_active)
 			{
 				colliders[i].enabled = true;
-				this.OnAttach();
 			}
 			else
 			{
 				colliders[i].enabled = false;
-				this.OnDetach();
 			}
+		}
+		if (_active)
+		{
+			this.OnAttach();
+		}
+		else
+		{
+			this.OnDetach();
 		}
 	}
 	
@@ -605,9 +611,9 @@ public class AdventureNPC : BaseAdventureItem
 		float oldDefaultAnimSpeed = this.GetSpeed(walktype);
 		speedLimit = walktype;
 		
-		float speedMax = speedDefault * speedMaxScale;
-		
 		speedMaxScale = ((this.scaleNPC.scale) / this.defaultScale);
+		
+		float speedMax = speedDefault * speedMaxScale;
 		
 		walkAnimationSpeed = walkAnimationSpeedDefault * speedMaxScale;
 		runAnimationSpeed = runAnimationSpeedDefault * speedMaxScale;
@@ -654,10 +660,13 @@ public class AdventureNPC : BaseAdventureItem
 			}
 		}
 		
-		runState.speed = speed / runAnimationSpeed;
+		if (runState != null)
+		{
+			runState.speed = speed / runAnimationSpeed;
+		}
 		walkState.speed = Mathf.Max(speed / walkAnimationSpeed, 0.4f) * 1.5f;
 
-		if (speed > (walkAnimationSpeed + runAnimationSpeed) / 2)
+		if (runState != null && speed > (walkAnimationSpeed + runAnimationSpeed) / 2)
 		{
 			anim.CrossFade(runState.name);	
 			isRotating = false;
@@ -746,6 +755,10 @@ public class AdventureNPC : BaseAdventureItem
 		} 	
 		else if (WantRotate())
 		{
+			if(startRot==null){
+				startRot = this.transform;
+				rotElapsed = 0f;
+			}
 			if (headCtrl != null)
 			{
 				headCtrl.forceAttention = true;
@@ -758,6 +771,7 @@ public class AdventureNPC : BaseAdventureItem
 		}
 		else 
 		{
+			startRot = null;
 			if (isMoving && ptIndex < 0)
 			{
 				OnDestinationReached();
