@@ -634,12 +634,11 @@ public class AdventureUI : MonoBehaviour
 		Camera.main.targetTexture = null;
 		RenderTexture.active = null;
 
-		MonoBehaviour.Destroy(oldRenderTexture);
 		RenderTexture.ReleaseTemporary(oldRenderTexture);
 		
 		byte[] bytes = screenShot.EncodeToJPG(100);
 		
-		PlayerPrefs.SetFloat("slotHeight" + AdventureManager.Instance.saveSlot, Camera.main.pixelHeight/Camera.main.pixelWidth);
+		PlayerPrefs.SetFloat("slotHeight" + AdventureManager.Instance.saveSlot, (float)Camera.main.pixelHeight/Camera.main.pixelWidth);
 		
 		try
 		{
@@ -654,6 +653,7 @@ public class AdventureUI : MonoBehaviour
 		{
 			Debug.Log(e.ToString());
 		}
+		MonoBehaviour.Destroy(screenShot);
 		AdventureManager.Instance.cursor.Show();
 	}
 
