@@ -48,9 +48,10 @@ public class AnimPicker : MonoBehaviour {
         return parent;
     }
 
-    Rect rc = new Rect(80, Screen.height - 80, Screen.width - 100, 100);
+    Rect rc;
     void OnGUI()
     {
+        rc = new Rect(80, Screen.height - 80, Screen.width - 100, 100);
         GUILayout.BeginArea(rc);
         GUILayout.BeginVertical();
         GUILayout.BeginHorizontal();
