@@ -48,6 +48,7 @@ public class AnimationManager : MonoBehaviour
     public void PlayAnimation(string name)
     {
         _accumTime = 0;
+        _timeAtLastFrame = Time.realtimeSinceStartup;
         _currState = GetComponent<Animation>()[name];
         _currState.normalizedTime = 0;
         _currState.enabled = true;
