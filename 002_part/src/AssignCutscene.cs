@@ -15,7 +15,7 @@ public class AssignCutscene : Cutscene
     }
     
     public AssignCutscene(int id, CutsceneFlags flags, int syncId, int syncCustom,int rlsId, int rlsCustom, int flagId, params ReversePolishNotationToken[] tokens)
-        : base(id, CutsceneFlags.Default, syncId, syncCustom, rlsId, rlsCustom)
+        : base(id, flags, syncId, syncCustom, rlsId, rlsCustom)
     {
         this.flagId = flagId;
         this.evaluator = new ReversePolishNotationEvaluator(tokens);
