@@ -214,7 +214,7 @@ public class BaseAdventureItem : MonoBehaviour
 				if(CutsceneManager.Instance.IsPlaying==false || CutsceneManager.Instance.IsCutscenePlaying(cutBlock.CutsceneId))
 				{
 					cut = CutsceneManager.Instance.GetValidCutscene(item.dialogs[3].ids);;
-					showArrow = true;
+					showArrow = false;
 					if(cut!=null)
 					{
 						if(cut.CanBreak)
