@@ -624,6 +624,11 @@ public class BaseAdventureScene : MonoBehaviour
 		{
 			startDescriptionTime = Time.timeSinceLevelLoad;
 			descriptionPlayer = adventureManager.PlaySpeech(minigameDescriptionSpeechId[soundIndex]);
+			if(descriptionPlayer == null)
+			{
+				OnReplayComplete();
+				return;
+			}
 			descriptionPlayer.Finished += player_Finished;
 		}
 	}
