@@ -98,6 +98,8 @@ public class CreditsMenu : MenuScreen {
 	
 	public override void OnExit() {
 		wagon.ShowWagon();
+		colliderPlane.DragInput -= HandlePlaneDrag;
+		colliderPlane.Input -= HandlePlaneClick;
 		base.OnExit();
 	}
 	
