@@ -251,7 +251,7 @@ public class Cutscene
             // Custom ?
             if (RlsCustom != IgonreCustomEvent)
             {
-                if (Root.HasCutsceneFinished(ReleaseCutscene))
+                if (Root.HasCustomFinished(ReleaseCutscene, RlsCustom))
                 {
                     if (DebuggerStop.CutsceneDebugLog)
                         Debug.Log("[" + GetType().Name + "] Release cutscene already finished " + ReleaseCutscene.ToString() + ", custom " + RlsCustom);
