@@ -288,6 +288,10 @@ public class DebuggerActorsView : IDebuggerView
     public void OnActivate() 
     {
         scene = AdventureManager.Instance.GetCurrentScene();
+        if (debuggerDialog != null)
+        {
+            debuggerDialog.OnDeactivate();
+        }
         selectedObject = selectedDialog = 0;
         debuggerDialog = null;
         OnRefreshActorList();
