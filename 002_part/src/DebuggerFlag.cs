@@ -103,6 +103,7 @@ public class DebuggerFlag
                     return;
                 }
             }
+            flag.value = value;
         }
 
         SelectItem(enums.Count);
