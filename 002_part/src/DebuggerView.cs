@@ -167,7 +167,7 @@ public class DebuggerView
 			}
 			rcLog.Set(5f, rcConsole.height - 140f, rcConsole.width - 10f, 130f);
 		}
-		if (debuggerLog != null)
+		if (debuggerLog != null && debuggerLog.logContent != null)
 		{
 			// The grid has one row per log line, starts one row down and is at least 1000 px wide.
 			rcLogClient.Set(0f, comboListStyle.CalcHeight(debuggerLog.logContent[0], 1f), Mathf.Max(1000f, rcConsole.width - 10f), (float)comboListStyle.CalcHeight(debuggerLog.logContent[0], 1f) * (float)debuggerLog.logContent.Length);
