@@ -19,6 +19,8 @@ public class ExitPopup : MonoBehaviour
 	
    	public void OnShow()
 	{
+        dialogBtn[0].Input -= HandleButtonInput;
+        dialogBtn[1].Input -= HandleButtonInput;
         dialogBtn[0].Input += HandleButtonInput;
         dialogBtn[1].Input += HandleButtonInput;
 
