@@ -19,6 +19,7 @@ public class Fade2 : MonoBehaviour
 	void Start()
 	{
 		sndSys = SoundSystem.Instance;
+		volume = sndSys.MusicVolume;
 		state = null;
 	}
 	
