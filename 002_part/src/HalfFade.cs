@@ -25,7 +25,7 @@ public class HalfFade : MonoBehaviour
         switch (halfFadeState)
         {
             case HalfFadeState.fadingIn:
-                GetComponent<Renderer>().material.color = Color.Lerp(faded, notFaded, duration);
+                GetComponent<Renderer>().material.color = Color.Lerp(faded, notFaded, duration / fadeTime);
                 duration += myDelta;
                 if (duration > fadeTime)
                 {
@@ -38,7 +38,7 @@ public class HalfFade : MonoBehaviour
                 timeNow = Time.realtimeSinceStartup;
                 break;
             case HalfFadeState.fadingOut:
-                GetComponent<Renderer>().material.color = Color.Lerp(notFaded, faded, duration);
+                GetComponent<Renderer>().material.color = Color.Lerp(notFaded, faded, duration / fadeTime);
                 duration += myDelta;
                 if (duration > fadeTime)
                 {
