@@ -205,13 +205,12 @@ public class Inventory : MonoBehaviour {
 					currAnim=preview.GetComponent<Animation>()["animShowObrazekSlot"+id];
 					// The picture overlay fades with the same per-slot clip as the icon.
 					obrazekDlaBacy.GetComponent<Animation>().Play("animDropSlot"+id);
-					currAnim3=previewIcon.GetComponent<Animation>()["animDropSlot"+id];
+					currAnim3=obrazekDlaBacy.GetComponent<Animation>()["animDropSlot"+id];
 				}else{
 					preview.GetComponent<Animation>().Play("animShowSlot"+id);
 					currAnim = preview.GetComponent<Animation>()["animShowSlot"+id];
 				}
 				previewIcon.GetComponent<Animation>().Play("animDropSlot"+id);
-				currAnim = preview.GetComponent<Animation>()["animShowSlot"+id];
 				currAnim2=previewIcon.GetComponent<Animation>()["animDropSlot"+id];				
 
 				// List.Remove drops the first matching entry, which is the one IndexOf found.
