@@ -157,7 +157,7 @@ public class Karabinki : MonoBehaviour
 		for(int t = 0;t<ile;t++)
 		 {
 			int tmp = itemIdx[t];
-			int r = Random.Range(0,ile-1);
+			int r = Random.Range(0,ile);
 			itemIdx[t] = itemIdx[r];
 			itemIdx[r] = tmp;
 		 }
