@@ -145,9 +145,9 @@ public class MinigameUI : MonoBehaviour {
 		Buttons[(int)MinigameButtons.Replay].transform.localPosition = right_top;
 		
 		float hidden_Y = bounds.y * 2.5f + transform.localPosition.y;
-		localGUIZPosition = visiblePos.z;
 
 		visiblePos = new Vector3(transform.localPosition.x, transform.localPosition.y, transform.localPosition.z + 1.0f);
+		localGUIZPosition = visiblePos.z;
 
 		hiddenPos = new Vector3(transform.localPosition.x, hidden_Y, transform.localPosition.z);
 
@@ -409,7 +409,9 @@ public class MinigameUI : MonoBehaviour {
 	
 	public void HideUI(bool triggerEvent)
 	{
-		EventOnMenuHide = false;
+		if (state == MinigameUIState.Visible) {
+			EventOnMenuHide = triggerEvent;
+		}
 		HideUI();
 	}
 	
@@ -455,6 +457,7 @@ public class MinigameUI : MonoBehaviour {
 						Debug.Log("UI Finished " + state);
 					}
 					
+					DetachButtons();
 					AttachButtons();
 					EnableAllButtons(true);
 
