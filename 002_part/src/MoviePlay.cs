@@ -15,7 +15,6 @@ public class MoviePlay : MonoBehaviour
 		movieName = Path.ChangeExtension(AdventureManager.Instance.movie, ".mp4");
 
 		yield return new WaitForSeconds(0.2f);
-		PlayerPrefs.SetInt("cutscene", 1);
 
 		if(PlayerPrefs.GetInt("cutscene", -1) == 1)
 		{
