@@ -391,8 +391,6 @@ public class Owce : BaseAdventureScene
 		switch (i)
 		{
 		case InputPhase.InputBegan:
-			if(IsInPlayMode) return;
-
 			if(minigameUI.Buttons[2].Equals(b))
 			{
 				if(IsInPlayMode) Time.timeScale = 0;
