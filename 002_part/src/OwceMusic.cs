@@ -53,7 +53,7 @@ public class OwceMusic : MonoBehaviour
 			switch (PlayState)
 			{
 			case MusicState.SilentMode:
-				if(index<notes.Length && lastTime>times[index]-Owce.noteTimeToCenter)
+				while(isPlaying && index<notes.Length && lastTime>times[index]-Owce.noteTimeToCenter)
 				{
 					noteDispather.DispatchNote(notes[index]);
 					index++;
@@ -64,7 +64,7 @@ public class OwceMusic : MonoBehaviour
 				}
 				break;
 			case MusicState.MusicMode:
-				if(index<notes.Length && sp.GetComponent<AudioSource>().time>times[index]-Owce.noteTimeToCenter)
+				while(isPlaying && index<notes.Length && sp.GetComponent<AudioSource>().time>times[index]-Owce.noteTimeToCenter)
 				{
 					noteDispather.DispatchNote(notes[index]);
 					index++;
@@ -140,6 +140,10 @@ public class OwceMusic : MonoBehaviour
 		if(limitTo>0)
 		{
 			limit = limitTo;
+		}
+		else
+		{
+			limit = 0;
 		}
 	}
 
