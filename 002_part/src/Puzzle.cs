@@ -521,7 +521,7 @@ public class Puzzle : MonoBehaviour
 		for (int i = 0; i < 12; i++)
 		{
 			int num = puzelIdx[i];
-			int num2 = Random.Range(0, 11);
+			int num2 = Random.Range(0, 12);
 			puzelIdx[i] = puzelIdx[num2];
 			puzelIdx[num2] = num;
 		}
