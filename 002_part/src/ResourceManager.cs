@@ -213,7 +213,7 @@ public class ResourceManager
 
 	public SpeechAsset LoadLocalizedSubtitles(string name)
 	{
-		return LoadLocalizedSubtitles(name, currentLanguageSubb);
+		return LoadLocalizedSubtitles(name, currentLanguageSubb ?? currentLanguage);
 	}
 
 	public SpeechAsset LoadLocalizedSubtitles(string name, int langId)
