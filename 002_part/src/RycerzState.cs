@@ -60,6 +60,7 @@ public class RycerzState : MonoBehaviour
 
         if ( state == State.nieSpi)
         {
+            StopCoroutine( "ActiveChrapanie" );
             chrapanie[ 0 ].Stop();
             chrapanie[ 1 ].Stop();
 
