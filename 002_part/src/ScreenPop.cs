@@ -40,7 +40,7 @@ public class ScreenPop : MonoBehaviour {
 	}
 	private void LoadScreen(int slot)
 	{
-		float aspect = Screen.width / Screen.height;
+		float aspect = (float)Screen.width / Screen.height;
 		if (aspect == 0)
 		{
 			aspect = 1.0f;
