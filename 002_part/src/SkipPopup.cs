@@ -14,6 +14,8 @@ public class SkipPopup : MonoBehaviour {
 	public AdventureUI adventureUI;
 
 	public void OnShow(){
+		dialogBtn[(int)Button.YES].Input -= HandleButtonInput;
+		dialogBtn[(int)Button.NO].Input -= HandleButtonInput;
 		dialogBtn[(int)Button.YES].Input += HandleButtonInput;
 		dialogBtn[(int)Button.NO].Input += HandleButtonInput;
 		
