@@ -18,7 +18,7 @@ public class SoundClip : IEnumerator
                 if (clipNames[i].StartsWith("/"))
                 {
                     clipNames[i] = clipNames[i].Remove(0, 1);
-                    flags |= AudioClipFlags.AbsolutePath;
+                    this.flags |= AudioClipFlags.AbsolutePath;
                 }
     }
 
