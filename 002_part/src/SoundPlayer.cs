@@ -180,6 +180,7 @@ public class SoundPlayer : MonoBehaviour
                 source.volume = SoundSystem.Instance.GetClipVolume(soundClip) * volume;
                 source.Play();
                 yield return new WaitForSeconds(saveTime!=-1.0f ? audioClip.length-saveTime : audioClip.length);
+                saveTime = -1f;
                 if (source.isPlaying)
                 {
                     source.Stop();
