@@ -26,6 +26,8 @@ public class SoundSystem : MonoBehaviour
 	private string[] musicClips;
 	private MusicPlayMode musicPlayMode;
 	
+	private List<AudioSource> pausedStaticSources = new List<AudioSource>();
+	
 	private int musicIndex;
 	private float musicTime;
 	private AudioSource musicSource;
@@ -197,11 +199,13 @@ public class SoundSystem : MonoBehaviour
 		musicVolume = 0;
 		speechVolume = 0;
 		sfxVolume = 0;
+		AdjustPlayerVolumes();
 	}
 	
 	public void UnMuteSounds()
 	{
 		LoadPrefs();
+		AdjustPlayerVolumes();
 	}
 	
 	public void ReleasePlayer(SoundPlayer player)
@@ -212,8 +216,9 @@ public class SoundSystem : MonoBehaviour
 	
 	public void StopAndReleasePlayer(SoundPlayer player)
 	{
-		ReleasePlayer(player);
 		player.Stop();
+		if (workingPlayers.Contains(player))
+			ReleasePlayer(player);
 	}
 	
 	public SoundPlayer PlayClip(SoundClip clip)
@@ -258,10 +263,12 @@ public class SoundSystem : MonoBehaviour
 		}
 		foreach (AudioSource audioSource in staticSfx)
 		{
+			if (audioSource.isPlaying) pausedStaticSources.Add(audioSource);
 			audioSource.Pause();
 		}
 		foreach (AudioSource audioSource in staticMusic)
 		{
+			if (audioSource.isPlaying) pausedStaticSources.Add(audioSource);
 			audioSource.Pause();
 		}
 		
@@ -276,12 +283,15 @@ public class SoundSystem : MonoBehaviour
 		}
 		foreach (AudioSource audioSource in staticSfx)
 		{
-			audioSource.Play();
+			if (pausedStaticSources.Contains(audioSource))
+				audioSource.Play();
 		}
 		foreach (AudioSource audioSource in staticMusic)
 		{
-			audioSource.Play();
+			if (pausedStaticSources.Contains(audioSource))
+				audioSource.Play();
 		}
+		pausedStaticSources.Clear();
 		
 		ResumeMusic();
 	}
@@ -385,6 +395,7 @@ public class SoundSystem : MonoBehaviour
 			
 			lastMusicClip = string.Empty;
 			lastMusicTime = 0f;
+			startTime = -1f;
 			
 			musicSource.Play();
 			
