@@ -11,7 +11,7 @@ public class SpeechEntity
 	public float[] lipSync;
 
 	public SpeechEntity(int id, string subtitle, string clipName, float[] lipSync)
-		: this(id, subtitle, clipName, 0.0f, new float[0])
+		: this(id, subtitle, clipName, 0.0f, lipSync)
 	{
 	}
 
