@@ -77,7 +77,8 @@ public class TeddyMouseCursor : MonoBehaviour
             }
 
             defaultCursor = menuArrow;
-            cameras.Add(guiCam);
+            if (guiCam != null)
+                cameras.Add(guiCam);
         }
         else {
             menu = true;
