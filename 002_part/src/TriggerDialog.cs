@@ -20,7 +20,7 @@ public class TriggerDialog : MonoBehaviour
 
     void OnTriggerEnter(Collider other)
     {
-        if (onlyOnce && !trigged)
+        if (!onlyOnce || !trigged)
         {
             if (!OnOff)
                 if (OnTrEnter)
@@ -45,7 +45,7 @@ public class TriggerDialog : MonoBehaviour
 
     void OnTriggerStay(Collider other)
     {
-        if (onlyOnce && !trigged)
+        if (!onlyOnce || !trigged)
         {
             if (!OnStay)
                 if (OnTrStay)
@@ -67,7 +67,7 @@ public class TriggerDialog : MonoBehaviour
 
     void OnTriggerExit(Collider other)
     {
-        if (onlyOnce && !trigged)
+        if (!onlyOnce || !trigged)
         {
             if (OnOff)
                 if (OnTrExit)
