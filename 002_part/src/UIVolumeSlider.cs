@@ -90,14 +90,14 @@ public class UIVolumeSlider : MonoBehaviour
 	{
 		handleCollider.DragInput += HandleVolumeDrag;
 		handleCollider.Input += HandleButtonInput;
-		d = Vector2.Distance(leftLimit.position, rightLimit.position);
+		d = rightLimit.position.x - leftLimit.position.x;
 		dy = 1f / (upperLimit.position.y - lowerLimit.position.y);
 	}
 
 	public void Init(float value)
 	{
 		// d is recomputed here because both val and the x placement below depend on it.
-		d = Vector2.Distance(leftLimit.position, rightLimit.position);
+		d = rightLimit.position.x - leftLimit.position.x;
 		float x = value * d + leftLimit.position.x;
 		// With value 0.25, leftLimit at y 2 and rightLimit at y 0, isLeftUp holds, so myy = 0 +
 		// 0.75 * 2 = 1.5.
