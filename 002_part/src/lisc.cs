@@ -128,6 +128,7 @@ public class lisc : MonoBehaviour {
 		if (oldkotwicaID != kotwicaID) {
 			liscie.Sprawdz();
 		}
+		oldkotwicaID = kotwicaID;
 	}
 
 	//Sprawdza pozostale lisci / przesuwa pozostale dolem
