@@ -399,6 +399,7 @@ public class scena_kolory : MonoBehaviour {
 		}
 		else {
 			ZmienKolor();
+			CancelInvoke("Sprawdz");
 			Invoke("Sprawdz", 1.0f);																				//Ustawia aktualne kolory
 			przesuwamLewo = false;																					//Mozliwosc przesuniecia kolorow kolor
 			if (dragging == true) {
@@ -422,6 +423,7 @@ public class scena_kolory : MonoBehaviour {
 		}
 		else {
 			ZmienKolor();
+			CancelInvoke("Sprawdz");
 			Invoke("Sprawdz", 1.0f);																					//Ustawia aktualne kolory
 			przesuwamPrawo = false;																					//Mozliwosc przesuniecia kolorow kolor
 			if (dragging == true) {
