@@ -143,11 +143,14 @@ public class scena_krowa : MonoBehaviour {
 	}
 
 	IEnumerator Dalej(){
+		int rybkaNaStarcie = rybka;
 		yield return new WaitForSeconds (0.2f);
+
+		if (itemIdx [etap] == 5 && rybkaNaStarcie < 2 && rybka >= 2) yield break;
 
 		// With only one fish found, the stage stays the same and a prompt is replayed; the second
 		// fish brings rybka to 2 and falls through to the next stage.
-		if (itemIdx [etap] == 5 && rybka < 2) {
+		if (itemIdx [etap] == 5 && rybkaNaStarcie < 2) {
 			AdventureManager.Instance.PlaySpeech (10311, true);
 
 			// Each prompt is also stored in minigameDescriptionSpeechId[0], replacing the previous
