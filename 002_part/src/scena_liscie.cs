@@ -87,14 +87,14 @@ public class scena_liscie : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Random.Range(0, 6) on ints gives 0 to 5, so slot 6 is only swapped out when the loop itself
-	/// reaches it.
+	/// Random.Range(i, 7) on ints gives i to 6, so each slot is swapped with itself or a later
+	/// slot and every order is equally likely.
 	/// </summary>
 	void Tasuj(){
 
 		for (int i = 0; i < 7; i++) {
 			int temp = itemIdx[i];
-			int randomIndex = Random.Range(0, 6);
+			int randomIndex = Random.Range(i, 7);
 			itemIdx[i] = itemIdx[randomIndex];
 			itemIdx[randomIndex] = temp;
 		}
