@@ -88,7 +88,7 @@ public class scena_skrzat : MonoBehaviour
         {
 
             int tmp = itemIdx[i];
-            int r = Random.Range(0, 4);
+            int r = Random.Range(i, 5);
             itemIdx[i] = itemIdx[r];
             itemIdx[r] = tmp;
         }
