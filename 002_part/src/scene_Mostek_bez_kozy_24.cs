@@ -29,7 +29,7 @@ public class scene_Mostek_bez_kozy_24
                         )
                         ,
                         new Item_SetVisible(14, true).SetDebugData<Item_SetVisible>(new CutsceneDebugData(115, DialogType.Event, "WidocznaOn Koza", EventConstant.ActorVisible,"params")) ,//params={ actorId, visible}
-                        new NPC_SetWalkLayer(1, 0, 128).SetDebugData<NPC_SetWalkLayer>(new CutsceneDebugData(1599, DialogType.Event, "MIS NIE chodzi po Dodatkowe1", EventConstant.SetWalkLayer,"params")) ,//params={ actorId, walkLayerMask1, walkLayerMask2}
+                        new NPC_SetWalkLayer(1, 128, 0).SetDebugData<NPC_SetWalkLayer>(new CutsceneDebugData(1599, DialogType.Event, "MIS NIE chodzi po Dodatkowe1", EventConstant.SetWalkLayer,"params")) ,//params={ actorId, walkLayerMask1, walkLayerMask2}
                         new NPC_SetPosition(14, "KOZKA_start").SetDebugData<NPC_SetPosition>(new CutsceneDebugData(1651, DialogType.Event, "Koza Teleport KOZKA_start", EventConstant.Teleport,"params")) //params={ actorId, markerName}
                         ).SetDebugData<GroupCutscene>(new CutsceneDebugData(332, DialogType.Action, "WidocznaOn Koza" ,"params")) // params={flags}
                  ,
