@@ -803,8 +803,7 @@ public partial class scene_U_bacy_15
 			}).SetDebugData(new CutsceneDebugData(504, DialogType.Action, "Anim Mis Zrób zdjęcie w DÓŁ", "params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null, new Cutscene[]
 			{
-				new SetFlagCutscene(AdventureGame.flag_Foto_Dziewiec_sil_ID_59, AdventureGame.enum_Foto_Dziewiec_sil_ID_59_jest, SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(526, DialogType.Event, "WIZ_SetFlag_Foto- Dziewiec sil_=_jest", EventConstant.SetFlag, "params")),
-				new SetFlagCutscene(AdventureGame.flag_MAPA_Aparat, AdventureGame.enum_MAPA_Aparat_nigdzie, SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(1859, DialogType.Event, "WIZ_SetFlag_MAPA-Aparat_=_nigdzie", EventConstant.SetFlag, "params"))
+				new SetFlagCutscene(AdventureGame.flag_Foto_Dziewiec_sil_ID_59, AdventureGame.enum_Foto_Dziewiec_sil_ID_59_jest, SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(526, DialogType.Event, "WIZ_SetFlag_Foto- Dziewiec sil_=_jest", EventConstant.SetFlag, "params"))
 			}).SetDebugData(new CutsceneDebugData(510, DialogType.Action, "SetFlag_Foto- Dziewiec sil_=_jest", "params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, null, new Cutscene[]
 			{
