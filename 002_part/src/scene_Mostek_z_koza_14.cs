@@ -28,7 +28,7 @@ public class scene_Mostek_z_koza_14
 					new CheckFlagRequirement(AdventureGame.flag_Ile_bylo_przejazdow_kolejka_ID_49, AdventureGame.enum_Ile_bylo_przejazdow_kolejka_ID_49_0, CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(892,DialogType.Event,"WIZ_CheckFlag_Ile było przejazdów kolejka?_==_0", EventConstant.CheckFlag,"params"))
 				), 
 				new Item_SetVisible(14, true).SetDebugData(new CutsceneDebugData( 115,DialogType.Event,"WidocznaOn Koza", EventConstant.ActorVisible,"params")),
-				new NPC_SetWalkLayer(1, 0, 128).SetDebugData(new CutsceneDebugData(1599,DialogType.Event,"MIS NIE chodzi po Dodatkowe1", EventConstant.SetWalkLayer,"params")),
+				new NPC_SetWalkLayer(1, 128, 0).SetDebugData(new CutsceneDebugData(1599,DialogType.Event,"MIS NIE chodzi po Dodatkowe1", EventConstant.SetWalkLayer,"params")),
 				new NPC_SetPosition(14, "KOZKA_start").SetDebugData(new CutsceneDebugData(1651,DialogType.Event,"Koza Teleport KOZKA_start", EventConstant.Teleport,"params"))
 			).SetDebugData(new CutsceneDebugData(332,DialogType.Action,"WidocznaOn Koza","params")),
 			new GroupCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Blocker, new RequirementsCheck(
