@@ -110,7 +110,7 @@ public class Nutka : MonoBehaviour
         for (int i = 0; i < ile; i++)
         {
             idx = nutkaIdx[i];
-            int al = UnityEngine.Random.Range(0, ile - 1);
+            int al = UnityEngine.Random.Range(0, ile);
             this.nutkaIdx[i] = this.nutkaIdx[al];
             this.nutkaIdx[al] = idx;
         }
