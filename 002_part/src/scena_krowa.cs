@@ -76,14 +76,14 @@ public class scena_krowa : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Random.Range(1, 5) on ints yields 1 to 4, so entries 0 and 6 never move and only 1 to 5 are
+	/// Random.Range(1, 6) on ints yields 1 to 5, so entries 0 and 6 never move and only 1 to 5 are
 	/// permuted: the first stage is always part 0, and part 6 is only armed next to part 5.
 	/// </summary>
 	void Tasuj(){
 
 		for (int i = 1; i < 6; i++) {
 			int temp = itemIdx[i];
-			int randomIndex = Random.Range(1, 5);
+			int randomIndex = Random.Range(1, 6);
 			itemIdx[i] = itemIdx[randomIndex];
 			itemIdx[randomIndex] = temp;
 		}
