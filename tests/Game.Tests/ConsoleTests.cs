@@ -74,6 +74,8 @@ namespace Game.Tests
 			{
 				Manager.SetFlagValue(rides, slot);
 				Run("key F" + slot);
+				Assert.Equal(1, PlayerPrefs.GetInt("Slot" + slot));
+				Assert.Equal(slot, PlayerPrefs.GetInt("CurrentSlot"));
 			}
 			Manager.SetFlagValue(rides, 10);
 			Manager.SaveGame(0);

@@ -151,6 +151,8 @@ namespace Game.Tests
 			GameObject.FindWithTag("inventory").GetComponent<Inventory>().AddItem(camera);
 			Click("BATMO_item", 220);
 			Fresh.Until(() => Entered("Mostek_z_koza"), 20f);
+			// With the goat on the bridge the bear keeps off its extra walk layer.
+			Assert.Equal(0, Manager.Hero.NavLayer & 128);
 			NoPhoto("KUKOZ_item", 287);
 			Click("KOZKA", 52);
 			Click("KOZKA", 52);
@@ -178,6 +180,13 @@ namespace Game.Tests
 			Engine.Step();
 			Assert.False(CutsceneManager.Instance.IsCutscenePlaying(407));
 			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63));
+
+			// The nine strengths' photo (107) taken while the map shows the goat and the shepherd leaves the goat on it.
+			Fresh.Enter("U_bacy");
+			Manager.SetFlagValue(AdventureGame.flag_MAPA_Aparat, AdventureGame.enum_MAPA_Aparat_koza_baca);
+			Click("SIL9_item", 107);
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 20f);
+			Assert.Equal(AdventureGame.enum_MAPA_Aparat_kozka, Manager.GetFlagValue(AdventureGame.flag_MAPA_Aparat));
 			Assert.Empty(Engine.Exceptions);
 		}
 

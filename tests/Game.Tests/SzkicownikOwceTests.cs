@@ -112,7 +112,13 @@ namespace Game.Tests
 			Assert.False(GameObject.Find("IkonaKolory").GetComponent<Collider>().enabled);
 
 			Open("IkonaLiscie", 10306);
-			for (int i = 0; i < 7; i++) Drag(At("Lisc" + i), At("Kotwica" + i));
+			// The first leaf is laid, put aside off the anchors, and laid back on its anchor last.
+			Vector3 aside = At("Kotwica0") + new Vector3(-8f, 0f, 0f);
+			Drag(At("Lisc0"), At("Kotwica0"));
+			Engine.Run(2f);
+			Drag(At("Lisc0"), aside);
+			for (int i = 1; i < 7; i++) Drag(At("Lisc" + i), At("Kotwica" + i));
+			Drag(aside, At("Kotwica0"));
 			Assert.True(Speaking(10307));
 			SketchbookMenu(2);
 
