@@ -345,7 +345,7 @@ public class AdventureManager : MonoBehaviour
                 return p.Value as T;
             }
         }
-        if(Instance.GetFlagValue(84) != 1 && DebuggerStop.ItemDebugLog)
+        if(Instance.GetFlagValue(AdventureGame.flag_Tryb_DEBUG) != 1 && DebuggerStop.ItemDebugLog)
             Debug.LogWarning(string.Format("[AdventureManager] GetItemBySymbol: item {0} cannot be found", symbol));
 
         return null;

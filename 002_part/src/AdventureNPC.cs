@@ -148,7 +148,7 @@ public class AdventureNPC : BaseAdventureItem
 		
 		// okulary w zaleznosci od flagi 95
 		if(npcId == 10){
-			int oFlag = AdventureManager.Instance.GetFlagValue(95);
+			int oFlag = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Orzel_Ma_okulary);
 			try {
 				if(oFlag==0){
 					transform.Find("Okulary").gameObject.active=false;
@@ -165,7 +165,7 @@ public class AdventureNPC : BaseAdventureItem
 		}
 		// klucz w zaleznosci od flagi 96
 		if(npcId == 3){
-			int sFlag = AdventureManager.Instance.GetFlagValue(96);
+			int sFlag = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Domyslny_obrazek_dla_bacy);
 			try {
 				if(sFlag==0){
 					transform.Find("klucz").gameObject.active=false;
@@ -181,7 +181,7 @@ public class AdventureNPC : BaseAdventureItem
 			}
 		}
 		if (toMisiek) {
-			int aFlag = AdventureManager.Instance.GetFlagValue(34);
+			int aFlag = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Czy_aparat_jest_na_palszy_ID_34);
 			try {
 				if(aFlag==1){
 					transform.Find("Aparat").gameObject.active=true;

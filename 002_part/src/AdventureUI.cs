@@ -437,7 +437,7 @@ public class AdventureUI : MonoBehaviour
         distanceX = Vector2.Distance(hiddenXPosition, shownXPosition);
         temp_durationX = 0;
 
-        if (AdventureManager.Instance.GetFlagValue(12) == 0)
+        if (AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Peron_Tutorial_byl_ID_12) == 0)
         {
             ActivateSkip();
         }
@@ -810,7 +810,7 @@ public class AdventureUI : MonoBehaviour
     private void SkipIntro()
     {
         AdventureManager.Instance.Inventory.Clear();
-        AdventureManager.Instance.SetFlagValue(12, 1);
+        AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Peron_Tutorial_byl_ID_12, 1);
         AdventureManager.Instance.ChangeScene(AdventureManager.NEWGAME_SCENEID);
     }
 

@@ -94,9 +94,9 @@ public class Inventory : MonoBehaviour {
 		// Local offset used whenever the picture overlay is attached to a slot or to the preview.
 		obrazekLocalPosition=new Vector3(0f, 0f, -0.025f);
 		adv=AdventureManager.Instance;
-		ileFotek=adv.GetFlagValue(63);
-		domyslnyObrazek=adv.GetFlagValue(96);
-        gdzieJestesmy = adv.GetFlagValue(2);
+		ileFotek=adv.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63);
+		domyslnyObrazek=adv.GetFlagValue(AdventureGame.flag_Domyslny_obrazek_dla_bacy);
+        gdzieJestesmy = adv.GetFlagValue(AdventureGame.flag_00_Gdzie_jestem_ID_2);
 		ConnectSlotButtons();
 		preview.SetActiveRecursively(false);
 		podklad.SetActiveRecursively(false);
@@ -342,7 +342,7 @@ public class Inventory : MonoBehaviour {
 	/// </summary>
 	public void ReloadFotoNumber()
 	{
-		ileFotek=adv.GetFlagValue(63);
+		ileFotek=adv.GetFlagValue(AdventureGame.flag_Suma_wszystkich_fotek_ID_63);
 		if(ileFotek>0){
 			Sprite sprite = fotoNum.GetComponent<Sprite>();
 			fotoNum.name=""+ileFotek;

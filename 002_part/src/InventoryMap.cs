@@ -41,25 +41,25 @@ public class InventoryMap : MonoBehaviour
 		{
 			obrazek[i].GetComponent<Renderer>().enabled = false;
 			if(i==0)
-				digit = AdventureManager.Instance.GetFlagValue(56);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Foto_Krokus_fioletowy_ID_56);
 			if(i==1)
-				digit = AdventureManager.Instance.GetFlagValue(41);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Mostek_Zdiecie_zrobione_ID_41);
 			if(i==2)
-				digit = AdventureManager.Instance.GetFlagValue(59);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Foto_Dziewiec_sil_ID_59);
 			if(i==3)
-				digit = AdventureManager.Instance.GetFlagValue(42);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Swistakowa_Zdiecie_zrobione_ID_42);
 			if(i==4)
-				digit = AdventureManager.Instance.GetFlagValue(48);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Sala_rycerzy_Zdiecie_zrobione_ID_48);
 			if(i==5)
-				digit = AdventureManager.Instance.GetFlagValue(60);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Foto_Dzwonek_alpejski_niebieski_ID_60);
 			if(i==6)
-				digit = AdventureManager.Instance.GetFlagValue(58);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Foto_Fiolek_sudecki_zolty_ID_58);
 			if(i==7)
-				digit = AdventureManager.Instance.GetFlagValue(62);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Orzel_Zdiecie_zrobione_ID_62);
 			if(i==8)
-				digit = AdventureManager.Instance.GetFlagValue(53);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Malowana_skala_Zdiecie_zrobione_ID_53);
 			if(i==9)
-				digit = AdventureManager.Instance.GetFlagValue(57);
+				digit = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Foto_Szarotka_szara_ID_57);
 			
 			if(digit == 1)
 				obrazek[i].GetComponent<Renderer>().enabled = true;
@@ -327,7 +327,7 @@ public class InventoryMap : MonoBehaviour
 		
 		mapaAktywna = false;
 		ui.adventureScene.OnResume(false);
-		if(AdventureManager.Instance.GetFlagValue(2) == 13 && bylKrokus) //fajka wymiksowana + mapa w terenie + byl krokus
+		if(AdventureManager.Instance.GetFlagValue(AdventureGame.flag_00_Gdzie_jestem_ID_2) == 13 && bylKrokus) //fajka wymiksowana + mapa w terenie + byl krokus
 		{ 
             CutsceneManager.Instance.PlayCutscene(301);
 			bylKrokus = false;
@@ -465,14 +465,14 @@ public class InventoryMap : MonoBehaviour
 		else
 			jaskinia.GetComponent<Renderer>().enabled = false;
 		
-		dotMask = AdventureManager.Instance.GetFlagValue(100);
-		fotoMask = AdventureManager.Instance.GetFlagValue(101);
+		dotMask = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_MAPA_Kropki);
+		fotoMask = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_MAPA_Aparat);
 		
 		dotMask = 8192 | dotMask;
 		fotoMask = 1024 | fotoMask;
 		
 		//pozycja misia na mapie
-		int position = AdventureManager.Instance.GetFlagValue(2);
+		int position = AdventureManager.Instance.GetFlagValue(AdventureGame.flag_00_Gdzie_jestem_ID_2);
 		misPosition.transform.localPosition = pozycje[position-1].transform.localPosition - new Vector3(0, 0, 5);
 		misGlowa.GetComponent<Animation>().Play();
 		misGlowa.GetComponent<AnimationManager>().PlayAnimation("misGlowa");

@@ -52,9 +52,9 @@ public class Karabinki : MonoBehaviour
 			if(i<10) liczba[i].GetComponent<Renderer>().enabled=false;
 			itemIdx[i]=i;
 		}
-		if(AdventureManager.Instance.GetFlagValue(1)==0) diff=0;
-		if(AdventureManager.Instance.GetFlagValue(1)==1) diff=1;
-		if(AdventureManager.Instance.GetFlagValue(1)==2) diff=2;
+		if(AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Difficulty)==0) diff=0;
+		if(AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Difficulty)==1) diff=1;
+		if(AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Difficulty)==2) diff=2;
 
 		skucha[0].GetComponent<Renderer>().enabled=false;
 		skucha[1].GetComponent<Renderer>().enabled=false;

@@ -177,22 +177,22 @@ public class Obrazek_dla_bacy : MonoBehaviour
 
 	private void Koniec()
 	{
-		AdventureManager.Instance.SetFlagValue(23,1);
+		AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Obrazek_Minigame_ID_23,1);
 
 	
 		if(rys.czasMalowania<1)
 		{
-			AdventureManager.Instance.SetFlagValue(96,1);
+			AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Domyslny_obrazek_dla_bacy,1);
 			main.minigameUI.QuitModule(MiniGameReturnFlag.Fail);
 		}
 		else if(rys.ocena>=1.5)
 		{
-			AdventureManager.Instance.SetFlagValue(96,0);
+			AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Domyslny_obrazek_dla_bacy,0);
 			main.minigameUI.QuitModule(MiniGameReturnFlag.Success);
 	   	}
 	   	else
 	   	{
-	   		AdventureManager.Instance.SetFlagValue(96,1);
+	   		AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Domyslny_obrazek_dla_bacy,1);
 	   		main.minigameUI.QuitModule(MiniGameReturnFlag.Fail);
 	   	}
 	}

@@ -316,12 +316,12 @@ public class Owce : BaseAdventureScene
 	{
 		if(FAIL_COUNT == FAIL_LIMIT || IDLE_FAIL_COUNT == IDLE_FAIL_LIMIT)
 		{
-			AdventureManager.Instance.SetFlagValue(20,0);
+			AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Owce_Minigame_ID_20,0);
 			minigameUI.QuitModule(MiniGameReturnFlag.Fail);
 		}
 		else
 		{
-			AdventureManager.Instance.SetFlagValue(20,1);
+			AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Owce_Minigame_ID_20,1);
 			minigameUI.QuitModule(MiniGameReturnFlag.Success);
 		}
     }

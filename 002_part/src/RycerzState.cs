@@ -33,7 +33,7 @@ public class RycerzState : MonoBehaviour
         if( checkState )
         {
 
-            state = (State)AdventureManager.Instance.GetFlagValue(47);
+            state = (State)AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Sala_rycerzy_Rycerz_spi_ID_47);
 
             if (state == State.Spi)
             {
@@ -55,7 +55,7 @@ public class RycerzState : MonoBehaviour
     }
 
     public void ChangeState()
-    {   state = (State)AdventureManager.Instance.GetFlagValue(47);
+    {   state = (State)AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Sala_rycerzy_Rycerz_spi_ID_47);
         if (DebuggerStop.InneDebugLog) Debug.Log("------------------------------------------------------------------------ Rycerz " + state.ToString());
 
         if ( state == State.nieSpi)

@@ -72,7 +72,7 @@ public class mainEkwipunek : BaseAdventureScene
 			}
 			else
 			{
-				adventureManager.SetFlagValue(17,1);
+				adventureManager.SetFlagValue(AdventureGame.flag_Ekwipunek_Minigame_ID_17,1);
 				QuitModule(MiniGameReturnFlag.Success);
 			}
 		}

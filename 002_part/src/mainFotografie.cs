@@ -23,17 +23,17 @@ public class mainFotografie : BaseAdventureScene
 		Input.multiTouchEnabled = false;		
 		
 		//wykryj gdzie jest postac i zastosuj odpowiednia ilosc roznic
-		if (AdventureManager.Instance.GetFlagValue(1) == 0)//warsztat
+		if (AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Difficulty) == 0)//warsztat
 		{
 			iloscRoznic = 5;
 			minigameDescriptionSpeechId[0] = 10200;
 		}
-		if (AdventureManager.Instance.GetFlagValue(1) == 1)//dwor
+		if (AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Difficulty) == 1)//dwor
 		{
 			iloscRoznic = 10;
 			minigameDescriptionSpeechId[0] = 10201; 
 		}
-		if (AdventureManager.Instance.GetFlagValue(1) == 2)//las
+		if (AdventureManager.Instance.GetFlagValue(AdventureGame.flag_Difficulty) == 2)//las
 		{
 			iloscRoznic = 10;
 			minigameDescriptionSpeechId[0] = 10201; 
@@ -84,7 +84,7 @@ public class mainFotografie : BaseAdventureScene
 			}			
 			else
 			{				
-				adventureManager.SetFlagValue(18,1);
+				adventureManager.SetFlagValue(AdventureGame.flag_Zdiecia_Minigame_ID_18,1);
 				QuitModule(MiniGameReturnFlag.Success);
 			}
 		}

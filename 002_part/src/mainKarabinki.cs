@@ -92,7 +92,7 @@ public class mainKarabinki : BaseAdventureScene
 	   		}
 	   		else if(karabinki.wygrana) 
 	   		{
-	   			adventureManager.SetFlagValue(26,1);
+	   			adventureManager.SetFlagValue(AdventureGame.flag_Karabinki_Minigame_ID_26,1);
 	   			QuitModule(MiniGameReturnFlag.Success);
 	   		}
 	   		else

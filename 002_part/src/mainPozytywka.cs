@@ -102,7 +102,7 @@ public class mainPozytywka : BaseAdventureScene {
 	    		OnReplaySignal();
 			}
 			else{
-				adventureManager.SetFlagValue(25, 1);
+				adventureManager.SetFlagValue(AdventureGame.flag_Pozytywka_Minigame_ID_25, 1);
 				QuitModule(MiniGameReturnFlag.Success);
 			}
 		}

@@ -94,7 +94,7 @@ public class mainSprzatanie : BaseAdventureScene {
 	    		OnReplaySignal();
 			}
 			else{
-				adventureManager.SetFlagValue(22, 1);
+				adventureManager.SetFlagValue(AdventureGame.flag_Sprzatanie_Minigame_ID_22, 1);
 				QuitModule(MiniGameReturnFlag.Success);
 			}
 		}

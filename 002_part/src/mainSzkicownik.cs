@@ -115,7 +115,7 @@ public class mainSzkicownik : BaseAdventureScene {
 					OnReplaySignal();
 				} else {
 					if (szkicownik.wykonane == 5) {							//Jesli jest to ostatni element sceny
-						AdventureManager.Instance.SetFlagValue(19, 1);
+						AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Malowanie_Minigame_ID_19, 1);
 						minigameUI.QuitModule(MiniGameReturnFlag.Success);  //Wywolaj event wygranej
 					
 					} else {												//Wroc do Menu
@@ -167,7 +167,7 @@ public class mainSzkicownik : BaseAdventureScene {
 				szkicownik.guiBtns[2].active = false;
 			}
 			else {														//Exit Menu
-				AdventureManager.Instance.SetFlagValue(19, 0);			//Ustawia flage porazki
+				AdventureManager.Instance.SetFlagValue(AdventureGame.flag_Malowanie_Minigame_ID_19, 0);			//Ustawia flage porazki
 				minigameUI.QuitModule(MiniGameReturnFlag.Fail);			//Wyjscie z module
 			}
 		}
