@@ -43,49 +43,49 @@ public class scene_Male_swistaki_19
 		// repeated preload without a new exit does not queue it again.
 		cutscene = new RootCutscene
 		(
-			(int)69, // cutsceneId
+			69, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_lastLocation, 
 							AdventureGame.enum_lastLocation_109, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1677, DialogType.Event, "WIZ_CheckFlag_lastLocation_==_109", EventConstant.CheckFlag, "params"))),
-					new NPC_SetPosition((int)1, "TOPR_talk").SetDebugData(new CutsceneDebugData(1676, DialogType.Event, "Teleport TOPR_talk", EventConstant.Teleport, "params")) // Teleport TOPR_talk
+					new NPC_SetPosition(1, "TOPR_talk").SetDebugData(new CutsceneDebugData(1676, DialogType.Event, "Teleport TOPR_talk", EventConstant.Teleport, "params")) // Teleport TOPR_talk
 				).SetDebugData(new CutsceneDebugData(1990, DialogType.Action, "Teleport TOPR_talk", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_Karabinki_Minigame_ID_26, 
 							AdventureGame.enum_Karabinki_Minigame_ID_26_sukces, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(911, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_sukces", EventConstant.CheckFlag, "params"))),
-					new Item_SetVisible((int)138, false).SetDebugData(new CutsceneDebugData(1159, DialogType.Event, "WidoczneOff Maly swistak", EventConstant.ActorVisible, "params")) // WidoczneOff Maly swistak
+					new Item_SetVisible(138, false).SetDebugData(new CutsceneDebugData(1159, DialogType.Event, "WidoczneOff Maly swistak", EventConstant.ActorVisible, "params")) // WidoczneOff Maly swistak
 				).SetDebugData(new CutsceneDebugData(1362, DialogType.Action, "WidoczneOff Maly swistak", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_Karabinki_Minigame_ID_26, 
 							AdventureGame.enum_Karabinki_Minigame_ID_26_sukces, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(911, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_sukces", EventConstant.CheckFlag, "params"))),
-					new Item_SetActive((int)13, false).SetDebugData(new CutsceneDebugData(1160, DialogType.Event, "AktywnyOff Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOff Toprowiec
+					new Item_SetActive(13, false).SetDebugData(new CutsceneDebugData(1160, DialogType.Event, "AktywnyOff Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOff Toprowiec
 				).SetDebugData(new CutsceneDebugData(1365, DialogType.Action, "AktywnyOff Toprowiec", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_SetActive((int)13, true).SetDebugData(new CutsceneDebugData(1272, DialogType.Event, "AktywnyOn Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOn Toprowiec
+					new Item_SetActive(13, true).SetDebugData(new CutsceneDebugData(1272, DialogType.Event, "AktywnyOn Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOn Toprowiec
 				).SetDebugData(new CutsceneDebugData(529, DialogType.Action, "AktywnyOn Toprowiec", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -112,58 +112,58 @@ public class scene_Male_swistaki_19
 		// 1. The queue of 327 uses the short GroupCutscene(null, ...) form, without the explicit
 		// Blocker flag the other groups pass. A SaveCutscene("false") follows it.
 		cutscene = new RootCutscene(
-			(int)345, // cutsceneId
+			345, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_lastLocation, 
 							AdventureGame.enum_lastLocation_20, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1499, DialogType.Event, "WIZ_CheckFlag_lastLocation_==_20", EventConstant.CheckFlag, "params"))),
-					new NPC_SetPosition((int)1, "METJ2_exit").SetDebugData(new CutsceneDebugData(1577, DialogType.Event, "Teleport METJ2_exit", EventConstant.Teleport, "params")) // Teleport METJ2_exit
+					new NPC_SetPosition(1, "METJ2_exit").SetDebugData(new CutsceneDebugData(1577, DialogType.Event, "Teleport METJ2_exit", EventConstant.Teleport, "params")) // Teleport METJ2_exit
 				).SetDebugData(new CutsceneDebugData(1924, DialogType.Action, "Teleport METJ2_exit", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_lastLocation, 
 							AdventureGame.enum_lastLocation_17, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1472, DialogType.Event, "WIZ_CheckFlag_lastLocation_==_17", EventConstant.CheckFlag, "params"))),
-					new NPC_SetPosition((int)1, "METSS_exit").SetDebugData(new CutsceneDebugData(1576, DialogType.Event, "Teleport METSS_exit", EventConstant.Teleport, "params")) // Teleport METSS_exit
+					new NPC_SetPosition(1, "METSS_exit").SetDebugData(new CutsceneDebugData(1576, DialogType.Event, "Teleport METSS_exit", EventConstant.Teleport, "params")) // Teleport METSS_exit
 				).SetDebugData(new CutsceneDebugData(1925, DialogType.Action, "Teleport METSS_exit", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_lastLocation, 
 							AdventureGame.enum_lastLocation_20, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1499, DialogType.Event, "WIZ_CheckFlag_lastLocation_==_20", EventConstant.CheckFlag, "params"))),
-					new NPC_MoveTo((int)-1, CutsceneFlags.Default, (int)1, "/CameraPlane/Main Camera", 
+					new NPC_MoveTo(-1, CutsceneFlags.Default, 1, "/CameraPlane/Main Camera", 
 						new NPC_MoveTarget("METJ2_talk", WalkType.Walk)).SetDebugData(new CutsceneDebugData(1575, DialogType.Event, "WalkTo METJ2_talk", EventConstant.WalkTo, "params")) // WalkTo METJ2_talk
 				).SetDebugData(new CutsceneDebugData(1926, DialogType.Action, "WalkTo METJ2_talk", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_lastLocation, 
 							AdventureGame.enum_lastLocation_17, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(1472, DialogType.Event, "WIZ_CheckFlag_lastLocation_==_17", EventConstant.CheckFlag, "params"))),
-					new NPC_MoveTo((int)-1, CutsceneFlags.Default, (int)1, "/CameraPlane/Main Camera", 
+					new NPC_MoveTo(-1, CutsceneFlags.Default, 1, "/CameraPlane/Main Camera", 
 						new NPC_MoveTarget("METSS_talk", WalkType.Walk)).SetDebugData(new CutsceneDebugData(1574, DialogType.Event, "WalkTo METSS_talk", EventConstant.WalkTo, "params")) // WalkTo METSS_talk
 				).SetDebugData(new CutsceneDebugData(1927, DialogType.Action, "WalkTo METSS_talk", "params")),
 				new GroupCutscene(null, 
-					new QueueCutscene((int)327, false).SetDebugData(new CutsceneDebugData(1405, DialogType.Event, "Query: Wchodzenie na plansze #flags=default#", EventConstant.Query, "params")) // Query: Wchodzenie na plansze #flags=default#
+					new QueueCutscene(327, false).SetDebugData(new CutsceneDebugData(1405, DialogType.Event, "Query: Wchodzenie na plansze #flags=default#", EventConstant.Query, "params")) // Query: Wchodzenie na plansze #flags=default#
 				).SetDebugData(new CutsceneDebugData(1928, DialogType.Action, "Query: Wchodzenie na plansze #flags=default#", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SaveCutscene("false").SetDebugData(new CutsceneDebugData(1, DialogType.Event, "Save game", EventConstant.SaveGame, "params")) // Save game
@@ -186,19 +186,19 @@ public class scene_Male_swistaki_19
 		// SaveCutscene("false") share one group, with the save listed after the write. A 0.5
 		// second wait then comes before the SaveCutscene("true") step labelled TakeScreenShot.
 		cutscene = new RootCutscene(
-			(int)327, // cutsceneId
+			327, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new NPC_SetWalkLayer((int)1, (int)64, (int)0).SetDebugData(new CutsceneDebugData(1404, DialogType.Event, "MIS NIE chodzi po Wyjscia", EventConstant.SetWalkLayer, "params")) // MIS NIE chodzi po Wyjscia
+					new NPC_SetWalkLayer(1, 64, 0).SetDebugData(new CutsceneDebugData(1404, DialogType.Event, "MIS NIE chodzi po Wyjscia", EventConstant.SetWalkLayer, "params")) // MIS NIE chodzi po Wyjscia
 				).SetDebugData(new CutsceneDebugData(1711, DialogType.Action, "MIS NIE chodzi po Wyjscia", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -208,13 +208,13 @@ public class scene_Male_swistaki_19
 					new SaveCutscene("false").SetDebugData(new CutsceneDebugData(1, DialogType.Event, "Save game", EventConstant.SaveGame, "params")) // Save game
 				).SetDebugData(new CutsceneDebugData(1713, DialogType.Action, "WIZ_SetFlag_00 - Pomiedzy planszami?_=_nie", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new WaitCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.5f).SetDebugData(new CutsceneDebugData(1718, DialogType.Event, "Wait 0_5", EventConstant.WaitForSeconds, "params")) // Wait 0_5
+					new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.5f).SetDebugData(new CutsceneDebugData(1718, DialogType.Event, "Wait 0_5", EventConstant.WaitForSeconds, "params")) // Wait 0_5
 				).SetDebugData(new CutsceneDebugData(2028, DialogType.Action, "Wait0_5seconds", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SaveCutscene("true").SetDebugData(new CutsceneDebugData(1935, DialogType.Event, "TakeScreenShot", EventConstant.SaveGame, "params")) // TakeScreenShot
@@ -238,23 +238,23 @@ public class scene_Male_swistaki_19
 		// names 68 as the last argument of its ExitCutscene, so walking to METJ2_exit leads here.
 		// The location change only sits behind the sukces checks.
 		cutscene = new RootCutscene(
-			(int)68, // cutsceneId
+			68, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_Karabinki_Minigame_ID_26, 
 							AdventureGame.enum_Karabinki_Minigame_ID_26_sukces, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(911, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_sukces", EventConstant.CheckFlag, "params"))),
-					new QueueCutscene((int)328, false).SetDebugData(new CutsceneDebugData(1406, DialogType.Event, "Query: Wychodzenie z planszy", EventConstant.Query, "params")) // Query: Wychodzenie z planszy
+					new QueueCutscene(328, false).SetDebugData(new CutsceneDebugData(1406, DialogType.Event, "Query: Wychodzenie z planszy", EventConstant.Query, "params")) // Query: Wychodzenie z planszy
 				).SetDebugData(new CutsceneDebugData(1920, DialogType.Action, "Query: Wychodzenie z planszy", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -262,27 +262,27 @@ public class scene_Male_swistaki_19
 							AdventureGame.enum_Karabinki_Minigame_ID_26_sukces, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(911, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_sukces", EventConstant.CheckFlag, "params"))),
 					new SetLocationCutscene(
-						(int)20).SetDebugData(new CutsceneDebugData(208, DialogType.Event, "Przejście male_swistaki do jaskinia2otwor", EventConstant.ChangeScene, "params")) // Przejście male_swistaki do jaskinia2otwor
+						20).SetDebugData(new CutsceneDebugData(208, DialogType.Event, "Przejście male_swistaki do jaskinia2otwor", EventConstant.ChangeScene, "params")) // Przejście male_swistaki do jaskinia2otwor
 				).SetDebugData(new CutsceneDebugData(184, DialogType.Action, "Przejście czarnystaw do jaskinia2otwor", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_Karabinki_Minigame_ID_26, 
 							AdventureGame.enum_Karabinki_Minigame_ID_26_porazka, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(912, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_porażka", EventConstant.CheckFlag, "params"))),
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2274, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_Karabinki_Minigame_ID_26, 
 							AdventureGame.enum_Karabinki_Minigame_ID_26_porazka, 
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(912, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_porażka", EventConstant.CheckFlag, "params"))),
-					new QueueCutscene((int)116, true).SetDebugData(new CutsceneDebugData(910, DialogType.Event, "Query Toprowiec- Toprowiec", EventConstant.Query, "params")) // Query Toprowiec- Toprowiec
+					new QueueCutscene(116, true).SetDebugData(new CutsceneDebugData(910, DialogType.Event, "Query Toprowiec- Toprowiec", EventConstant.Query, "params")) // Query Toprowiec- Toprowiec
 				).SetDebugData(new CutsceneDebugData(1000, DialogType.Action, "Query Toprowiec- Toprowiec", "params")),
 			}
 		);
@@ -299,13 +299,13 @@ public class scene_Male_swistaki_19
 		// root on the next preload. Both callers list their QueueCutscene(328, false) ahead of
 		// their SetLocationCutscene step.
 		cutscene = new RootCutscene(
-			(int)328, // cutsceneId
+			328, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -314,13 +314,13 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(1393, DialogType.Event, "WIZ_SetFlag_00 - Pomiedzy planszami?_=_tak", EventConstant.SetFlag, "params")) // WIZ_SetFlag_00 - Pomiedzy planszami?_=_tak
 				).SetDebugData(new CutsceneDebugData(1712, DialogType.Action, "WIZ_SetFlag_00 - Pomiedzy planszami?_=_tak", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new NPC_SetWalkLayer((int)1, (int)64, (int)64).SetDebugData(new CutsceneDebugData(1403, DialogType.Event, "MIS chodzi po Wyjscia", EventConstant.SetWalkLayer, "params")) // MIS chodzi po Wyjscia
+					new NPC_SetWalkLayer(1, 64, 64).SetDebugData(new CutsceneDebugData(1403, DialogType.Event, "MIS chodzi po Wyjscia", EventConstant.SetWalkLayer, "params")) // MIS chodzi po Wyjscia
 				).SetDebugData(new CutsceneDebugData(1710, DialogType.Action, "MIS chodzi po Wyjscia", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new FadeCutscene(Fade.FadeOut).SetDebugData(new CutsceneDebugData(1386, DialogType.Event, "Fade WYJSCIE", EventConstant.Fade, "params")) // Fade WYJSCIE
@@ -341,28 +341,28 @@ public class scene_Male_swistaki_19
 		// it with true as the second argument. Each of those lists the queue step first, ahead of
 		// any speech.
 		cutscene = new RootCutscene(
-			(int)405, // cutsceneId
+			405, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new MisStopCutscene().SetDebugData(new CutsceneDebugData(1839, DialogType.Event, "Stop Uszat", EventConstant.MisStopCutscene, "params")) // Stop Uszat
 				).SetDebugData(new CutsceneDebugData(2251, DialogType.Action, "Stop Uszat", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new NPC_MoveTo((int)1, "/CameraPlane/Main Camera").SetDebugData(new CutsceneDebugData(1591, DialogType.Event, "MIS obraca się do kamery", EventConstant.RotateTo, "params")) // MIS obraca się do kamery
+					new NPC_MoveTo(1, "/CameraPlane/Main Camera").SetDebugData(new CutsceneDebugData(1591, DialogType.Event, "MIS obraca się do kamery", EventConstant.RotateTo, "params")) // MIS obraca się do kamery
 				).SetDebugData(new CutsceneDebugData(2252, DialogType.Action, "MIS obraca się do kamery", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new WaitCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836, DialogType.Event, "Wait 0_25", EventConstant.WaitForSeconds, "params")) // Wait 0_25
+					new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836, DialogType.Event, "Wait 0_25", EventConstant.WaitForSeconds, "params")) // Wait 0_25
 				).SetDebugData(new CutsceneDebugData(2253, DialogType.Action, "Wait 0_25", "params")),
 			}
 		);
@@ -375,7 +375,7 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)116, // cutsceneId
+			116, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			new RequirementsCheck(
 				new CheckFlagRequirement(
@@ -385,43 +385,43 @@ public class scene_Male_swistaki_19
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new NPC_MoveTo((int)13, (int)1).SetDebugData(new CutsceneDebugData(1801, DialogType.Event, "TOPR RotateTo MIS", EventConstant.RotateTo, "params")) // TOPR RotateTo MIS
+					new NPC_MoveTo(13, 1).SetDebugData(new CutsceneDebugData(1801, DialogType.Event, "TOPR RotateTo MIS", EventConstant.RotateTo, "params")) // TOPR RotateTo MIS
 				).SetDebugData(new CutsceneDebugData(2114, DialogType.Action, "TOPR RotateTo MIS", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 310), // (D:116) Toprowiec_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 310), // (D:116) Toprowiec_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 310), // (D:116) Toprowiec_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 310), // (D:116) Toprowiec_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 310), // (D:116) Toprowiec_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:116) Toprowiec_1_speak
 						).SetDebugData(new CutsceneDebugData(907, DialogType.Event, "(D:116) Toprowiec_1_speak", EventConstant.Speak, "params")),
 					new NPC_MoveTo(
-						(int)-1, CutsceneFlags.Default, 
-						(int)1, "", 
+						-1, CutsceneFlags.Default, 
+						1, "", 
 						new NPC_MoveTarget("TOPR_talk_5", WalkType.Walk)).SetDebugData(new CutsceneDebugData(1964, DialogType.Event, "WalkTo TOPR_talk_5", EventConstant.WalkTo, "params")) // WalkTo TOPR_talk_5
 				).SetDebugData(new CutsceneDebugData(996, DialogType.Action, "Toprowiec_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new FadeCutscene(Fade.FadeOut).SetDebugData(new CutsceneDebugData(1386, DialogType.Event, "Fade WYJSCIE", EventConstant.Fade, "params")) // Fade WYJSCIE
 				).SetDebugData(new CutsceneDebugData(2007, DialogType.Action, "Fade WYJSCIE", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new RunMinigameCutscene((int)9, (int)208, (int)-1, (int)-1).SetDebugData(new CutsceneDebugData(908, DialogType.Event, "Run Karabinki Minigame ", EventConstant.RunMinigame, "params")) // Run Karabinki Minigame 
+					new RunMinigameCutscene(9, 208, -1, -1).SetDebugData(new CutsceneDebugData(908, DialogType.Event, "Run Karabinki Minigame ", EventConstant.RunMinigame, "params")) // Run Karabinki Minigame 
 				).SetDebugData(new CutsceneDebugData(997, DialogType.Action, "Run Karabinki Minigame ", "params")),
 			}
 		);
@@ -440,13 +440,13 @@ public class scene_Male_swistaki_19
 		// all four changes. Root 116 is the only place in this method that names 208, as the
 		// second RunMinigameCutscene argument.
 		cutscene = new RootCutscene(
-			(int)208, // cutsceneId
+			208, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -455,34 +455,34 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(909, DialogType.Event, "WIZ_SetFlag_Karabinki_Minigame_=_sukces", EventConstant.SetFlag, "params")) // WIZ_SetFlag_Karabinki_Minigame_=_sukces
 				).SetDebugData(new CutsceneDebugData(998, DialogType.Action, "SetFlag_Karabinki_Minigame_=_sukces", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_SetVisible((int)54, true).SetDebugData(new CutsceneDebugData(575, DialogType.Event, "WidoczneOn Przejście male_swistaki do jaskinia2otwor", EventConstant.ActorVisible, "params")) // WidoczneOn Przejście male_swistaki do jaskinia2otwor
+					new Item_SetVisible(54, true).SetDebugData(new CutsceneDebugData(575, DialogType.Event, "WidoczneOn Przejście male_swistaki do jaskinia2otwor", EventConstant.ActorVisible, "params")) // WidoczneOn Przejście male_swistaki do jaskinia2otwor
 				).SetDebugData(new CutsceneDebugData(1012, DialogType.Action, "WidoczneOn Przejście male_swistaki do jaskinia2otwor", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_SetVisible((int)138, false).SetDebugData(new CutsceneDebugData(1159, DialogType.Event, "WidoczneOff Maly swistak", EventConstant.ActorVisible, "params")) // WidoczneOff Maly swistak
+					new Item_SetVisible(138, false).SetDebugData(new CutsceneDebugData(1159, DialogType.Event, "WidoczneOff Maly swistak", EventConstant.ActorVisible, "params")) // WidoczneOff Maly swistak
 				).SetDebugData(new CutsceneDebugData(1363, DialogType.Action, "WidoczneOff Maly swistak", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_SetActive((int)13, false).SetDebugData(new CutsceneDebugData(1160, DialogType.Event, "AktywnyOff Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOff Toprowiec
+					new Item_SetActive(13, false).SetDebugData(new CutsceneDebugData(1160, DialogType.Event, "AktywnyOff Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOff Toprowiec
 				).SetDebugData(new CutsceneDebugData(1364, DialogType.Action, "AktywnyOff Toprowiec", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SaveCutscene("false").SetDebugData(new CutsceneDebugData(1, DialogType.Event, "Save game", EventConstant.SaveGame, "params")) // Save game
 				).SetDebugData(new CutsceneDebugData(1367, DialogType.Action, "Save game", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)306, true).SetDebugData(new CutsceneDebugData(1263, DialogType.Event, "Query Male swistaki - po minigrze", EventConstant.Query, "params")) // Query Male swistaki - po minigrze
+					new QueueCutscene(306, true).SetDebugData(new CutsceneDebugData(1263, DialogType.Event, "Query Male swistaki - po minigrze", EventConstant.Query, "params")) // Query Male swistaki - po minigrze
 				).SetDebugData(new CutsceneDebugData(1517, DialogType.Action, "Query Male swistaki - po minigrze", "params")),
 			}
 		);
@@ -502,40 +502,40 @@ public class scene_Male_swistaki_19
 		// speak_4. After the sixth line, flag_MAPA_Kropki is assigned
 		// enum_MAPA_Kropki_jask2otwor_rezerwat and the game is saved.
 		cutscene = new RootCutscene(
-			(int)306, // cutsceneId
+			306, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 417), // (D:306) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 417), // (D:306) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 417), // (D:306) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 417), // (D:306) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 417), // (D:306) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:306) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1216, DialogType.Event, "(D:306) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1468, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(2, CutsceneFlags.Default, 459), // (D:306) MIS_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 459), // (D:306) MIS_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 459), // (D:306) MIS_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 459), // (D:306) MIS_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 459), // (D:306) MIS_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -544,34 +544,34 @@ public class scene_Male_swistaki_19
 						).SetDebugData(new CutsceneDebugData(1339, DialogType.Event, "(D:306) MIS_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1593, DialogType.Action, "MIS_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(3, CutsceneFlags.Default, 460), // (D:306) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 460), // (D:306) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 460), // (D:306) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 460), // (D:306) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 460), // (D:306) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:306) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1340, DialogType.Event, "(D:306) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1594, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(4, CutsceneFlags.Default, 418), // (D:306) MIS_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 418), // (D:306) MIS_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 418), // (D:306) MIS_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 418), // (D:306) MIS_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 418), // (D:306) MIS_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							4, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							4, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -580,34 +580,34 @@ public class scene_Male_swistaki_19
 						).SetDebugData(new CutsceneDebugData(1217, DialogType.Event, "(D:306) MIS_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1469, DialogType.Action, "MIS_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(5, CutsceneFlags.Default, 419), // (D:306) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 5, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 419), // (D:306) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 5, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 419), // (D:306) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 5, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 419), // (D:306) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 5, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 419), // (D:306) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							5, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							5, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:306) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1218, DialogType.Event, "(D:306) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1470, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(6, CutsceneFlags.Default, 420), // (D:306) MIS_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 6, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 420), // (D:306) MIS_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 6, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 420), // (D:306) MIS_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 6, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 420), // (D:306) MIS_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 6, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 420), // (D:306) MIS_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							6, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							6, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -616,7 +616,7 @@ public class scene_Male_swistaki_19
 						).SetDebugData(new CutsceneDebugData(1219, DialogType.Event, "(D:306) MIS_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1471, DialogType.Action, "MIS_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -625,7 +625,7 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(1911, DialogType.Event, "WIZ_SetFlag_MAPA-Kropki_=_jask2otwór + rezerwat", EventConstant.SetFlag, "params")) // WIZ_SetFlag_MAPA-Kropki_=_jask2otwór + rezerwat
 				).SetDebugData(new CutsceneDebugData(2205, DialogType.Action, "WIZ_SetFlag_MAPA-Kropki_=_jask2otwór + rezerwat", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SaveCutscene("false").SetDebugData(new CutsceneDebugData(1, DialogType.Event, "Save game", EventConstant.SaveGame, "params")) // Save game
@@ -645,16 +645,16 @@ public class scene_Male_swistaki_19
 		// flag. Here both the group and the ExitCutscene carry CutsceneFlags.CanBreak, where the
 		// other groups in this method pass Blocker.
 		cutscene = new RootCutscene(
-			(int)386, // cutsceneId
+			386, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.CanBreak, // flagsValue
 					null,
-					new ExitCutscene((int)-1, CutsceneFlags.CanBreak, 1, "METJ2_exit", WalkType.Default, 68).SetDebugData(new CutsceneDebugData(1772, DialogType.Event, "Wyjscie male_swistaki do jaskinia2otwor", EventConstant.ExitScene, "params")) // Wyjscie male_swistaki do jaskinia2otwor
+					new ExitCutscene(-1, CutsceneFlags.CanBreak, 1, "METJ2_exit", WalkType.Default, 68).SetDebugData(new CutsceneDebugData(1772, DialogType.Event, "Wyjscie male_swistaki do jaskinia2otwor", EventConstant.ExitScene, "params")) // Wyjscie male_swistaki do jaskinia2otwor
 				).SetDebugData(new CutsceneDebugData(2066, DialogType.Action, "ExitZeSceny #flags=canbreak#", "params")),
 			}
 		);
@@ -671,23 +671,23 @@ public class scene_Male_swistaki_19
 		// can always be left whatever the minigame flag holds. Coming back from 17 puts actor 1 at
 		// METSS_exit through root 345, the same point that 387 walks to.
 		cutscene = new RootCutscene(
-			(int)316, // cutsceneId
+			316, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)328, false).SetDebugData(new CutsceneDebugData(1406, DialogType.Event, "Query: Wychodzenie z planszy", EventConstant.Query, "params")) // Query: Wychodzenie z planszy
+					new QueueCutscene(328, false).SetDebugData(new CutsceneDebugData(1406, DialogType.Event, "Query: Wychodzenie z planszy", EventConstant.Query, "params")) // Query: Wychodzenie z planszy
 				).SetDebugData(new CutsceneDebugData(1922, DialogType.Action, "Query: Wychodzenie z planszy", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetLocationCutscene(
-						(int)17).SetDebugData(new CutsceneDebugData(1243, DialogType.Event, "Przejście male_swistaki do skrzyzowanie", EventConstant.ChangeScene, "params")) // Przejście male_swistaki do skrzyzowanie
+						17).SetDebugData(new CutsceneDebugData(1243, DialogType.Event, "Przejście male_swistaki do skrzyzowanie", EventConstant.ChangeScene, "params")) // Przejście male_swistaki do skrzyzowanie
 				).SetDebugData(new CutsceneDebugData(1512, DialogType.Action, "Przejście male_swistaki do skrzyzowanie", "params")),
 			}
 		);
@@ -700,16 +700,16 @@ public class scene_Male_swistaki_19
 		// Root 387 has the same shape as 386: one CanBreak group with an ExitCutscene for actor 1.
 		// Here the target point is METSS_exit and the follow-up id is 316.
 		cutscene = new RootCutscene(
-			(int)387, // cutsceneId
+			387, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.CanBreak, // flagsValue
 					null,
-					new ExitCutscene((int)-1, CutsceneFlags.CanBreak, 1, "METSS_exit", WalkType.Default, 316).SetDebugData(new CutsceneDebugData(1773, DialogType.Event, "Wyjscie male_swistaki do skrzyzowanie", EventConstant.ExitScene, "params")) // Wyjscie male_swistaki do skrzyzowanie
+					new ExitCutscene(-1, CutsceneFlags.CanBreak, 1, "METSS_exit", WalkType.Default, 316).SetDebugData(new CutsceneDebugData(1773, DialogType.Event, "Wyjscie male_swistaki do skrzyzowanie", EventConstant.ExitScene, "params")) // Wyjscie male_swistaki do skrzyzowanie
 				).SetDebugData(new CutsceneDebugData(2065, DialogType.Action, "ExitZeSceny #flags=canbreak#", "params")),
 			}
 		);
@@ -721,7 +721,7 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)318, // cutsceneId
+			318, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			new RequirementsCheck(
 				new CheckFlagRequirement(
@@ -735,14 +735,14 @@ public class scene_Male_swistaki_19
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new RandomFlagCutscene(AdventureGame.flag_Peron_Ktory_tekst_Sroczki_ID_13).SetDebugData(new CutsceneDebugData(124, DialogType.Event, "Random flag: Peron Który tekst Sroczki?", EventConstant.RandomValue, "params")), // Random flag: Peron Który tekst Sroczki?
-					new NPC_MoveTo((int)13, (int)1).SetDebugData(new CutsceneDebugData(1801, DialogType.Event, "TOPR RotateTo MIS", EventConstant.RotateTo, "params")) // TOPR RotateTo MIS
+					new NPC_MoveTo(13, 1).SetDebugData(new CutsceneDebugData(1801, DialogType.Event, "TOPR RotateTo MIS", EventConstant.RotateTo, "params")) // TOPR RotateTo MIS
 				).SetDebugData(new CutsceneDebugData(1573, DialogType.Action, "Random flag: Peron Który tekst Sroczki i Toprowca?", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -752,18 +752,18 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 450), // (D:318) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 450), // (D:318) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 450), // (D:318) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 450), // (D:318) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 450), // (D:318) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:318) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1277, DialogType.Event, "(D:318) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1531, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -773,18 +773,18 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(2, CutsceneFlags.Default, 451), // (D:318) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 451), // (D:318) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 451), // (D:318) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 451), // (D:318) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 451), // (D:318) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:318) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1278, DialogType.Event, "(D:318) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1532, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -794,18 +794,18 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(3, CutsceneFlags.Default, 452), // (D:318) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 452), // (D:318) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 452), // (D:318) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 452), // (D:318) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 452), // (D:318) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:318) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1280, DialogType.Event, "(D:318) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1533, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -815,11 +815,11 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(4, CutsceneFlags.Default, 453), // (D:318) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 453), // (D:318) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 453), // (D:318) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 453), // (D:318) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 4, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 453), // (D:318) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							4, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							4, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:318) TOPR_1_speak
@@ -837,7 +837,7 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)307, // cutsceneId
+			307, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			new RequirementsCheck(
 				new CheckFlagRequirement(
@@ -851,23 +851,23 @@ public class scene_Male_swistaki_19
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new NPC_MoveTo((int)13, (int)1).SetDebugData(new CutsceneDebugData(1801, DialogType.Event, "TOPR RotateTo MIS", EventConstant.RotateTo, "params")) // TOPR RotateTo MIS
+					new NPC_MoveTo(13, 1).SetDebugData(new CutsceneDebugData(1801, DialogType.Event, "TOPR RotateTo MIS", EventConstant.RotateTo, "params")) // TOPR RotateTo MIS
 				).SetDebugData(new CutsceneDebugData(2115, DialogType.Action, "TOPR RotateTo MIS", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 421), // (D:307) MIS_1_speak sznurek1
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 421), // (D:307) MIS_1_speak sznurek1
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 421), // (D:307) MIS_1_speak sznurek1
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 421), // (D:307) MIS_1_speak sznurek1
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 421), // (D:307) MIS_1_speak sznurek1
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -876,40 +876,40 @@ public class scene_Male_swistaki_19
 						).SetDebugData(new CutsceneDebugData(1220, DialogType.Event, "(D:307) MIS_1_speak sznurek1", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1472, DialogType.Action, "MIS_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(2, CutsceneFlags.Default, 422), // (D:307) TOPR_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 422), // (D:307) TOPR_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 422), // (D:307) TOPR_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 422), // (D:307) TOPR_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 422), // (D:307) TOPR_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 13, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:307) TOPR_1_speak
 						).SetDebugData(new CutsceneDebugData(1221, DialogType.Event, "(D:307) TOPR_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1473, DialogType.Action, "TOPR_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_Pickup((int)145).SetDebugData(new CutsceneDebugData(1253, DialogType.Event, "Pick Item Sznurek", EventConstant.Pickup, "params")) // Pick Item Sznurek
+					new Item_Pickup(145).SetDebugData(new CutsceneDebugData(1253, DialogType.Event, "Pick Item Sznurek", EventConstant.Pickup, "params")) // Pick Item Sznurek
 				).SetDebugData(new CutsceneDebugData(1551, DialogType.Action, "Pick Item Sznurek", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(3, CutsceneFlags.Default, 423), // (D:307) MIS_1_speak sznurek2
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 423), // (D:307) MIS_1_speak sznurek2
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 423), // (D:307) MIS_1_speak sznurek2
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 423), // (D:307) MIS_1_speak sznurek2
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 423), // (D:307) MIS_1_speak sznurek2
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -918,7 +918,7 @@ public class scene_Male_swistaki_19
 						).SetDebugData(new CutsceneDebugData(1222, DialogType.Event, "(D:307) MIS_1_speak sznurek2", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(1474, DialogType.Action, "MIS_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -931,7 +931,7 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(1910, DialogType.Event, "WIZ_SetFlag_MAPA-Kropki_=_rezerwat ", EventConstant.SetFlag, "params")) // WIZ_SetFlag_MAPA-Kropki_=_rezerwat 
 				).SetDebugData(new CutsceneDebugData(1550, DialogType.Action, "WIZ_SetFlag_Gniazdo orla_=_mamy_sznurek", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SaveCutscene("false").SetDebugData(new CutsceneDebugData(1, DialogType.Event, "Save game", EventConstant.SaveGame, "params")) // Save game
@@ -947,7 +947,7 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)315, // cutsceneId
+			315, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			new RequirementsCheck(
 				new CheckFlagRequirement(
@@ -961,28 +961,28 @@ public class scene_Male_swistaki_19
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new Item_Animation(
-						(int)1, 
+						1, 
 						ItemAnimationMode.Blend, 
 						new ItemAnimationState("pickup", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)).SetDebugData(new CutsceneDebugData(686, DialogType.Event, "Anim Mis Use - Zabierz cos z poziomu", EventConstant.Animate, "params")) // Anim Mis Use - Zabierz cos z poziomu
 				).SetDebugData(new CutsceneDebugData(1507, DialogType.Action, "Anim Use Mis", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_Pickup((int)145).SetDebugData(new CutsceneDebugData(1253, DialogType.Event, "Pick Item Sznurek", EventConstant.Pickup, "params")) // Pick Item Sznurek
+					new Item_Pickup(145).SetDebugData(new CutsceneDebugData(1253, DialogType.Event, "Pick Item Sznurek", EventConstant.Pickup, "params")) // Pick Item Sznurek
 				).SetDebugData(new CutsceneDebugData(1508, DialogType.Action, "Pick Item Sznurek", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new Item_SetVisible((int)145, false).SetDebugData(new CutsceneDebugData(1306, DialogType.Event, "WidocznyOff Sznu1", EventConstant.ActorVisible, "params")) // WidocznyOff Sznu1
+					new Item_SetVisible(145, false).SetDebugData(new CutsceneDebugData(1306, DialogType.Event, "WidocznyOff Sznu1", EventConstant.ActorVisible, "params")) // WidocznyOff Sznu1
 				).SetDebugData(new CutsceneDebugData(1647, DialogType.Action, "WidocznyOff Sznu1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -991,7 +991,7 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(1305, DialogType.Event, "WIZ_SetFlag_Sznur w piwnicy- widoczny?_=_nie", EventConstant.SetFlag, "params")) // WIZ_SetFlag_Sznur w piwnicy- widoczny?_=_nie
 				).SetDebugData(new CutsceneDebugData(1554, DialogType.Action, "WIZ_SetFlag_Sznur w piwnicy- widoczny?_=_nie", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -1004,24 +1004,24 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Assign).SetDebugData(new CutsceneDebugData(1910, DialogType.Event, "WIZ_SetFlag_MAPA-Kropki_=_rezerwat ", EventConstant.SetFlag, "params")) // WIZ_SetFlag_MAPA-Kropki_=_rezerwat 
 				).SetDebugData(new CutsceneDebugData(1559, DialogType.Action, "WIZ_SetFlag_Gniazdo orla_=_mamy_sznurek", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SaveCutscene("false").SetDebugData(new CutsceneDebugData(1, DialogType.Event, "Save game", EventConstant.SaveGame, "params")), // Save game
-					new NPC_MoveTo((int)1, "/CameraPlane/Main Camera").SetDebugData(new CutsceneDebugData(1591, DialogType.Event, "MIS obraca się do kamery", EventConstant.RotateTo, "params")) // MIS obraca się do kamery
+					new NPC_MoveTo(1, "/CameraPlane/Main Camera").SetDebugData(new CutsceneDebugData(1591, DialogType.Event, "MIS obraca się do kamery", EventConstant.RotateTo, "params")) // MIS obraca się do kamery
 				).SetDebugData(new CutsceneDebugData(1510, DialogType.Action, "Save game", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 441), // (D:283) MIS_1_speak wez sznurek
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 441), // (D:283) MIS_1_speak wez sznurek
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 441), // (D:283) MIS_1_speak wez sznurek
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 441), // (D:283) MIS_1_speak wez sznurek
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 441), // (D:283) MIS_1_speak wez sznurek
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1038,25 +1038,25 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)79, // cutsceneId
+			79, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new MisStopCutscene().SetDebugData(new CutsceneDebugData(1839, DialogType.Event, "Stop Uszat", EventConstant.MisStopCutscene, "params")) // Stop Uszat
 				).SetDebugData(new CutsceneDebugData(1258, DialogType.Action, "Stop Uszat", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new WaitCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836, DialogType.Event, "Wait 0_25", EventConstant.WaitForSeconds, "params")) // Wait 0_25
+					new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836, DialogType.Event, "Wait 0_25", EventConstant.WaitForSeconds, "params")) // Wait 0_25
 				).SetDebugData(new CutsceneDebugData(2143, DialogType.Action, "Wait 0_25", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -1066,18 +1066,18 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 469), // (D:79) Misiu_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 469), // (D:79) Misiu_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 469), // (D:79) Misiu_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 469), // (D:79) Misiu_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 469), // (D:79) Misiu_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend | ItemAnimationMode.Random, 
 							new ItemAnimationState("SayWhat", 0f, -1f, 1f, 1f, 2f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("nope", 0f, -1f, 1f, 1f, 2f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:79) Misiu_1_speak
 						).SetDebugData(new CutsceneDebugData(1797, DialogType.Event, "(D:79) Misiu_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(2111, DialogType.Action, "Misiu_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -1087,18 +1087,18 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(2, CutsceneFlags.Default, 470), // (D:79) Misiu_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 470), // (D:79) Misiu_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 470), // (D:79) Misiu_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 470), // (D:79) Misiu_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 470), // (D:79) Misiu_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							2, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							2, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend | ItemAnimationMode.Random, 
 							new ItemAnimationState("SayWhat", 0f, -1f, 1f, 1f, 2f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("nope", 0f, -1f, 1f, 1f, 2f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:79) Misiu_1_speak
 						).SetDebugData(new CutsceneDebugData(1798, DialogType.Event, "(D:79) Misiu_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(2112, DialogType.Action, "Misiu_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -1108,18 +1108,18 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(3, CutsceneFlags.Default, 471), // (D:79) Misiu_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 471), // (D:79) Misiu_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 471), // (D:79) Misiu_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 471), // (D:79) Misiu_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 471), // (D:79) Misiu_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							3, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							3, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend | ItemAnimationMode.Random, 
 							new ItemAnimationState("SayWhat", 0f, -1f, 1f, 1f, 2f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("nope", 0f, -1f, 1f, 1f, 2f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // (D:79) Misiu_1_speak
 						).SetDebugData(new CutsceneDebugData(1799, DialogType.Event, "(D:79) Misiu_1_speak", EventConstant.Speak, "params"))
 					).SetDebugData(new CutsceneDebugData(2113, DialogType.Action, "Misiu_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new SetFlagCutscene(
@@ -1128,7 +1128,7 @@ public class scene_Male_swistaki_19
 						SetFlagOperator.Add).SetDebugData(new CutsceneDebugData(1811, DialogType.Event, "WIZ_SetFlag_00 - Ktore NO mowi MIS_+_1", EventConstant.SetFlag, "params")) // WIZ_SetFlag_00 - Ktore NO mowi MIS_+_1
 				).SetDebugData(new CutsceneDebugData(2121, DialogType.Action, "WIZ_SetFlag_00 - Ktore NO mowi MIS_+_1", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -1151,25 +1151,25 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)350, // cutsceneId
+			350, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new NPC_MoveTo((int)1, (int)62).SetDebugData(new CutsceneDebugData(1822, DialogType.Event, "RotateTo APARA", EventConstant.RotateTo, "params")) // RotateTo APARA
+					new NPC_MoveTo(1, 62).SetDebugData(new CutsceneDebugData(1822, DialogType.Event, "RotateTo APARA", EventConstant.RotateTo, "params")) // RotateTo APARA
 				).SetDebugData(new CutsceneDebugData(2125, DialogType.Action, "RotateTo APARA", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new WaitCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836, DialogType.Event, "Wait 0_25", EventConstant.WaitForSeconds, "params")) // Wait 0_25
+					new WaitCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 0.25f).SetDebugData(new CutsceneDebugData(1836, DialogType.Event, "Wait 0_25", EventConstant.WaitForSeconds, "params")) // Wait 0_25
 				).SetDebugData(new CutsceneDebugData(2137, DialogType.Action, "Czekaj", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
@@ -1183,16 +1183,16 @@ public class scene_Male_swistaki_19
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 89), // Speak MIS_1 Piwnica
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 89), // Speak MIS_1 Piwnica
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 89), // Speak MIS_1 Piwnica
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 89), // Speak MIS_1 Piwnica
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 89), // Speak MIS_1 Piwnica
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("mouth", 0f, -1f, 0.3f, 1f, 0.05f, false, WrapMode.Default, false, AnimationBlendMode.Blend)) // Speak MIS_1 Piwnica
 						).SetDebugData(new CutsceneDebugData(284, DialogType.Event, "Speak MIS_1 Piwnica", EventConstant.Speak, "params")),
 					new Item_Animation(
-						(int)135, 
+						135, 
 						ItemAnimationMode.Play, 
 						new ItemAnimationState("triggerOFF", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend)).SetDebugData(new CutsceneDebugData(1838, DialogType.Event, "Wylacz APARAT trigger", EventConstant.Animate, "params")) // Wylacz APARAT trigger
 				).SetDebugData(new CutsceneDebugData(256, DialogType.Action, "Speak MIS_1 Piwnica", "params")),
@@ -1211,29 +1211,29 @@ public class scene_Male_swistaki_19
 		// using speak_1 to speak_4. None has a requirement at any level, so each plays in full
 		// whenever its id is started. Only the line id differs; here it is 319.
 		cutscene = new RootCutscene(
-			(int)393, // cutsceneId
+			393, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2254, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 319), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 319), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 319), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 319), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 319), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1253,29 +1253,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)394, // cutsceneId
+			394, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2257, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 320), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 320), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 320), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 320), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 320), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1294,29 +1294,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)395, // cutsceneId
+			395, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2258, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 322), // Speak Uszatek -Dwa bilety - na przejazd kolejką górską
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 322), // Speak Uszatek -Dwa bilety - na przejazd kolejką górską
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 322), // Speak Uszatek -Dwa bilety - na przejazd kolejką górską
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 322), // Speak Uszatek -Dwa bilety - na przejazd kolejką górską
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 322), // Speak Uszatek -Dwa bilety - na przejazd kolejką górską
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1333,29 +1333,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)396, // cutsceneId
+			396, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2265, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 324), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 324), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 324), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 324), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 324), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1372,29 +1372,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)397, // cutsceneId
+			397, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2255, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 318), // (D:141) Uszatek_1_speak garnek
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 318), // (D:141) Uszatek_1_speak garnek
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 318), // (D:141) Uszatek_1_speak garnek
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 318), // (D:141) Uszatek_1_speak garnek
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 318), // (D:141) Uszatek_1_speak garnek
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1411,29 +1411,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)398, // cutsceneId
+			398, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2264, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 321), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 321), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 321), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 321), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 321), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1449,29 +1449,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)399, // cutsceneId
+			399, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2263, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 323), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 323), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 323), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 323), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 323), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1488,29 +1488,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)400, // cutsceneId
+			400, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2262, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 325), // (D:141) Uszatek_1_speak pozytywka
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 325), // (D:141) Uszatek_1_speak pozytywka
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 325), // (D:141) Uszatek_1_speak pozytywka
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 325), // (D:141) Uszatek_1_speak pozytywka
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 325), // (D:141) Uszatek_1_speak pozytywka
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1529,29 +1529,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)401, // cutsceneId
+			401, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2261, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 326), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 326), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 326), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 326), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 326), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1567,29 +1567,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)402, // cutsceneId
+			402, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2260, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 327), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 327), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 327), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 327), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 327), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1606,29 +1606,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)403, // cutsceneId
+			403, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2259, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 328), // (D:141) Uszatek_1_speak
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 328), // (D:141) Uszatek_1_speak
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 328), // (D:141) Uszatek_1_speak
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 328), // (D:141) Uszatek_1_speak
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 328), // (D:141) Uszatek_1_speak
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
@@ -1644,29 +1644,29 @@ public class scene_Male_swistaki_19
 		cutsceneManager.AddCutscene(cutscene);
 
 		cutscene = new RootCutscene(
-			(int)404, // cutsceneId
+			404, // cutsceneId
 			CutsceneFlags.Default, // flagsValue
 			null, // requirements
 			new Cutscene[] // subCutscenes
 			{	
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
-					new QueueCutscene((int)405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
+					new QueueCutscene(405, true).SetDebugData(new CutsceneDebugData(1955, DialogType.Event, "Query: Mow do gracza", EventConstant.Query, "params")) // Query: Mow do gracza
 				).SetDebugData(new CutsceneDebugData(2256, DialogType.Action, "Query: Mow do gracza", "params")),
 				new GroupCutscene(
-					(int)Cutscene.IgnoreCutsceneId, // cutsceneID
+					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
 					null,
 					new GroupCutscene(
 						null, 
 						new SoundCutscene(1, CutsceneFlags.Default, 409), // (D:95) MIS_1_speak album
-						new SubtitleCutscene((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 409), // (D:95) MIS_1_speak album
-						new NPC_Mouth((int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 409), // (D:95) MIS_1_speak album
+						new SubtitleCutscene(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 409), // (D:95) MIS_1_speak album
+						new NPC_Mouth(Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 409), // (D:95) MIS_1_speak album
 						new Item_Animation(
-							(int)Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
-							1, (int)Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
+							Cutscene.IgnoreCutsceneId, CutsceneFlags.Default, 
+							1, Cutscene.IgonreCustomEvent, Cutscene.IgnoreCutsceneId, Cutscene.IgonreCustomEvent, 1, 
 							ItemAnimationMode.Blend, 
 							new ItemAnimationState("speak_1", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
 							new ItemAnimationState("speak_2", 0f, -1f, 0.3f, 1f, 1f, false, WrapMode.Default, false, AnimationBlendMode.Blend),
