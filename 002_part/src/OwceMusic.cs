@@ -1,7 +1,5 @@
 using UnityEngine;
 
-public delegate void MusicModeFinished(OwceMusic m);
-
 public class OwceMusic : MonoBehaviour
 {
 	public bool DEBUGGING;
