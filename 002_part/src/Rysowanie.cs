@@ -188,25 +188,23 @@ public class Rysowanie : MonoBehaviour
 
     private Texture2D Paint(Vector2 od, Vector2 to, float rad, Color col, float hardness, Texture2D tex)
     {
-        float num = rad * 2.0f;
-        float num2 = rad;
-        int newHeight = (int)Mathf.Clamp(Mathf.Min(od.y, to.y) - num2, 0.0f, tex.height);
-        int newWidth = (int)Mathf.Clamp(Mathf.Min(od.x, to.x) - num2, 0.0f, tex.width);
-        int num5 = (int)Mathf.Clamp(Mathf.Max(od.y, to.y) + num2, 0.0f, tex.height);
-        int num6 = (int)Mathf.Clamp(Mathf.Max(od.x, to.x) + num2, 0.0f, tex.width);
-        int num7 = num6 - newWidth;
-        int num8 = num5 - newHeight;
-        float num9 = rad * rad;
-        Color[] pixels = tex.GetPixels(newWidth, newHeight, num7, num8);
-        Vector2 vector = new Vector2((float)newWidth, (float)newHeight);
-        for (int i = 0; i < num8; i++)
+        int minY = (int)Mathf.Clamp(Mathf.Min(od.y, to.y) - rad, 0.0f, tex.height);
+        int minX = (int)Mathf.Clamp(Mathf.Min(od.x, to.x) - rad, 0.0f, tex.width);
+        int maxY = (int)Mathf.Clamp(Mathf.Max(od.y, to.y) + rad, 0.0f, tex.height);
+        int maxX = (int)Mathf.Clamp(Mathf.Max(od.x, to.x) + rad, 0.0f, tex.width);
+        int width = maxX - minX;
+        int height = maxY - minY;
+        float radSqr = rad * rad;
+        Color[] pixels = tex.GetPixels(minX, minY, width, height);
+        Vector2 origin = new Vector2(minX, minY);
+        for (int i = 0; i < height; i++)
         {
-            for (int j = 0; j < num7; j++)
+            for (int j = 0; j < width; j++)
             {
-                Vector2 p = new Vector2((float)j, (float)i) + vector;
+                Vector2 p = new Vector2(j, i) + origin;
                 Vector2 b = p + new Vector2(0.5f, 0.5f);
                 float sqrMagnitude = (b - this.NearestPointStrict(od, to, b)).sqrMagnitude;
-                if (sqrMagnitude <= num9)
+                if (sqrMagnitude <= radSqr)
                 {
                     sqrMagnitude = this.GaussFalloff(Mathf.Sqrt(sqrMagnitude), rad) * hardness;
                     Color color;
@@ -218,45 +216,43 @@ public class Rysowanie : MonoBehaviour
                         }
                         else
                         {
-                            color = Color.Lerp(pixels[(i * num7 + j)], col, sqrMagnitude);
+                            color = Color.Lerp(pixels[(i * width + j)], col, sqrMagnitude);
                         }
                     }
                     else
                     {
-                        color = pixels[(i * num7 + j)];
+                        color = pixels[(i * width + j)];
                     }
-                    pixels[(i * num7 + j)] = color;
+                    pixels[(i * width + j)] = color;
                 }
             }
         }
-        tex.SetPixels((int)vector.x, (int)vector.y, num7, num8, pixels);
+        tex.SetPixels((int)origin.x, (int)origin.y, width, height, pixels);
         return tex;
     }
 
     private Texture2D PaintCienki(Vector2 od, Vector2 to, float rad, Color col, float hardness, Texture2D tex, Texture2D pedzel)
     {
-        float num = rad * 2.0f;
-        float num2 = rad;
-        int newHeight = (int)Mathf.Clamp(Mathf.Min(od.y, to.y) - num2, 0.0f, tex.height);
-        int newWidth = (int)Mathf.Clamp(Mathf.Min(od.x, to.x) - num2, 0.0f, tex.width);
-        int num5 = (int)Mathf.Clamp(Mathf.Max(od.y, to.y) + num2, 0.0f, tex.height);
-        int num6 = (int)Mathf.Clamp(Mathf.Max(od.x, to.x) + num2, 0.0f, tex.width);
-        int num7 = num6 - newWidth;
-        int num8 = num5 - newHeight;
-        float num9 = rad * rad;
-        Color[] pixels = tex.GetPixels(newWidth, newHeight, num7, num8);
-        Vector2 vector = new Vector2((float)newWidth, (float)newHeight);
-        for (int i = 0; i < num8; i++)
+        int minY = (int)Mathf.Clamp(Mathf.Min(od.y, to.y) - rad, 0.0f, tex.height);
+        int minX = (int)Mathf.Clamp(Mathf.Min(od.x, to.x) - rad, 0.0f, tex.width);
+        int maxY = (int)Mathf.Clamp(Mathf.Max(od.y, to.y) + rad, 0.0f, tex.height);
+        int maxX = (int)Mathf.Clamp(Mathf.Max(od.x, to.x) + rad, 0.0f, tex.width);
+        int width = maxX - minX;
+        int height = maxY - minY;
+        float radSqr = rad * rad;
+        Color[] pixels = tex.GetPixels(minX, minY, width, height);
+        Vector2 origin = new Vector2(minX, minY);
+        for (int i = 0; i < height; i++)
         {
-            for (int j = 0; j < num7; j++)
+            for (int j = 0; j < width; j++)
             {
-                Vector2 p = new Vector2((float)j, (float)i) + vector;
+                Vector2 p = new Vector2(j, i) + origin;
                 Vector2 b = p + new Vector2(0.5f, 0.5f);
                 float sqrMagnitude = (b - this.NearestPointStrict(od, to, b)).sqrMagnitude;
-                if (sqrMagnitude <= num9)
+                if (sqrMagnitude <= radSqr)
                 {
                     Color color;
-                    Color t = pixels[(i * num7 + j)];
+                    Color t = pixels[(i * width + j)];
                     Color c;
                     if (UnityEngine.Random.value > 0.5f)
                     {
@@ -272,44 +268,42 @@ public class Rysowanie : MonoBehaviour
 
                     if (sqrMagnitude > 0f)
                     {
-                        color = Color.Lerp(pixels[(i * num7 + j)], new Color(c.r, c.g, c.b) * alfa + t * (1f - alfa),sqrMagnitude );
+                        color = Color.Lerp(pixels[(i * width + j)], new Color(c.r, c.g, c.b) * alfa + t * (1f - alfa),sqrMagnitude );
                     }
                     else
                     {
-                        color = pixels[(i * num7 + j)];
+                        color = pixels[(i * width + j)];
                     }
-                    pixels[(i * num7 + j)] = color;
+                    pixels[(i * width + j)] = color;
                 }
             }
         }
-        tex.SetPixels((int)vector.x, (int)vector.y, num7, num8, pixels);
+        tex.SetPixels((int)origin.x, (int)origin.y, width, height, pixels);
         return tex;
     }
 
     private Texture2D PaintGruby(Vector2 od, Vector2 to, float rad, Color col, float hardness, Texture2D tex, Texture2D pedzel)
     {
-        float num = rad * 2.0f;
-        float num2 = rad;
-        int newHeight = (int)Mathf.Clamp(Mathf.Min(od.y, to.y) - num2, 0.0f, tex.height);
-        int newWidth = (int)Mathf.Clamp(Mathf.Min(od.x, to.x) - num2, 0.0f, tex.width);
-        int num5 = (int)Mathf.Clamp(Mathf.Max(od.y, to.y) + num2, 0.0f, tex.height);
-        int num6 = (int)Mathf.Clamp(Mathf.Max(od.x, to.x) + num2, 0.0f, tex.width);
-        int num7 = num6 - newWidth;
-        int num8 = num5 - newHeight;
-        float num9 = rad * rad;
-        Color[] pixels = tex.GetPixels(newWidth, newHeight, num7, num8);
-        Vector2 vector = new Vector2((float)newWidth, (float)newHeight);
-        for (int i = 0; i < num8; i++)
+        int minY = (int)Mathf.Clamp(Mathf.Min(od.y, to.y) - rad, 0.0f, tex.height);
+        int minX = (int)Mathf.Clamp(Mathf.Min(od.x, to.x) - rad, 0.0f, tex.width);
+        int maxY = (int)Mathf.Clamp(Mathf.Max(od.y, to.y) + rad, 0.0f, tex.height);
+        int maxX = (int)Mathf.Clamp(Mathf.Max(od.x, to.x) + rad, 0.0f, tex.width);
+        int width = maxX - minX;
+        int height = maxY - minY;
+        float radSqr = rad * rad;
+        Color[] pixels = tex.GetPixels(minX, minY, width, height);
+        Vector2 origin = new Vector2(minX, minY);
+        for (int i = 0; i < height; i++)
         {
-            for (int j = 0; j < num7; j++)
+            for (int j = 0; j < width; j++)
             {
-                Vector2 p = new Vector2((float)j, (float)i) + vector;
+                Vector2 p = new Vector2(j, i) + origin;
                 Vector2 b = p + new Vector2(0.5f, 0.5f);
                 float sqrMagnitude = (b - this.NearestPointStrict(od, to, b)).sqrMagnitude;
-                if (sqrMagnitude <= num9)
+                if (sqrMagnitude <= radSqr)
                 {
                     Color color;
-                    Color t = pixels[(i * num7 + j)];
+                    Color t = pixels[(i * width + j)];
                     Color c;
                     if (UnityEngine.Random.value > 0.5f)
                     {
@@ -325,17 +319,17 @@ public class Rysowanie : MonoBehaviour
 
                     if (sqrMagnitude > 0f)
                     {
-                        color = Color.Lerp(pixels[(i * num7 + j)], new Color(c.r, c.g, c.b) * alfa + t * (1f - alfa), sqrMagnitude);
+                        color = Color.Lerp(pixels[(i * width + j)], new Color(c.r, c.g, c.b) * alfa + t * (1f - alfa), sqrMagnitude);
                     }
                     else
                     {
-                        color = pixels[(i * num7 + j)];
+                        color = pixels[(i * width + j)];
                     }
-                    pixels[(i * num7 + j)] = color;
+                    pixels[(i * width + j)] = color;
                 }
             }
         }
-        tex.SetPixels((int)vector.x, (int)vector.y, num7, num8, pixels);
+        tex.SetPixels((int)origin.x, (int)origin.y, width, height, pixels);
         return tex;
     }
 
@@ -346,12 +340,11 @@ public class Rysowanie : MonoBehaviour
 
     public Vector2 NearestPointStrict(Vector3 lineStart, Vector3 lineEnd, Vector3 point)
     {
-        Vector3 vector = lineEnd - lineStart;
-        Vector3 normalized = Vector3.Normalize(vector);
-        float num = Vector3.Dot(point - lineStart, normalized) / Vector3.Dot(normalized, normalized);
-        Vector3 vector2 = lineStart + Mathf.Clamp(num, 0f, Vector3.Magnitude(vector)) * normalized;
-        Vector2 vector3 = new Vector2(vector2.x, vector2.y);
-        return vector3;
+        Vector3 line = lineEnd - lineStart;
+        Vector3 normalized = Vector3.Normalize(line);
+        float along = Vector3.Dot(point - lineStart, normalized) / Vector3.Dot(normalized, normalized);
+        Vector3 nearest = lineStart + Mathf.Clamp(along, 0f, Vector3.Magnitude(line)) * normalized;
+        return new Vector2(nearest.x, nearest.y);
     }
     private void ObliczDragEnd(Vector3 v)
     {
