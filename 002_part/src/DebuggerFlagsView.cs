@@ -94,10 +94,10 @@ public class DebuggerFlagsView : IDebuggerView
 			}
 			// Choosing a different file also copies its name into the text field, so Save
 			// overwrites that file unless the name is edited.
-			int num = saveGameListCombo.List(rcItem, saveGameContent[selectedFlagFile], saveGameContent, debuggerView.comboListStyle);
-			if (num != selectedFlagFile)
+			int selection = saveGameListCombo.List(rcItem, saveGameContent[selectedFlagFile], saveGameContent, debuggerView.comboListStyle);
+			if (selection != selectedFlagFile)
 			{
-				selectedFlagFile = num;
+				selectedFlagFile = selection;
 				saveGameName = saveGameContent[selectedFlagFile].text;
 			}
 			// The buttons start below the combo's current height, so they move down when the combo
@@ -173,10 +173,10 @@ public class DebuggerFlagsView : IDebuggerView
 			GUI.Label(rcItem, debuggerFlag.Value.listName);
 			rcItem.xMin += 200f;
 			rcItem.xMax += 300f;
-			int num = debuggerFlag.Value.comboBox.List(rcItem, debuggerFlag.Value.GetSelectedContents(), debuggerFlag.Value.enumContent, debuggerView.comboListStyle);
-			if (num != debuggerFlag.Value.selectedEnum)
+			int selection = debuggerFlag.Value.comboBox.List(rcItem, debuggerFlag.Value.GetSelectedContents(), debuggerFlag.Value.enumContent, debuggerView.comboListStyle);
+			if (selection != debuggerFlag.Value.selectedEnum)
 			{
-				debuggerFlag.Value.SelectItem(num);
+				debuggerFlag.Value.SelectItem(selection);
 			}
 			rcItem.xMin += 300f;
 			rcItem.xMax += 35f;
@@ -276,16 +276,16 @@ public class DebuggerFlagsView : IDebuggerView
 		BinaryReader binaryReader = new BinaryReader(input);
 		try
 		{
-			char[] array = binaryReader.ReadChars(signature.Length);
-			for (int i = 0; i < array.Length; i++)
+			char[] fileSignature = binaryReader.ReadChars(signature.Length);
+			for (int i = 0; i < fileSignature.Length; i++)
 			{
-				if (array[i] != signature[i])
+				if (fileSignature[i] != signature[i])
 				{
 					throw new Exception("Unknown file type: " + fileName);
 				}
 			}
-			int num = binaryReader.ReadInt32();
-			for (int j = 0; j < num; j++)
+			int count = binaryReader.ReadInt32();
+			for (int j = 0; j < count; j++)
 			{
 				int id = binaryReader.ReadInt32();
 				int value = binaryReader.ReadInt32();

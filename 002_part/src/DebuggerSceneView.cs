@@ -77,10 +77,10 @@ public class DebuggerSceneView : IDebuggerView
 			// column.
 			rcItem.Set(rcItem.x, rcItem.y, Mathf.Max(1000f, rcCommandClient.width - 10f), (float)listStyle.CalcHeight(scenesContent[0], 1f) * (float)scenesContent.Length);
 			GUI.Box(rcItem, string.Empty, "box");
-			int num = GUI.SelectionGrid(rcItem, selectedObject, scenesContent, 1, listStyle);
-			if (num != selectedObject)
+			int selection = GUI.SelectionGrid(rcItem, selectedObject, scenesContent, 1, listStyle);
+			if (selection != selectedObject)
 			{
-				selectedObject = num;
+				selectedObject = selection;
 			}
 			rcItem.y += rcItem.height;
 		}
@@ -120,20 +120,20 @@ public class DebuggerSceneView : IDebuggerView
 		// order.
 		scenes = new DebuggerScene[AdventureManager.Instance.Scenes.Count + AdventureManager.Instance.Minigames.Count];
 		scenesContent = new GUIContent[scenes.Length];
-		int num = 0;
+		int index = 0;
 		foreach (KeyValuePair<int, AdventureScene> scene in AdventureManager.Instance.Scenes)
 		{
-			scenes[num] = new DebuggerScene(scene.Value);
-			scenes[num].Create();
-			scenesContent[num] = scenes[num].guiContent;
-			num++;
+			scenes[index] = new DebuggerScene(scene.Value);
+			scenes[index].Create();
+			scenesContent[index] = scenes[index].guiContent;
+			index++;
 		}
 		foreach (KeyValuePair<int, AdventureMinigame> minigame in AdventureManager.Instance.Minigames)
 		{
-			scenes[num] = new DebuggerScene(minigame.Value);
-			scenes[num].Create();
-			scenesContent[num] = scenes[num].guiContent;
-			num++;
+			scenes[index] = new DebuggerScene(minigame.Value);
+			scenes[index].Create();
+			scenesContent[index] = scenes[index].guiContent;
+			index++;
 		}
 		scenesHeader = new GUIContent("Scenes");
 		teleportHeader = new GUIContent("Teleport");

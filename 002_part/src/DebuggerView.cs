@@ -88,15 +88,15 @@ public class DebuggerView
 	public Texture2D CreateUITex(Color color)
 	{
 		// A 2x2 texture of one color, used as a stretched background; Apply uploads the pixels.
-		Texture2D texture2D = new Texture2D(2, 2);
-		Color[] array = new Color[4];
-		for (int i = 0; i < array.Length; i++)
+		Texture2D texture = new Texture2D(2, 2);
+		Color[] pixels = new Color[4];
+		for (int i = 0; i < pixels.Length; i++)
 		{
-			array[i] = color;
+			pixels[i] = color;
 		}
-		texture2D.SetPixels(array);
-		texture2D.Apply();
-		return texture2D;
+		texture.SetPixels(pixels);
+		texture.Apply();
+		return texture;
 	}
 
 	private GUIStyle CreateComboStyle()

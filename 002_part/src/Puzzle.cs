@@ -495,8 +495,8 @@ public class Puzzle : MonoBehaviour
 		int losowany = 12;
 		for (int i = 12; i > 0; i--)
 		{
-			float num = (float)losowany + 0f / (float)i;
-			if (Random.value <= num)
+			float chance = losowany + 0f / i;
+			if (Random.value <= chance)
 			{
 				losowany--;
 				randResult[losowany] = puzelIdx[i - 1];
@@ -520,10 +520,10 @@ public class Puzzle : MonoBehaviour
 	{
 		for (int i = 0; i < 12; i++)
 		{
-			int num = puzelIdx[i];
-			int num2 = Random.Range(0, 12);
-			puzelIdx[i] = puzelIdx[num2];
-			puzelIdx[num2] = num;
+			int temp = puzelIdx[i];
+			int randomIndex = Random.Range(0, 12);
+			puzelIdx[i] = puzelIdx[randomIndex];
+			puzelIdx[randomIndex] = temp;
 		}
 	}
 

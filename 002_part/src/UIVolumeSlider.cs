@@ -119,29 +119,29 @@ public class UIVolumeSlider : MonoBehaviour
 
 	private void HandleVolumeDrag(Vector3 v)
 	{
-		Vector3 vector = Vector3.zero;
+		Vector3 position = Vector3.zero;
 		if (v.x < rightLimit.position.x && v.x > leftLimit.position.x)
 		{
 			myy = lowerLimit.position.y + ((!isLeftUp) ? val : (1f - val)) * (upperLimit.position.y - lowerLimit.position.y);
-			vector = new Vector3(v.x, myy, handleCollider.transform.position.z - 2f);
-			handle.position = vector;
+			position = new Vector3(v.x, myy, handleCollider.transform.position.z - 2f);
+			handle.position = position;
 			myy = lowerLimit.position.y + ((!isLeftUp) ? val : (1f - val)) * (upperLimit.position.y - lowerLimit.position.y);
-			vector = new Vector3(v.x, myy, handleCollider.transform.position.z - 2f);
+			position = new Vector3(v.x, myy, handleCollider.transform.position.z - 2f);
 			mval = val;
 		}
 		// Outside the track the handle is pinned to the nearer limit, and the reported value
 		// clamps to exactly 1 or 0.
 		if (v.x > rightLimit.position.x)
 		{
-			vector = new Vector3(rightLimit.position.x, rightLimit.position.y, handleCollider.transform.position.z - 2f);
+			position = new Vector3(rightLimit.position.x, rightLimit.position.y, handleCollider.transform.position.z - 2f);
 			mval = 1f;
 		}
 		else if (v.x < leftLimit.position.x)
 		{
-			vector = new Vector3(leftLimit.position.x, leftLimit.position.y, handleCollider.transform.position.z - 2f);
+			position = new Vector3(leftLimit.position.x, leftLimit.position.y, handleCollider.transform.position.z - 2f);
 			mval = 0f;
 		}
-		handle.position = vector;
+		handle.position = position;
 		// Moved is raised on every drag step, not only when the drag ends.
 		if (Moved != null)
 		{

@@ -36,15 +36,15 @@ public class fpsCounter : MonoBehaviour
         frameCount++;
         if (frameCount == 30)
         {
-            float num = 30f;
+            float fps = 30f;
             float realtimeSinceStartup = Time.realtimeSinceStartup;
             // If almost no real time has passed, the display falls back to 30. Otherwise, 30
             // frames over 0.5 s gives 60, shown as "60.00".
             if (Mathf.Abs(realtimeSinceStartup - time) > 0.0001f)
             {
-                num = (float)frameCount / (realtimeSinceStartup - time);
+                fps = frameCount / (realtimeSinceStartup - time);
             }
-            fpsText.text = num.ToString("00.00");
+            fpsText.text = fps.ToString("00.00");
             time = realtimeSinceStartup;
             frameCount = 0;
         }

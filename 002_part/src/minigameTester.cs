@@ -70,28 +70,28 @@ public class minigameTester : BaseAdventureScene
 			GUILayout.EndHorizontal();
 			day = GUILayout.Toolbar(day, dayContents, GUILayout.Height(buttonHeight));
 			movieNamesAreaPos = GUILayout.BeginScrollView(movieNamesAreaPos);
-			int num = 0;
+			int index = 0;
 			GUILayout.BeginHorizontal();
 			// Each outer pass opens a vertical stack of up to colums buttons, so 12 names appear
-			// as stacks of 5, 5 and 2 side by side. Both breaks stop once num reaches the list
+			// as stacks of 5, 5 and 2 side by side. Both breaks stop once index reaches the list
 			// length, so minigameList is never indexed past its end.
 			for (int i = 0; i < rows; i++)
 			{
 				GUILayout.BeginVertical();
 				for (int j = 0; j < colums; j++)
 				{
-					if (GUILayout.Button(minigameList[num], GUILayout.Height(buttonHeight), GUILayout.Width(buttonWidth)))
+					if (GUILayout.Button(minigameList[index], GUILayout.Height(buttonHeight), GUILayout.Width(buttonWidth)))
 					{
-						StartMinigame(minigameList[num]);
+						StartMinigame(minigameList[index]);
 					}
-					num++;
-					if (num == minigameList.Length)
+					index++;
+					if (index == minigameList.Length)
 					{
 						break;
 					}
 				}
 				GUILayout.EndVertical();
-				if (num == minigameList.Length)
+				if (index == minigameList.Length)
 				{
 					break;
 				}
