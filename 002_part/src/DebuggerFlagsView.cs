@@ -167,7 +167,7 @@ public class DebuggerFlagsView : IDebuggerView
 		rcItem.Set(0f, 0f, 200f, 20f);
 		rcItem.xMin = 5f;
 		rcItem.xMax = 200f;
-		bool flag = false;
+		bool repaint = false;
 		foreach (KeyValuePair<int, DebuggerFlag> debuggerFlag in debuggerView.debuggerFlags)
 		{
 			GUI.Label(rcItem, debuggerFlag.Value.listName);
@@ -180,17 +180,17 @@ public class DebuggerFlagsView : IDebuggerView
 			}
 			rcItem.xMin += 300f;
 			rcItem.xMax += 35f;
-			string text = GUI.TextField(rcItem, debuggerFlag.Value.valueStr);
+			string typed = GUI.TextField(rcItem, debuggerFlag.Value.valueStr);
 			// TrySelect receives the typed text whenever the GUI reports a change this frame.
 			if (GUI.changed)
 			{
-				debuggerFlag.Value.TrySelect(text);
+				debuggerFlag.Value.TrySelect(typed);
 			}
 			rcItem.yMin += debuggerFlag.Value.comboBox.height;
 			rcItem.yMax += debuggerFlag.Value.comboBox.height;
 			rcItem.xMin = 5f;
 			rcItem.xMax = 200f;
-			flag |= debuggerFlag.Value.comboBox.repaint;
+			repaint |= debuggerFlag.Value.comboBox.repaint;
 			// Tracks the bottom of the last row plus a 10 px margin; with no flags the previous
 			// height is kept.
 			viewHeight = rcItem.yMax + 10f;
@@ -225,15 +225,15 @@ public class DebuggerFlagsView : IDebuggerView
 	{
 		// Example: "save #0" becomes c:\work\saveflags\save #0.flg; ChangeExtension replaces an
 		// existing extension, so "v1.2" becomes v1.flg.
-		string text = Path.Combine(SaveFlagDirectory, fileName);
-		text = Path.ChangeExtension(text, "flg");
-		if (File.Exists(text))
+		string path = Path.Combine(SaveFlagDirectory, fileName);
+		path = Path.ChangeExtension(path, "flg");
+		if (File.Exists(path))
 		{
 			// The previous contents are kept as name.flg.bak, overwritten on each save; the *.flg
 			// listing does not include it.
-			File.Copy(text, text + ".bak", true);
+			File.Copy(path, path + ".bak", true);
 		}
-		FileStream output = new FileStream(text, FileMode.Create);
+		FileStream output = new FileStream(path, FileMode.Create);
 		BinaryWriter binaryWriter = new BinaryWriter(output);
 		// Layout is the four signature chars, an Int32 count, then each flag's id and value; the
 		// loader reads both back as Int32 in this order.
