@@ -75,7 +75,7 @@ public class DebuggerSceneView : IDebuggerView
 			// The grid has one label-height row per entry: with 20 px rows and 30 entries it is
 			// 600 px tall, and it is at least 1000 px wide, so it scrolls sideways in the narrow
 			// column.
-			rcItem.Set(rcItem.x, rcItem.y, Mathf.Max(1000f, rcCommandClient.width - 10f), (float)listStyle.CalcHeight(scenesContent[0], 1f) * (float)scenesContent.Length);
+			rcItem.Set(rcItem.x, rcItem.y, Mathf.Max(1000f, rcCommandClient.width - 10f), listStyle.CalcHeight(scenesContent[0], 1f) * scenesContent.Length);
 			GUI.Box(rcItem, string.Empty, "box");
 			int selection = GUI.SelectionGrid(rcItem, selectedObject, scenesContent, 1, listStyle);
 			if (selection != selectedObject)

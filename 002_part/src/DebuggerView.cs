@@ -170,7 +170,7 @@ public class DebuggerView
 		if (debuggerLog != null && debuggerLog.logContent != null)
 		{
 			// The grid has one row per log line, starts one row down and is at least 1000 px wide.
-			rcLogClient.Set(0f, comboListStyle.CalcHeight(debuggerLog.logContent[0], 1f), Mathf.Max(1000f, rcConsole.width - 10f), (float)comboListStyle.CalcHeight(debuggerLog.logContent[0], 1f) * (float)debuggerLog.logContent.Length);
+			rcLogClient.Set(0f, comboListStyle.CalcHeight(debuggerLog.logContent[0], 1f), Mathf.Max(1000f, rcConsole.width - 10f), comboListStyle.CalcHeight(debuggerLog.logContent[0], 1f) * debuggerLog.logContent.Length);
 			logPosition = GUI.BeginScrollView(rcLog, logPosition, rcLogClient);
 			GUI.Box(rcLogClient, string.Empty, "box");
 			GUI.SelectionGrid(rcLogClient, 0, debuggerLog.logContent, 1, comboListStyle);
