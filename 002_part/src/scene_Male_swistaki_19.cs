@@ -71,6 +71,12 @@ public class scene_Male_swistaki_19
 				new GroupCutscene(
 					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue
+					null,
+					new Item_SetActive(13, true).SetDebugData(new CutsceneDebugData(1272, DialogType.Event, "AktywnyOn Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOn Toprowiec
+				).SetDebugData(new CutsceneDebugData(529, DialogType.Action, "AktywnyOn Toprowiec", "params")),
+				new GroupCutscene(
+					Cutscene.IgnoreCutsceneId, // cutsceneID
+					CutsceneFlags.Blocker, // flagsValue
 					new RequirementsCheck(
 						new CheckFlagRequirement(
 							AdventureGame.flag_Karabinki_Minigame_ID_26, 
@@ -78,12 +84,6 @@ public class scene_Male_swistaki_19
 							CheckFlagOperator.Equals).SetDebugData(new CutsceneDebugData(911, DialogType.Event, "WIZ_CheckFlag_Karabinki_Minigame_==_sukces", EventConstant.CheckFlag, "params"))),
 					new Item_SetActive(13, false).SetDebugData(new CutsceneDebugData(1160, DialogType.Event, "AktywnyOff Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOff Toprowiec
 				).SetDebugData(new CutsceneDebugData(1365, DialogType.Action, "AktywnyOff Toprowiec", "params")),
-				new GroupCutscene(
-					Cutscene.IgnoreCutsceneId, // cutsceneID
-					CutsceneFlags.Blocker, // flagsValue
-					null,
-					new Item_SetActive(13, true).SetDebugData(new CutsceneDebugData(1272, DialogType.Event, "AktywnyOn Toprowiec", EventConstant.ActorActive, "params")) // AktywnyOn Toprowiec
-				).SetDebugData(new CutsceneDebugData(529, DialogType.Action, "AktywnyOn Toprowiec", "params")),
 				new GroupCutscene(
 					Cutscene.IgnoreCutsceneId, // cutsceneID
 					CutsceneFlags.Blocker, // flagsValue

@@ -90,6 +90,11 @@ namespace Game.Tests
 			Assert.Equal(1, Manager.GetFlagValue(AdventureGame.flag_Karabinki_Minigame_ID_26));
 			Assert.Equal(MiniGameReturnFlag.Success, Manager.minigameReturnFlag);
 			Fresh.Until(() => Speaking(417), 8f);
+			// The win's save, loaded again, keeps the rescuer's talk closed (69).
+			Fresh.Until(() => !CutsceneManager.Instance.IsPlaying, 30f);
+			Manager.LoadGame(Manager.saveSlot);
+			Fresh.Until(() => Manager.CurrentScene != null && Manager.CurrentScene.cameraAttached && !CutsceneManager.Instance.IsPlaying, 10f);
+			Assert.DoesNotContain("TOPR", Host.Program.Run("show"));
 			Assert.Empty(Engine.Exceptions);
 		}
 
