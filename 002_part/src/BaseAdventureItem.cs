@@ -46,6 +46,7 @@ public class BaseAdventureItem : MonoBehaviour
 		cursorPosition = Vector3.zero;
 		AdjustActive();
 		AdjustVisible();
+		SetActive(item.active);
 		FindTalkPoints();
 	}
 	
