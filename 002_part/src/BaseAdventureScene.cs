@@ -553,9 +553,9 @@ public class BaseAdventureScene : MonoBehaviour
 	/// Read scene's minigame data.
 	/// </summary>
 	/// <param name="reader">
-	/// A <see cref="BinaryWriter"/>
+	/// A <see cref="BinaryReader"/>
 	/// </param>
-	public virtual void Read(BinaryWriter reader)
+	public virtual void Read(BinaryReader reader)
 	{}
 	
 	/// <summary>
